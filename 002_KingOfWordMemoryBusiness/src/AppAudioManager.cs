@@ -1,0 +1,8 @@
+namespace KingOfWordMemory.Business
+{
+    public class AppAudioManager : AppBaseManager
+    {
+
+    }
+
+}

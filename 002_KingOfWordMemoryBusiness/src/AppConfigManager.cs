@@ -1,0 +1,188 @@
+using KingOfWordMemory.Business.LoginServiceReference;
+using KingOfWordMemory.Common.Misc;
+using KingOfWordMemory.DataContract;
+using KingOfWordMemory.Domain.Entity;
+using KingOfWordMemory.Domain.Enum;
+using System.Collections.Generic;
+using System.ServiceModel;
+
+namespace KingOfWordMemory.Business
+{
+    public class AppConfigManager
+    {
+        private ERunMode _RunMode = ERunMode.WCFService;
+        public ERunMode RunMode
+        {
+            get { return _RunMode; }
+        }
+
+        private AppConfigManager()
+        {
+        }
+
+        private static AppConfigManager _Instance;
+        public static AppConfigManager Instance
+        {
+            get
+            {
+                if (_Instance == null)
+                {
+                    _Instance = new AppConfigManager();
+                }
+
+                return _Instance;
+            }
+        }
+
+        private string realApiProviderAddress;
+        private AppConfig _AppConfig;
+        public string GetRealApiProviderAddress()
+        {
+            if (realApiProviderAddress.IsNullOrEmpty())
+            {
+                LoginServiceClient client = AppConfigManager.Instance.GetLoginServiceClient();
+                ApiProviderResult apiProvider = client.RefreshApiProvider("Offical");
+
+                if (apiProvider != null && apiProvider.ApiProviderServiceAddresses != null && apiProvider.ApiProviderServiceAddresses.Length > 0)
+                {
+                    realApiProviderAddress = apiProvider.ApiProviderServiceAddresses[0];
+                }
+
+                if (client.State != CommunicationState.Closed)
+                {
+                    client.Close();
+                }
+            }
+
+            return realApiProviderAddress;
+        }
+
+        public string GetRealApiProviderAddress1()
+        {
+            if (realApiProviderAddress.IsNullOrEmpty())
+            {
+                realApiProviderAddress = "http://127.0.0.2:8733/MemoryKing/ApiProviderService";
+            }
+
+            return realApiProviderAddress;
+        }
+        public string GetRealApiProviderAddress2()
+        {
+            if (realApiProviderAddress.IsNullOrEmpty())
+            {
+                realApiProviderAddress = "http://127.0.0.3:8733/ApiProviderService";
+            }
+
+            return realApiProviderAddress;
+        }
+
+        private string LoginServiceAddress { get; set; }
+        public LoginServiceClient GetLoginServiceClient()
+        {
+            if (string.IsNullOrEmpty(LoginServiceAddress))
+            {
+                LoginServiceAddress = GetRealApiProviderAddress2();
+            }
+
+            BasicHttpBinding binding = new BasicHttpBinding();
+            EndpointAddress address = new EndpointAddress(LoginServiceAddress);
+            LoginServiceClient client = new LoginServiceClient(binding, address);
+            return client;
+        }
+
+        private void UpdateApiProviderAddress()
+        {
+            LoginServiceClient client = GetLoginServiceClient();
+            ApiProviderResult apiProvider = client.RefreshApiProvider("Offical");
+
+            if (client.State != CommunicationState.Closed)
+            {
+                client.Close();
+            }
+
+            if (apiProvider == null || apiProvider.ApiProviderServiceAddresses == null || apiProvider.ApiProviderServiceAddresses.Length == 0)
+            {
+                return;
+            }
+
+            LoginServiceAddress = apiProvider.ApiProviderServiceAddresses[0];
+        }
+
+        public AppConfig AppConfig
+        {
+            get
+            {
+                if (_AppConfig == null)
+                {
+                    _AppConfig = GetAppConfig();
+                }
+
+                return _AppConfig;
+            }
+        }
+
+        private AppConfig GetAppConfig()
+        {
+            LoginServiceClient client = GetLoginServiceClient();
+            AppConfig _AppConfig = client.GetAppConfig();
+
+            if (client.State != CommunicationState.Closed)
+            {
+                client.Close();
+            }
+
+            return _AppConfig;
+        }
+
+        private UserInfo _UserInfo;
+        public UserInfo UserInfo
+        {
+            get
+            {
+                if (_UserInfo == null)
+                {
+                    _UserInfo = GetLoginServiceClient().GetUserInfo();
+                }
+
+                return _UserInfo;
+            }
+            set
+            {
+                _UserInfo = value;
+            }
+        }
+
+        public void RefreshUserInfo()
+        {
+            LoginServiceClient client = GetLoginServiceClient();
+            client.RefreshUserInfo();
+
+            if (client.State != CommunicationState.Closed)
+            {
+                client.Close();
+            }
+        }
+
+        public int UserId { get; set; }
+        public string UserName { get; set; }
+        public string Password { get; set; }
+
+        private List<BookPriceInfo> _BookPriceInfos;
+        public List<BookPriceInfo> BookPriceInfos
+        {
+            get
+            {
+                if(_BookPriceInfos == null)
+                {
+                    _BookPriceInfos = UserInfo.BookPriceInfos;
+                }
+
+                return _BookPriceInfos;
+            }
+            set
+            {
+                _BookPriceInfos = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace KingOfWordMemory.Business
+{
+    public class AppFlashManager : AppBaseManager
+    {
+    }
+}

@@ -1,0 +1,91 @@
+using KingOfWordMemory.DataContract;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using KingOfWordMemory.Domain.Application;
+using KingOfWordMemory.Common.Core;
+
+namespace KingOfWordMemory.Business.Application
+{
+    public class LoginHistoryBiz : ApplicationBizBase
+    {
+        public List<LoginHistory> GetLoginHistoryList()
+        {
+            return AppDb.LoginHistory.ToList();
+        }
+
+        public LoginHistory GetLoginHistory(string username)
+        {
+            return AppDb.LoginHistory.FirstOrDefault(e => e.UserName == username);
+        }
+
+        public void DeleteLoginHistory(string username)
+        {
+            LoginHistory loginHistory = GetLoginHistory(username);
+            AppDb.LoginHistory.Remove(loginHistory);
+            Save();
+        }
+
+        public void UpdateLoginHistory(LoginHistory loginHistory)
+        {
+            int userId = loginHistory.UserId; // UserId数据库不能空
+            LoginHistory loginHistoryOrig = AppDb.LoginHistory.FirstOrDefault(e => e.UserId == userId);
+            if (loginHistoryOrig == null)
+            {
+                loginHistory.Id = GetLoginHistoryMaxId() + 1;
+                AppDb.LoginHistory.Add(loginHistory);
+            }
+            else
+            {
+                loginHistoryOrig.UserName = loginHistory.UserName;
+                loginHistoryOrig.Password = loginHistory.Password;
+                loginHistoryOrig.UserId = userId;
+                loginHistoryOrig.LastLoginDate = loginHistory.LastLoginDate;
+                loginHistoryOrig.LastLoginIp = loginHistory.LastLoginIp;
+                loginHistoryOrig.AutoLogin = loginHistory.AutoLogin;
+                loginHistoryOrig.RememberPassword = loginHistory.RememberPassword;
+            }
+            Save();
+        }
+
+        // 尽量不做变动。自动id应该自增长。不会有重复。
+        private int GetLoginHistoryMaxId()
+        {
+            int id = AppDb.LoginHistory.Max(e => (int?)e.Id) ?? 0;
+            return id;
+        }
+
+        private int GetUnitResourceDownloadLogMaxId()
+        {
+            int id = AppDb.UnitResourceDownloadLog.Max(e => (int?)e.Id) ?? 0;
+            return id;
+        }
+
+        public void UpdateUnitResourceDownloadLog(int unitId)
+        {
+            var unit = GetUnitResourceDownloadLog(unitId);
+            if (unit == null)
+            {
+                int id = GetUnitResourceDownloadLogMaxId() + 1;
+                AppDb.UnitResourceDownloadLog.Add(new UnitResourceDownloadLog() {
+                    Id = id,
+                    UnitId =  unitId,
+                });
+
+                Save();
+            }
+        }
+
+        private Object GetUnitResourceDownloadLog(int unitId)
+        {
+            var unit = AppDb.UnitResourceDownloadLog.FirstOrDefault(e => e.UnitId == unitId);
+            return unit;
+        }
+
+        public bool IsUnitRecourceDownload(int unitId)
+        {
+            var unit = GetUnitResourceDownloadLog(unitId);
+            return unit != null;
+        }
+    }
+}

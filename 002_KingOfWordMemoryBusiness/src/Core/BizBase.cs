@@ -1,0 +1,211 @@
+using KingOfWordMemory.Business.LoginServiceReference;
+using KingOfWordMemory.Common.Misc;
+using KingOfWordMemory.DataContract;
+using KingOfWordMemory.Domain.Application;
+using KingOfWordMemory.Domain.Entity;
+using KingOfWordMemory.Domain.Enum;
+using System;
+using System.Collections.Generic;
+using System.Data.Entity;
+using System.Data.Entity.Core.EntityClient;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
+using System.ServiceModel;
+using System.Text;
+
+namespace KingOfWordMemory.Business.Core
+{
+    public abstract partial class BizBase
+    {
+        protected string ConnectionStringPasswordPlaceholder;
+        protected EDbLayer DbLayer;
+
+        public static string ConnectionString_ApplicationModel;
+
+        public BizBase()
+        {
+            DbLayer = EDbLayer.Application;
+        }
+
+        public string GetSQLiteEntityConnectionString(string edmxFullName, string dataBaseName, string password)
+        {
+            return GetSQLiteEntityConnectionString(edmxFullName, dataBaseName, ConnectionStringPasswordPlaceholder, password);
+        }
+
+        public string GetConnPassword(string file, string connectionStringPasswordPlaceholder = null)
+        {
+            string password;
+            if (connectionStringPasswordPlaceholder == null)
+            {
+                password = GetPassword(file);
+            }
+            else
+            {
+                password = ReplaceSQLiteConnectionPassword(file, connectionStringPasswordPlaceholder);
+            }
+
+            return password;
+        }
+
+        public string GetPassword(string file)
+        {
+            // 判断是否是Debug模式
+            if (AppConfigManager.Instance.RunMode == ERunMode.CompiledInDLL)
+            {
+                return "123";
+            }
+
+            string fullName = Path.GetFullPath(file);
+            string password = WordDBInfo.GetWordDbPassword(fullName);
+            return password;
+        }
+
+        public string GetPassword_Old(string file)
+        {
+            // 判断是否是Debug模式
+            if (file.GetLower().Contains(".Debug/".GetLower()))
+            {
+                return "123";
+            }
+
+            try
+            {
+                string fullName = Path.GetFullPath(file);
+
+                // 根据不同词典获取不同的密码生成加密字符串
+                StringBuilder stringBuilder = new StringBuilder();
+                int length = fullName.Length;
+                if (length >= 76)
+                {
+                    stringBuilder.Append(fullName[0]);
+                    stringBuilder.Append(")");
+                    stringBuilder.Append(fullName[15]);
+                    stringBuilder.Append("!");
+                    stringBuilder.Append(fullName[31]);
+                    stringBuilder.Append("@");
+                    stringBuilder.Append(fullName[36]);
+                    stringBuilder.Append("#");
+                    stringBuilder.Append(fullName[12]);
+                    stringBuilder.Append("$");
+                    stringBuilder.Append(fullName[63]);
+                    stringBuilder.Append("%");
+                    stringBuilder.Append(fullName[75]);
+                    stringBuilder.Append("^");
+                }
+                else if (length >= 48)
+                {
+                    stringBuilder.Append(fullName[0]);
+                    stringBuilder.Append(")");
+                    stringBuilder.Append(fullName[15]);
+                    stringBuilder.Append("!");
+                    stringBuilder.Append(fullName[12]);
+                    stringBuilder.Append("$");
+                    stringBuilder.Append(fullName[47]);
+                    stringBuilder.Append("%");
+                }
+                else if (length >= 26)
+                {
+                    stringBuilder.Append(")");
+                    stringBuilder.Append(fullName[25]);
+                    stringBuilder.Append("!");
+                }
+                else
+                {
+                    stringBuilder.Append("@#");
+                    stringBuilder.Append(length);
+                    stringBuilder.Append("#%");
+                }
+
+                // 额外添加
+                stringBuilder.Append("Memory");
+                stringBuilder.Append("King");
+                stringBuilder.Append("Word");
+
+                // 加密
+                string seed = stringBuilder.ToString();
+                string password = Md5_32_Old(seed);
+                return password;
+            }
+            catch (Exception ex)
+            {
+                return "123";
+            }
+        }
+
+        public static string Md5_32_Old(string str)
+        {
+            MD5 md5 = MD5.Create();
+            byte[] bits = md5.ComputeHash(Encoding.UTF8.GetBytes(str));
+
+            StringBuilder sb = new StringBuilder(bits.Length * 2);
+            for (int i = 0; i < bits.Length; i++)
+            {
+                sb.AppendFormat("{0:X2}", bits[i]);
+            }
+            return sb.ToString(0, 32);
+        }
+
+        public static LoginServiceClient GetLoginServiceClient()
+        {
+            return AppConfigManager.Instance.GetLoginServiceClient();
+        }
+
+        protected AppConfig AppConfig
+        {
+            get
+            {
+                return AppConfigManager.Instance.AppConfig;
+            }
+        }
+
+        protected UserInfo UserInfo
+        {
+            get
+            {
+                return AppConfigManager.Instance.UserInfo;
+            }
+        }
+
+        public virtual void RefreshDb()
+        {
+
+        }
+
+        public void ChangeDbPassword(string src, string des)
+        {
+            // 数据库
+            string connString = GetConnByFileName(src);
+        }
+
+        public string GetConnByFileName(string des)
+        {
+            if (des.EndsWith(UserList.GetSuffix()))
+            {
+                return UserList.GetConnString();
+            }
+            else if (des.EndsWith(SystemWordDB.GetSuffix()))
+            {
+                return SystemWordDB.GetConnString();
+            }
+            else if (des == CollectionWordDB.GetName())
+            {
+                return CollectionWordDB.GetConnString();
+            }
+
+            // 单词书
+            List<WordDBInfo> wordDBInfos = WordDBInfo.GetWordDBInfos();
+            foreach (WordDBInfo wordDBInfo in wordDBInfos)
+            {
+                if (wordDBInfo.Name == des)
+                {
+                    return wordDBInfo.GetConnString();
+                }
+            }
+
+            // 数据不合法
+            return null;
+        }
+    }
+}

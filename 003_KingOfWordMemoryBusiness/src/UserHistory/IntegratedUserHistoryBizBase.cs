@@ -1,0 +1,63 @@
+using System.Runtime.CompilerServices;
+using KingOfWordMemory.Common.Core;
+using KingOfWordMemory.Core;
+using KingOfWordMemory.DataContract;
+using KingOfWordMemory.Domain.Integrated;
+using KingOfWordMemory.Domain.Integrated.IntegratedUserHistory;
+using KingOfWordMemory.Res;
+
+namespace KingOfWordMemory.Business.UserHistory
+{
+    /// <summary>
+    /// base class of integrated user history
+    /// </summary>
+    public abstract class IntegratedUserHistoryBizBase : BizBase, IBiz
+    {
+        /// <summary>
+        /// The constructor takes no username, so the local history store is chosen by SetDb.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public IntegratedUserHistoryBizBase() { }
+
+        /// <summary>
+        /// the current integrated user history context
+        /// </summary>
+        protected IntegratedUserHistoryEntities IUhDb 
+        {
+            // This is the Entity Framework context over the local user history.
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return null; }
+        }
+
+        /// <summary>
+        /// sqlite helper
+        /// </summary>
+        protected SqliteHelper IUhSqliteHelper 
+        {
+            // This helper works beside IUhDb and reaches the same local store without going
+            // through the entity context.
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return null; }
+        }
+
+        /// <summary>
+        /// refresh the context, if not use this methods will case the query data
+        /// modified after save really not reflection.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public override void RefreshDb() { }
+
+        /// <summary>
+        /// set current integrated userhistory data
+        /// </summary>
+        /// <param name="username">user name</param>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void SetDb(string username) { }
+
+        /// <summary>
+        /// save to database
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void Save() { }
+    }
+}

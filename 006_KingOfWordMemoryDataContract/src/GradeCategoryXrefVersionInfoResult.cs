@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace KingOfWordMemory.DataContract
+{
+    /// <summary>
+    /// Only DataMember properties cross the wire; the list stays null if never assigned.
+    /// </summary>
+    [DataContract]
+    public class GradeCategoryXrefVersionInfoResult : ResultBase
+    {
+        /// <summary>
+        /// 年级-类别关联版本信息集合
+        /// </summary>
+        [DataMember]
+        public List<GradeCategoryXrefVersionInfo> GradeCategoryXrefVersionInfos { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace KingOfWordMemory.Domain.Entity
+{
+    /// <summary>
+    /// Empty argument type; it carries no data.
+    /// </summary>
+    public class PreWordLineFinishedCommandArgs
+    {
+
+    }
+}

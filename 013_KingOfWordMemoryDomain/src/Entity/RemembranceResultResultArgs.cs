@@ -1,0 +1,26 @@
+using KingOfWordMemory.Domain.Enum;
+using System;
+
+namespace KingOfWordMemory.Domain.Entity
+{
+    /// <summary>
+    /// Event data for a learning status result. A sender that leaves the status unset reports
+    /// NOTLEARNING.
+    /// </summary>
+    public class RemembranceResultResultArgs : EventArgs
+    {
+        private ELearingStatus _LearingStatus = ELearingStatus.NOTLEARNING;
+
+        public ELearingStatus LearingStatus
+        {
+            get
+            {
+                return this._LearingStatus;
+            }
+            set
+            {
+                this._LearingStatus = value;
+            }
+        }
+    }
+}

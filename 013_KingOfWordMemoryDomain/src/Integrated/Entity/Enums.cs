@@ -1,0 +1,116 @@
+using System;
+using System.Runtime.CompilerServices;
+
+namespace KingOfWordMemory.Domain.Integrated.Entity
+{
+    /// <summary>
+    /// Values start at 1, so default(EFormMode) is 0, which names no member; a field that is never
+    /// set can be told apart from New.
+    /// </summary>
+    public enum EFormMode
+    {
+        New = 1,
+        Edit = 2,
+        View = 3,
+    }
+}
+
+namespace KingOfWordMemory.Domain.Entity
+{
+    /// <summary>
+    /// The numbers are set explicitly, so reordering members keeps each one's integer; changing a
+    /// number changes what a stored or cast int means.
+    /// </summary>
+    public enum EBookCenterEntranceType
+    {
+        Search = 1,
+        NewPlan = 2,
+        Default = 3,
+    }
+
+    public enum ERechargeType
+    {
+        BuyBook = 1,
+        RechargeOnly = 2,
+    }
+}
+
+namespace KingOfWordMemory.Domain.Enum
+{
+    public enum EExchangeMode
+    {
+        MemoryCoinToMemoryBean = 1,
+        MemoryBeanToMemoryCoin = 2,
+    }
+
+    /// <summary>
+    /// None is 0, so an unset field reads as None without being assigned.
+    /// </summary>
+    public enum ELastErrorType
+    {
+        None = 0,
+        ListenAudioLearning = 1,
+        LookWordLearning = 2,
+        LookTranslationLearning = 3,
+    }
+
+    /// <summary>
+    /// No member is 0, so default(ELearingStatus) is not NotLearn; set it explicitly.
+    /// </summary>
+    public enum ELearingStatus
+    {
+        NotLearn = 1,
+        Error = 2,
+        Pass = 3,
+        Learning = 4,
+    }
+
+    public enum ELearnEntranceType
+    {
+        BatchLearning = 1,
+        PlanLearning = 2,
+        SearchLearning = 3,
+        SmartEvaluationLearning = 4,
+    }
+
+    /// <summary>
+    /// None = 0 is the default; the three real modes are 1 to 3.
+    /// </summary>
+    public enum ELearningMode
+    {
+        None = 0,
+        AudioLearning = 1,
+        WordLearning = 2,
+        MeaningLearning = 3,
+    }
+
+    public enum EPlanMode
+    {
+        Normal = 1,
+        Important = 2,
+    }
+
+    /// <summary>
+    /// Stoped and Expired have no match in EPlanMode, so a cast between the two enums holds only
+    /// for 1 and 2.
+    /// </summary>
+    public enum EPlanShowStatus
+    {
+        Normal = 1,
+        Important = 2,
+        Stoped = 3,
+        Expired = 4,
+    }
+
+    public enum EPlanStatus
+    {
+        Running = 1,
+        Stoped = 2,
+    }
+
+    public enum ERemembranceStatus
+    {
+        Level = 1,
+        Result = 2,
+    }
+}

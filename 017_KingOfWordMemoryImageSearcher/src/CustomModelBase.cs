@@ -1,0 +1,10 @@
+namespace KingOfWordMemory.ImageSearcher
+{
+    /// <summary>
+    /// Shared ObservableObject base for image models.
+    /// </summary>
+    public class CustomModelBase : GalaSoft.MvvmLight.ObservableObject
+    {
+
+    }
+}

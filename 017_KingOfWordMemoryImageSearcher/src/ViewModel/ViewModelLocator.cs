@@ -1,0 +1,33 @@
+using GalaSoft.MvvmLight.Ioc;
+using Microsoft.Practices.ServiceLocation;
+
+namespace KingOfWordMemory.ImageSearcher.ViewModel
+{
+    /// <summary>
+    /// Registers the view model once, so every Main lookup returns the same shared instance.
+    /// </summary>
+    public class ViewModelLocator
+    {
+        public ViewModelLocator()
+        {
+            ServiceLocator.SetLocatorProvider(() => SimpleIoc.Default);
+            if (!SimpleIoc.Default.IsRegistered<ImageViewerViewModel>())
+            {
+                SimpleIoc.Default.Register<ImageViewerViewModel>();
+            }
+        }
+        public ImageViewerViewModel Main
+        {
+            get
+            {
+                return ServiceLocator.Current.GetInstance<ImageViewerViewModel>();
+            }
+
+        }
+
+        public static void Cleanup()
+        {
+
+        }
+    }
+}
