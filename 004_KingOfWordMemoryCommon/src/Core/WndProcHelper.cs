@@ -8,7 +8,7 @@ namespace KingOfWordMemory.Common.Core
     using System.Text;
     using System.Diagnostics;
     using System.Runtime.InteropServices;
-    using Microsoft.Practices.ServiceLocation;
+    using CommonServiceLocator;
 
     /// <summary>
     /// Window消息获取
