@@ -4,6 +4,7 @@ using KingOfWordMemory.DataContract;
 using KingOfWordMemory.Domain.Entity;
 using KingOfWordMemory.Domain.Enum;
 using System.Collections.Generic;
+using System.Configuration;
 using System.ServiceModel;
 
 namespace KingOfWordMemory.Business
@@ -41,11 +42,11 @@ namespace KingOfWordMemory.Business
             if (realApiProviderAddress.IsNullOrEmpty())
             {
                 LoginServiceClient client = AppConfigManager.Instance.GetLoginServiceClient();
-                ApiProviderResult apiProvider = client.RefreshApiProvider("Offical");
+                ApiProviderResult apiProvider = client.GetApiProvider();
 
-                if (apiProvider != null && apiProvider.ApiProviderServiceAddresses != null && apiProvider.ApiProviderServiceAddresses.Length > 0)
+                if (apiProvider != null && apiProvider.Server != null && !apiProvider.Server.Address.IsNullOrEmpty())
                 {
-                    realApiProviderAddress = apiProvider.ApiProviderServiceAddresses[0];
+                    realApiProviderAddress = apiProvider.Server.Address;
                 }
 
                 if (client.State != CommunicationState.Closed)
@@ -61,7 +62,7 @@ namespace KingOfWordMemory.Business
         {
             if (realApiProviderAddress.IsNullOrEmpty())
             {
-                realApiProviderAddress = "http://127.0.0.2:8733/MemoryKing/ApiProviderService";
+                realApiProviderAddress = ConfigurationManager.AppSettings["RealApiProviderAddress1"] ?? "http://127.0.0.2:8733/MemoryKing/ApiProviderService";
             }
 
             return realApiProviderAddress;
@@ -70,7 +71,7 @@ namespace KingOfWordMemory.Business
         {
             if (realApiProviderAddress.IsNullOrEmpty())
             {
-                realApiProviderAddress = "http://127.0.0.3:8733/ApiProviderService";
+                realApiProviderAddress = ConfigurationManager.AppSettings["RealApiProviderAddress2"] ?? "http://127.0.0.3:8733/ApiProviderService";
             }
 
             return realApiProviderAddress;
@@ -93,19 +94,19 @@ namespace KingOfWordMemory.Business
         private void UpdateApiProviderAddress()
         {
             LoginServiceClient client = GetLoginServiceClient();
-            ApiProviderResult apiProvider = client.RefreshApiProvider("Offical");
+            ApiProviderResult apiProvider = client.GetApiProvider();
 
             if (client.State != CommunicationState.Closed)
             {
                 client.Close();
             }
 
-            if (apiProvider == null || apiProvider.ApiProviderServiceAddresses == null || apiProvider.ApiProviderServiceAddresses.Length == 0)
+            if (apiProvider == null || apiProvider.Server == null || apiProvider.Server.Address.IsNullOrEmpty())
             {
                 return;
             }
 
-            LoginServiceAddress = apiProvider.ApiProviderServiceAddresses[0];
+            LoginServiceAddress = apiProvider.Server.Address;
         }
 
         public AppConfig AppConfig
@@ -141,7 +142,7 @@ namespace KingOfWordMemory.Business
             {
                 if (_UserInfo == null)
                 {
-                    _UserInfo = GetLoginServiceClient().GetUserInfo();
+                    _UserInfo = GetLoginServiceClient().GetUserInfo(UserId);
                 }
 
                 return _UserInfo;
@@ -155,7 +156,7 @@ namespace KingOfWordMemory.Business
         public void RefreshUserInfo()
         {
             LoginServiceClient client = GetLoginServiceClient();
-            client.RefreshUserInfo();
+            _UserInfo = client.GetUserInfo(UserId);
 
             if (client.State != CommunicationState.Closed)
             {

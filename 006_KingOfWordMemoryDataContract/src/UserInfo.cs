@@ -33,6 +33,8 @@ namespace KingOfWordMemory.DataContract
         /// "unknown".
         /// </summary>
         private bool isPaymentUser;
+        private string email;
+        private List<BookPriceInfo> bookPriceInfos;
 
         /// <summary>
         /// 得到或设置用户编号
@@ -132,6 +134,24 @@ namespace KingOfWordMemory.DataContract
         {
             get { return isPaymentUser; }
             set { isPaymentUser = value; }
+        }
+        /// <summary>
+        /// 得到或设置电子邮件
+        /// </summary>
+        [System.Runtime.Serialization.DataMember]
+        public string Email
+        {
+            get { return email; }
+            set { email = value; }
+        }
+        /// <summary>
+        /// 得到或设置词书价格列表
+        /// </summary>
+        [System.Runtime.Serialization.DataMember]
+        public List<BookPriceInfo> BookPriceInfos
+        {
+            get { return bookPriceInfos; }
+            set { bookPriceInfos = value; }
         }
     }
     /// <summary>

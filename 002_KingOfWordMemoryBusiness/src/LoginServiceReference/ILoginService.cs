@@ -328,5 +328,10 @@ namespace KingOfWordMemory.Business.LoginServiceReference
         Action = "http://tempuri.org/ILoginService/GetApiProvider",
         ReplyAction = "http://tempuri.org/ILoginService/GetApiProviderResponse")]
         KingOfWordMemory.DataContract.ApiProviderResult GetApiProvider();
+
+        [OperationContractAttribute(
+        Action = "http://tempuri.org/ILoginService/GetAppConfig",
+        ReplyAction = "http://tempuri.org/ILoginService/GetAppConfigResponse")]
+        KingOfWordMemory.Domain.Entity.AppConfig GetAppConfig();
     }
 }

@@ -61,9 +61,11 @@ namespace KingOfWordMemory.Business.LoginServiceReference
         {
             add
             {
+                this.PropertyChangedEvent += value;
             }
             remove
             {
+                this.PropertyChangedEvent -= value;
             }
         }
 
@@ -72,10 +74,11 @@ namespace KingOfWordMemory.Business.LoginServiceReference
         {
             get
             {
-                return null;
+                return this.extensionDataField;
             }
             set
             {
+                this.extensionDataField = value;
             }
         }
 
@@ -84,10 +87,15 @@ namespace KingOfWordMemory.Business.LoginServiceReference
         {
             get
             {
-                return null;
+                return this.AudioAddressField;
             }
             set
             {
+                if (object.ReferenceEquals(this.AudioAddressField, value) != true)
+                {
+                    this.AudioAddressField = value;
+                    this.RaisePropertyChanged("AudioAddress");
+                }
             }
         }
 
@@ -96,10 +104,15 @@ namespace KingOfWordMemory.Business.LoginServiceReference
         {
             get
             {
-                return 0;
+                return this.CreateByField;
             }
             set
             {
+                if (this.CreateByField.Equals(value) != true)
+                {
+                    this.CreateByField = value;
+                    this.RaisePropertyChanged("CreateBy");
+                }
             }
         }
 
@@ -108,10 +121,15 @@ namespace KingOfWordMemory.Business.LoginServiceReference
         {
             get
             {
-                return default(DateTime);
+                return this.CreateDateField;
             }
             set
             {
+                if (this.CreateDateField.Equals(value) != true)
+                {
+                    this.CreateDateField = value;
+                    this.RaisePropertyChanged("CreateDate");
+                }
             }
         }
 
@@ -120,10 +138,15 @@ namespace KingOfWordMemory.Business.LoginServiceReference
         {
             get
             {
-                return null;
+                return this.FlashAddressField;
             }
             set
             {
+                if (object.ReferenceEquals(this.FlashAddressField, value) != true)
+                {
+                    this.FlashAddressField = value;
+                    this.RaisePropertyChanged("FlashAddress");
+                }
             }
         }
 
@@ -132,10 +155,15 @@ namespace KingOfWordMemory.Business.LoginServiceReference
         {
             get
             {
-                return true;
+                return this.IsDeletedField;
             }
             set
             {
+                if (this.IsDeletedField.Equals(value) != true)
+                {
+                    this.IsDeletedField = value;
+                    this.RaisePropertyChanged("IsDeleted");
+                }
             }
         }
 
@@ -144,10 +172,15 @@ namespace KingOfWordMemory.Business.LoginServiceReference
         {
             get
             {
-                return null;
+                return this.IsModifiedField;
             }
             set
             {
+                if (this.IsModifiedField.Equals(value) != true)
+                {
+                    this.IsModifiedField = value;
+                    this.RaisePropertyChanged("IsModified");
+                }
             }
         }
 
@@ -156,10 +189,15 @@ namespace KingOfWordMemory.Business.LoginServiceReference
         {
             get
             {
-                return null;
+                return this.LastModifyByField;
             }
             set
             {
+                if (this.LastModifyByField.Equals(value) != true)
+                {
+                    this.LastModifyByField = value;
+                    this.RaisePropertyChanged("LastModifyBy");
+                }
             }
         }
 
@@ -168,10 +206,15 @@ namespace KingOfWordMemory.Business.LoginServiceReference
         {
             get
             {
-                return null;
+                return this.LastModifyDateField;
             }
             set
             {
+                if (this.LastModifyDateField.Equals(value) != true)
+                {
+                    this.LastModifyDateField = value;
+                    this.RaisePropertyChanged("LastModifyDate");
+                }
             }
         }
 
@@ -180,10 +223,15 @@ namespace KingOfWordMemory.Business.LoginServiceReference
         {
             get
             {
-                return null;
+                return this.MethodField;
             }
             set
             {
+                if (object.ReferenceEquals(this.MethodField, value) != true)
+                {
+                    this.MethodField = value;
+                    this.RaisePropertyChanged("Method");
+                }
             }
         }
 
@@ -192,10 +240,15 @@ namespace KingOfWordMemory.Business.LoginServiceReference
         {
             get
             {
-                return null;
+                return this.PhoneticSymbolsField;
             }
             set
             {
+                if (object.ReferenceEquals(this.PhoneticSymbolsField, value) != true)
+                {
+                    this.PhoneticSymbolsField = value;
+                    this.RaisePropertyChanged("PhoneticSymbols");
+                }
             }
         }
 
@@ -204,10 +257,15 @@ namespace KingOfWordMemory.Business.LoginServiceReference
         {
             get
             {
-                return null;
+                return this.PictureAddressField;
             }
             set
             {
+                if (object.ReferenceEquals(this.PictureAddressField, value) != true)
+                {
+                    this.PictureAddressField = value;
+                    this.RaisePropertyChanged("PictureAddress");
+                }
             }
         }
 
@@ -216,10 +274,15 @@ namespace KingOfWordMemory.Business.LoginServiceReference
         {
             get
             {
-                return null;
+                return this.ReviewTimeField;
             }
             set
             {
+                if (this.ReviewTimeField.Equals(value) != true)
+                {
+                    this.ReviewTimeField = value;
+                    this.RaisePropertyChanged("ReviewTime");
+                }
             }
         }
 
@@ -228,10 +291,15 @@ namespace KingOfWordMemory.Business.LoginServiceReference
         {
             get
             {
-                return null;
+                return this.StatusField;
             }
             set
             {
+                if (this.StatusField.Equals(value) != true)
+                {
+                    this.StatusField = value;
+                    this.RaisePropertyChanged("Status");
+                }
             }
         }
 
@@ -240,10 +308,15 @@ namespace KingOfWordMemory.Business.LoginServiceReference
         {
             get
             {
-                return null;
+                return this.TranslationField;
             }
             set
             {
+                if (object.ReferenceEquals(this.TranslationField, value) != true)
+                {
+                    this.TranslationField = value;
+                    this.RaisePropertyChanged("Translation");
+                }
             }
         }
 
@@ -252,10 +325,15 @@ namespace KingOfWordMemory.Business.LoginServiceReference
         {
             get
             {
-                return null;
+                return this.UserField;
             }
             set
             {
+                if (object.ReferenceEquals(this.UserField, value) != true)
+                {
+                    this.UserField = value;
+                    this.RaisePropertyChanged("User");
+                }
             }
         }
 
@@ -264,10 +342,15 @@ namespace KingOfWordMemory.Business.LoginServiceReference
         {
             get
             {
-                return null;
+                return this.User1Field;
             }
             set
             {
+                if (object.ReferenceEquals(this.User1Field, value) != true)
+                {
+                    this.User1Field = value;
+                    this.RaisePropertyChanged("User1");
+                }
             }
         }
 
@@ -276,10 +359,15 @@ namespace KingOfWordMemory.Business.LoginServiceReference
         {
             get
             {
-                return null;
+                return this.UserBoughtWordField;
             }
             set
             {
+                if (object.ReferenceEquals(this.UserBoughtWordField, value) != true)
+                {
+                    this.UserBoughtWordField = value;
+                    this.RaisePropertyChanged("UserBoughtWord");
+                }
             }
         }
 
@@ -288,10 +376,15 @@ namespace KingOfWordMemory.Business.LoginServiceReference
         {
             get
             {
-                return null;
+                return this.UserLearnedWordField;
             }
             set
             {
+                if (object.ReferenceEquals(this.UserLearnedWordField, value) != true)
+                {
+                    this.UserLearnedWordField = value;
+                    this.RaisePropertyChanged("UserLearnedWord");
+                }
             }
         }
 
@@ -300,10 +393,15 @@ namespace KingOfWordMemory.Business.LoginServiceReference
         {
             get
             {
-                return null;
+                return this.VersionField;
             }
             set
             {
+                if (this.VersionField.Equals(value) != true)
+                {
+                    this.VersionField = value;
+                    this.RaisePropertyChanged("Version");
+                }
             }
         }
 
@@ -312,10 +410,15 @@ namespace KingOfWordMemory.Business.LoginServiceReference
         {
             get
             {
-                return 0;
+                return this.WordIdField;
             }
             set
             {
+                if (this.WordIdField.Equals(value) != true)
+                {
+                    this.WordIdField = value;
+                    this.RaisePropertyChanged("WordId");
+                }
             }
         }
 
@@ -324,15 +427,25 @@ namespace KingOfWordMemory.Business.LoginServiceReference
         {
             get
             {
-                return null;
+                return this.WordNameField;
             }
             set
             {
+                if (object.ReferenceEquals(this.WordNameField, value) != true)
+                {
+                    this.WordNameField = value;
+                    this.RaisePropertyChanged("WordName");
+                }
             }
         }
 
         protected void RaisePropertyChanged(string propertyName)
         {
+            PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            if ((propertyChanged != null))
+            {
+                propertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
         }
     }
 

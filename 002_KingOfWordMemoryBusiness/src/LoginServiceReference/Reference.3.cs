@@ -222,7 +222,7 @@ namespace KingOfWordMemory.Business.LoginServiceReference {
             return base.Channel.GetUpdateAppDownloadFileInfo(updateFile);
         }
         
-        public KingOfWordMemory.DataContract.WordEx[] MaxDataTest() {
+        public KingOfWordMemory.Business.LoginServiceReference.WordEx[] MaxDataTest() {
             return base.Channel.MaxDataTest();
         }
         
@@ -424,6 +424,10 @@ namespace KingOfWordMemory.Business.LoginServiceReference {
         
         public KingOfWordMemory.DataContract.ApiProviderResult GetApiProvider() {
             return base.Channel.GetApiProvider();
+        }
+        
+        public KingOfWordMemory.Domain.Entity.AppConfig GetAppConfig() {
+            return base.Channel.GetAppConfig();
         }
     }
 }
