@@ -1,0 +1,160 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using KingOfWordMemory.DataContract;
+using KingOfWordMemory.Domain.Entity;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace KingOfWordMemory.Stubs
+{
+    /// <summary>
+    /// The stand-in's data: one JSON file holding the contracts as the service answers them.
+    /// Paths of update files are relative to the data file's folder.
+    /// </summary>
+    public class LoginServiceData
+    {
+        public AppConfig AppConfig { get; set; }
+
+        /// <summary>
+        /// An empty Server.Address is answered with the stand-in's own address.
+        /// </summary>
+        public ApiProviderResult ApiProvider { get; set; }
+
+        public List<UserData> Users { get; set; } = new List<UserData>();
+
+        public List<BookData> Books { get; set; } = new List<BookData>();
+
+        public List<WordData> Words { get; set; } = new List<WordData>();
+
+        public UpdateInfo UpdateInfo { get; set; }
+
+        public UpdateAppInfo UpdateAppInfo { get; set; }
+
+        public UpdateStatusInfo UpdateStatusInfo { get; set; }
+
+        public List<UserDynamic> UserDynamics { get; set; } = new List<UserDynamic>();
+
+        public List<ServerAppInfo> ServerAppInfos { get; set; } = new List<ServerAppInfo>();
+
+        /// <summary>
+        /// Written by the service: reported word errors and uploaded client logs.
+        /// </summary>
+        public List<ErrorReportInfo> ErrorReports { get; set; } = new List<ErrorReportInfo>();
+
+        public List<string> ClientLogs { get; set; } = new List<string>();
+
+        public UserData User(int userId)
+        {
+            return Users.FirstOrDefault(u => u.Info.UserId == userId);
+        }
+
+        public UserData User(string username)
+        {
+            return Users.FirstOrDefault(u => u.Info.Username == username);
+        }
+
+        public BookData Book(string bookIdentity)
+        {
+            return Books.FirstOrDefault(b => b.Info.BookIdentity == bookIdentity);
+        }
+
+        public WordData Word(string wordName)
+        {
+            return Words.FirstOrDefault(w => w.Info.WordName == wordName);
+        }
+    }
+
+    /// <summary>
+    /// A user: password, the UserInfo the service answers (IsPaymentUser is only set by editing the
+    /// data), the times the user ran memory (rank) and what the client reported as learned.
+    /// </summary>
+    public class UserData
+    {
+        public string Password { get; set; }
+
+        public UserInfo Info { get; set; }
+
+        public long RunMemoryTimes { get; set; }
+
+        public List<UpdateBookLearnStatus> BookLearnStatus { get; set; } = new List<UpdateBookLearnStatus>();
+
+        public List<string> LearnedWords { get; set; } = new List<string>();
+    }
+
+    /// <summary>
+    /// A book: its update info (identity, name, version), price, whether it is a taste book, and its
+    /// BookDb (units, unit words, images).
+    /// </summary>
+    public class BookData
+    {
+        public BookUpdateInfo Info { get; set; }
+
+        public BookPriceInfo Price { get; set; }
+
+        public bool IsTaste { get; set; }
+
+        public BookDb BookDb { get; set; }
+    }
+
+    /// <summary>
+    /// A word: its update info (id, name, translation, version), price, audio and flash bytes.
+    /// </summary>
+    public class WordData
+    {
+        public WordUpdateInfo Info { get; set; }
+
+        public WordPriceInfo Price { get; set; }
+
+        public byte[] Audio { get; set; }
+
+        public byte[] Flash { get; set; }
+    }
+
+    /// <summary>
+    /// Reads the data file on every call, so an edit of the file (by hand or by a test) counts at once.
+    /// </summary>
+    public class LoginServiceStore
+    {
+        private static readonly JsonSerializerSettings Settings = new JsonSerializerSettings
+        {
+            Formatting = Formatting.Indented,
+            NullValueHandling = NullValueHandling.Ignore,
+            Converters = { new StringEnumConverter(), new VersionConverter() }
+        };
+
+        public LoginServiceStore(string dataFile)
+        {
+            DataFile = Path.GetFullPath(dataFile);
+        }
+
+        public string DataFile { get; private set; }
+
+        public string Folder
+        {
+            get { return Path.GetDirectoryName(DataFile); }
+        }
+
+        public LoginServiceData Load()
+        {
+            lock (this)
+            {
+                return JsonConvert.DeserializeObject<LoginServiceData>(File.ReadAllText(DataFile), Settings);
+            }
+        }
+
+        /// <summary>
+        /// Loads, changes and saves the data in one step.
+        /// </summary>
+        public void Change(Action<LoginServiceData> change)
+        {
+            lock (this)
+            {
+                LoginServiceData data = Load();
+                change(data);
+                File.WriteAllText(DataFile, JsonConvert.SerializeObject(data, Settings));
+            }
+        }
+    }
+}
