@@ -14,7 +14,7 @@ namespace KingOfWordMemory.Common
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static int Add(this int num1, int num2)
         {
-            return 0;
+            return num1 + num2;
         }
     }
 }

@@ -7,22 +7,23 @@ namespace KingOfWordMemory.Common
     /// <summary>
     /// Window commands use the window type's full name plus a MessengerKeys suffix as the key.
     /// Senders pass a Type and receivers register a Window instance, so both sides must give the
-    /// same FullName.
+    /// same FullName. The key goes out as the token and as the message, so receivers register
+    /// with TMessage string.
     /// </summary>
     public static class MessengerExtension
     {
         #region Normal
         public static void Close(this IMessenger messenger, Type window)
         {
-            messenger.Send(window.FullName + MessengerKeys.Close);
+            messenger.Send(window.FullName + MessengerKeys.Close, window.FullName + MessengerKeys.Close);
         }
         public static void Min(this IMessenger messenger, Type window)
         {
-            messenger.Send(window.FullName + MessengerKeys.Min);
+            messenger.Send(window.FullName + MessengerKeys.Min, window.FullName + MessengerKeys.Min);
         }
         public static void Max(this IMessenger messenger, Type window)
         {
-            messenger.Send(window.FullName + MessengerKeys.Max);
+            messenger.Send(window.FullName + MessengerKeys.Max, window.FullName + MessengerKeys.Max);
         }
 
         /// <summary>
@@ -47,7 +48,7 @@ namespace KingOfWordMemory.Common
 
         public static void Normal(this IMessenger messenger, Type window)
         {
-            messenger.Send(window.FullName + MessengerKeys.Normal);
+            messenger.Send(window.FullName + MessengerKeys.Normal, window.FullName + MessengerKeys.Normal);
         }
 
         public static void RegisterNormalCommand<TMessage>(this IMessenger messenger, Window window, Action<TMessage> action)
@@ -85,7 +86,7 @@ namespace KingOfWordMemory.Common
 
         public static void Hide(this IMessenger messenger, Type viewType)
         {
-            messenger.Send(viewType.FullName + MessengerKeys.Hide);
+            messenger.Send(viewType.FullName + MessengerKeys.Hide, viewType.FullName + MessengerKeys.Hide);
         }
 
         public static void RegisterHideCommand<TMessage>(this IMessenger messenger
@@ -102,7 +103,7 @@ namespace KingOfWordMemory.Common
 
         public static void Show(this IMessenger messenger, Type viewType)
         {
-            messenger.Send(viewType.FullName + MessengerKeys.Show);
+            messenger.Send(viewType.FullName + MessengerKeys.Show, viewType.FullName + MessengerKeys.Show);
         }
 
         public static void RegisterShowCommand<TMessage>(this IMessenger messenger, Window window

@@ -16,11 +16,12 @@ namespace KingOfWordMemory.Common
         public const string CmdKey = "_Cmd";
 
         /// <summary>
-        /// The command's key: the owner type's full name (when given), the command name and CmdKey.
+        /// The command's key: the command name (the owner type's full name when no name is given)
+        /// and CmdKey, as RegisterCmd and UnRegisterCmd build it.
         /// </summary>
         public static string GetCmdKey(Type owner, string cmdName)
         {
-            return (owner == null ? string.Empty : owner.FullName + ".") + cmdName + CmdKey;
+            return (string.IsNullOrEmpty(cmdName) && owner != null ? owner.FullName : cmdName) + CmdKey;
         }
     }
 

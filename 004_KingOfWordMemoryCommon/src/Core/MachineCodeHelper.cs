@@ -54,7 +54,7 @@ namespace KingOfWordMemory.Common.Core
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override string ToString()
         {
-            return null;
+            return this.CpuID + this.BaseBoardID + this.BiosID + this.HardDiskID + this.Mac;
         }
 
         /// <summary>

@@ -22,6 +22,7 @@ namespace KingOfWordMemory.Common.Core
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void Callback(object state)
         {
+            MemoryUtil.FlushMemory();
         }
     }
 }

@@ -19,6 +19,9 @@ namespace KingOfWordMemory.Common.Core
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void FlushMemory()
         {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            SetProcessWorkingSetSize(System.Diagnostics.Process.GetCurrentProcess().Handle, -1, -1);
         }
     }
 }

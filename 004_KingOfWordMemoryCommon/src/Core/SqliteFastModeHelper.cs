@@ -116,7 +116,8 @@ namespace KingOfWordMemory.Common.Core
                             // This drops the previous item's parameters so they don't bind to the
                             // next statement.
                             cmd.Parameters.Clear();
-                            cmd.Parameters.AddRange(SQLiteTransactionItems[n].SQLiteParameters);
+                            if (SQLiteTransactionItems[n].SQLiteParameters != null)
+                                cmd.Parameters.AddRange(SQLiteTransactionItems[n].SQLiteParameters);
 
                             cmd.ExecuteNonQuery();
                         }

@@ -12,6 +12,7 @@ namespace KingOfWordMemory.Common.FileTransfer
         [MethodImpl(MethodImplOptions.NoInlining)]
         public UpdateAppFileSender(UpdateAppFile updateFile)
         {
+            TransferFile = updateFile;
         }
     }
 }

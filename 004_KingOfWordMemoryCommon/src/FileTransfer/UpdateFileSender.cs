@@ -16,6 +16,7 @@ namespace KingOfWordMemory.Common.FileTransfer
         [MethodImpl(MethodImplOptions.NoInlining)]
         public UpdateFileSender(UpdateFile updateFile)
         {
+            TransferFile = updateFile;
         }
     }
 }
