@@ -27,12 +27,13 @@ namespace KingOfWordMemory.Config
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return true;
+                return _IsFlashAutoPlay;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _IsFlashAutoPlay = value;
             }
         }
 
@@ -46,12 +47,13 @@ namespace KingOfWordMemory.Config
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return 0;
+                return _WordLineEachLearnCount;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _WordLineEachLearnCount = value;
             }
         }
 
@@ -66,12 +68,13 @@ namespace KingOfWordMemory.Config
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return new DateTime();
+                return _BookCenterAdLastShowTime;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _BookCenterAdLastShowTime = value;
             }
         }
 
@@ -82,12 +85,13 @@ namespace KingOfWordMemory.Config
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return true;
+                return _IsBookCenterAdClosed;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _IsBookCenterAdClosed = value;
             }
         }
 
@@ -98,12 +102,13 @@ namespace KingOfWordMemory.Config
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return new DateTime();
+                return _GrammarAdLastShowTime;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _GrammarAdLastShowTime = value;
             }
         }
 
@@ -114,12 +119,13 @@ namespace KingOfWordMemory.Config
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return true;
+                return _IsGrammarAdClosed;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _IsGrammarAdClosed = value;
             }
         }
 
@@ -133,12 +139,13 @@ namespace KingOfWordMemory.Config
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return new DateTime();
+                return _SuggestToUseMemorySystemWhenSearchLearningLastShowTime;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _SuggestToUseMemorySystemWhenSearchLearningLastShowTime = value;
             }
         }
 
@@ -152,12 +159,13 @@ namespace KingOfWordMemory.Config
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return true;
+                return _IsFirstStart;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _IsFirstStart = value;
             }
         }
 
@@ -168,12 +176,13 @@ namespace KingOfWordMemory.Config
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return true;
+                return _IsFirstUpdateDb;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _IsFirstUpdateDb = value;
             }
         }
 
@@ -184,12 +193,13 @@ namespace KingOfWordMemory.Config
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return true;
+                return _HelpNoticeRemind;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _HelpNoticeRemind = value;
             }
         }
 
@@ -204,12 +214,13 @@ namespace KingOfWordMemory.Config
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(ServerList);
+                return _ServerList;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _ServerList = value;
             }
         }
 
@@ -220,12 +231,13 @@ namespace KingOfWordMemory.Config
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(ServerUrls);
+                return _ServerUrls;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _ServerUrls = value;
             }
         }
 
@@ -239,12 +251,13 @@ namespace KingOfWordMemory.Config
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(string);
+                return _CustomerServiceQq;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _CustomerServiceQq = value;
             }
         }
 
@@ -255,12 +268,13 @@ namespace KingOfWordMemory.Config
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return true;
+                return _ShowMemoryLevelDescription;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _ShowMemoryLevelDescription = value;
             }
         }
 
@@ -271,12 +285,13 @@ namespace KingOfWordMemory.Config
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return true;
+                return _ShowImageHelp;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _ShowImageHelp = value;
             }
         }
     }

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 
@@ -14,13 +16,27 @@ namespace KingOfWordMemory.Config
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static BaseConfigInfo GetBaseConfig()
         {
-            return default(BaseConfigInfo);
+            return BaseConfigInfo;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool SaveConfig(BaseConfigInfo baseconfiginfo)
         {
+            using (var stream = File.Create(ConfigFilePath))
+            {
+                new XmlSerializer(typeof(BaseConfigInfo)).Serialize(stream, baseconfiginfo);
+            }
+
+            m_configinfo = baseconfiginfo;
             return true;
+        }
+
+        /// <summary>
+        /// 配置文件：BaseConfig.config beside the program.
+        /// </summary>
+        private static string ConfigFilePath
+        {
+            get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BaseConfig.config"); }
         }
 
         /// <summary>
@@ -34,7 +50,23 @@ namespace KingOfWordMemory.Config
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(BaseConfigInfo);
+                // 第一次读取时从文件加载；没有文件时用默认值。
+                if (m_configinfo == null)
+                {
+                    if (File.Exists(ConfigFilePath))
+                    {
+                        using (var stream = File.OpenRead(ConfigFilePath))
+                        {
+                            m_configinfo = (BaseConfigInfo)new XmlSerializer(typeof(BaseConfigInfo)).Deserialize(stream);
+                        }
+                    }
+                    else
+                    {
+                        m_configinfo = new BaseConfigInfo();
+                    }
+                }
+
+                return m_configinfo;
             }
         }
     }

@@ -23,12 +23,13 @@ namespace KingOfWordMemory.Config
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(string);
+                return _Name;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _Name = value;
             }
         }
 
@@ -39,12 +40,13 @@ namespace KingOfWordMemory.Config
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(string);
+                return _Address;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _Address = value;
             }
         }
     }

@@ -24,12 +24,13 @@ namespace KingOfWordMemory.Config
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(Server);
+                return _Server;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _Server = value;
             }
         }
 
@@ -40,12 +41,13 @@ namespace KingOfWordMemory.Config
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(Server);
+                return _Server1;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _Server1 = value;
             }
         }
 
@@ -56,12 +58,13 @@ namespace KingOfWordMemory.Config
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(Server);
+                return _Server2;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _Server2 = value;
             }
         }
     }

@@ -24,12 +24,13 @@ namespace KingOfWordMemory.Config
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(string);
+                return _WebManagementPageRoot;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _WebManagementPageRoot = value;
             }
         }
 
@@ -40,12 +41,13 @@ namespace KingOfWordMemory.Config
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(string);
+                return _ClientPageRoot;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _ClientPageRoot = value;
             }
         }
     }

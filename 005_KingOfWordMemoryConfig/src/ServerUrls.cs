@@ -24,12 +24,13 @@ namespace KingOfWordMemory.Config
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(ServerUrl);
+                return _LocalTest;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _LocalTest = value;
             }
         }
 
@@ -40,12 +41,13 @@ namespace KingOfWordMemory.Config
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(ServerUrl);
+                return _ServerTest;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _ServerTest = value;
             }
         }
 
@@ -56,12 +58,13 @@ namespace KingOfWordMemory.Config
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return default(ServerUrl);
+                return _ServerLive;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
+                _ServerLive = value;
             }
         }
     }
