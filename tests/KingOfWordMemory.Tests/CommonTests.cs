@@ -1,7 +1,15 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Data.SQLite;
 using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
+using GalaSoft.MvvmLight.Messaging;
+using KingOfWordMemory.Common;
 using KingOfWordMemory.Common.Core;
+using KingOfWordMemory.Common.FileTransfer;
+using KingOfWordMemory.DataContract;
 using Xunit;
 
 namespace KingOfWordMemory.Tests
@@ -25,6 +33,8 @@ namespace KingOfWordMemory.Tests
                     SQLiteParameters = new[] { new SQLiteParameter("@n", name) }
                 });
             }
+            // an item without parameters runs too
+            helper.AddSQLiteTransactionItem(new SQLiteTransactionItem { Sql = "UPDATE Word SET Level = 3 WHERE Name = 'plum'" });
             helper.ExecuteSqlTran();
             helper.Close();
 
@@ -32,8 +42,102 @@ namespace KingOfWordMemory.Tests
             {
                 conn.Open();
                 var cmd = new SQLiteCommand("SELECT group_concat(Name || Level, ',') FROM Word", conn);
-                Assert.Equal("apple1,pear2,plum2", cmd.ExecuteScalar());
+                Assert.Equal("apple1,pear2,plum3", cmd.ExecuteScalar());
             }
+        }
+
+        [Fact]
+        public void MachineCode_ToStringCarriesTheIds()
+        {
+            var code = MachineCodeHelper.CurrentMachineCode;
+            var ids = new[] { code.CpuID, code.BaseBoardID, code.BiosID, code.HardDiskID, code.Mac };
+            Assert.All(ids, id => Assert.False(string.IsNullOrEmpty(id)));
+            Assert.All(ids, id => Assert.Contains(id, code.ToString()));
+        }
+
+        [Fact]
+        public void Messenger_CommandsReachTheirReceivers()
+        {
+            var messenger = new Messenger();
+            var owner = new object();
+            var got = new List<string>();
+            messenger.RegisterCmd<string>(owner, x => got.Add("typed " + x), "Refresh");
+            messenger.RegisterCmd(owner, x => got.Add("named " + x), "Refresh");
+            messenger.RegisterCmd<int>(owner, x => got.Add("para " + x), "Go");
+            messenger.Register<string>(owner, typeof(CommonTests).FullName + MessengerKeys.Close, x => got.Add("close"));
+
+            messenger.SendCmd(typeof(CommonTests), "Refresh");
+            messenger.SendCmd("Refresh");
+            messenger.SendCmd(typeof(CommonTests), "Go", 7);
+            messenger.Close(typeof(CommonTests));
+
+            Assert.Equal(new[] { "named Refresh", "typed Refresh", "named Refresh", "typed Refresh", "para 7", "close" }, got);
+        }
+
+        private class Row
+        {
+            public string Name { get; set; }
+            public int? Level { get; set; }
+        }
+
+        [Fact]
+        public void Helpers_Work()
+        {
+            var list = new UpDownList<int>(new[] { 1, 2, 3 });
+            Assert.Equal(new[] { 1, 2, 3, 1 }, new[] { list.Next(), list.Next(), list.Next(), list.Next() });
+            Assert.Equal(new[] { 2, 1, 3 }, new[] { list.Pre(), list.Pre(), list.Pre() });
+            list.Reset();
+            Assert.Equal(0, list.CurrentIndex());
+            Assert.Equal(new[] { 1, 2, 3 }, list.Random(5));
+            Assert.Equal(5, 2.Add(3));
+            Assert.True(((int?)null).NotHasValue());
+            Assert.False(((decimal?)0).NotHasValue());
+
+            var table = new List<Row> { new Row { Name = "a", Level = 1 }, new Row { Name = "b" } }.ToDataTable();
+            Assert.Equal(new[] { "Name", "Level" }, table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            Assert.Equal(2, table.Rows.Count);
+            Assert.Equal(1, table.Rows[0]["Level"]);
+            Assert.Equal(DBNull.Value, table.Rows[1]["Level"]);
+            Assert.Empty(new List<Row>().ToDataTable().Columns);
+        }
+
+        [Fact]
+        public void MemoryClear_CollectsThenCallsSetProcessWorkingSetSize()
+        {
+            // kernel32 is absent under Mono on Linux: reaching the P/Invoke is all that can be seen.
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                new MemoryClearHelper().Start();
+            else
+                Assert.ThrowsAny<TypeLoadException>(() => new MemoryClearHelper().Start());
+        }
+
+        [Fact]
+        public void FileSenders_SendAFileInTrunks()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(folder);
+            var bytes = new byte[10000];
+            new Random(1).NextBytes(bytes);
+            File.WriteAllBytes(Path.Combine(folder, "a.bin"), bytes);
+
+            var info = new UpdateFileSender(new UpdateFile { FilePath = folder, FileName = "a.bin" }).GetFileInfo();
+            Assert.Equal(10000, info.FileLength);
+            Assert.Null(info.Data);
+            var received = new List<byte>();
+            for (var offset = 0; offset < info.FileLength; offset += 4096)
+            {
+                var trunk = new UpdateAppFileSender(new UpdateAppFile { FilePath = folder, FileName = "a.bin", Offset = offset, TrunkLength = 4096 }).GetTrunk();
+                Assert.Equal(offset, trunk.Offset);
+                received.AddRange(trunk.Data);
+            }
+
+            Assert.Equal(1808, received.Count - 8192);
+            Assert.Equal(bytes, received.ToArray());
+            using (var md5 = MD5.Create())
+            {
+                Assert.Equal(BitConverter.ToString(md5.ComputeHash(bytes)).Replace("-", ""), info.Md5);
+            }
+            Directory.Delete(folder, true);
         }
     }
 }
