@@ -18,32 +18,44 @@ namespace KingOfWordMemory.ImageCapture
         }
 
         /// <summary>
-        /// Always reports invalid, so SafeHandle never calls ReleaseHandle on disposal or
-        /// finalization.
+        /// Invalid while no icon handle is held; a held handle is released by ReleaseHandle.
         /// </summary>
         public override bool IsInvalid
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            get { return true; }
+            get { return handle == IntPtr.Zero; }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static Cursor CreateBmpCursor(System.Drawing.Bitmap cursorBitmap)
         {
-            // Always returns null whatever the bitmap, so callers must handle having no cursor.
-            return null;
+            // The bitmap becomes an icon handle (hot spot in its centre) owned by this SafeHandle.
+            var cursor = new BitmapCursor();
+            cursor.SetHandle(cursorBitmap.GetHicon());
+            return CursorInteropHelper.Create(cursor);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override bool ReleaseHandle()
         {
-            return true;
+            return DestroyIcon(handle);
         }
+
+        [DllImport("user32.dll", SetLastError = true)]
+        static extern bool DestroyIcon(IntPtr hIcon);
 
     	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     	public static Cursor CreateCrossCursor() {
-    	    // Always null as well; callers must keep their existing cursor.
-    	    return null;
+    	    // A 32x32 transparent bitmap with a red cross through its centre, the cursor's hot spot.
+    	    using (var bitmap = new System.Drawing.Bitmap(32, 32))
+    	    {
+    	        using (var g = System.Drawing.Graphics.FromImage(bitmap))
+    	        {
+    	            g.DrawLine(System.Drawing.Pens.Red, 16, 0, 16, 31);
+    	            g.DrawLine(System.Drawing.Pens.Red, 0, 16, 31, 16);
+    	        }
+    	        return CreateBmpCursor(bitmap);
+    	    }
     	}
     }
 }
