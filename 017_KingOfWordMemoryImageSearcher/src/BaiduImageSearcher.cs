@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Security.Cryptography;
 using System.Text;
@@ -36,8 +37,10 @@ namespace KingOfWordMemory.ImageSearcher
         {
             // Initialize default values and settings
             Search_KeyWord = keyWord;
-            // SearchUrlFormat is never assigned before this line, so the format string is null
-            // here.
+            // The search address format is the appSettings key BaiduImageSearchUrlFormat, else the
+            // default below.
+            SearchUrlFormat = ConfigurationManager.AppSettings["BaiduImageSearchUrlFormat"]
+                ?? "http://image.baidu.com/search/index?tn=baiduimage&word={0}";
             SearchUrl = string.Format(SearchUrlFormat, Search_KeyWord);
             // Min against int.MaxValue leaves 100; at a 50 ms interval that is roughly five
             // seconds of ticks before downloading is forced.
@@ -53,7 +56,8 @@ namespace KingOfWordMemory.ImageSearcher
             MainTimer.Tick += MainTimer_Tick;
             ThreadPoolWorker = new ThreadPoolWorker(10);
             ImageUrls = new List<string>();
-            DownLoadDir = @"E:\EMP\";
+            // The image viewer lists the current directory's <keyword> folder.
+            DownLoadDir = Environment.CurrentDirectory + Path.DirectorySeparatorChar;
             imageTasks = new List<IThreadPoolTask>();
         }
 
@@ -127,9 +131,10 @@ namespace KingOfWordMemory.ImageSearcher
                         {
                             string Html = div.OuterHtml;
                             // Takes the text between the first and second '=' of the div's markup
-                            // as the address. A div without '=' throws IndexOutOfRange, which ends
-                            // the pool callback.
-                            string Img = Html.Split('=')[1].Replace(">", "");
+                            // as the address; a div without '=' is skipped.
+                            string[] Parts = Html.Split('=');
+                            if (Parts.Length < 2) continue;
+                            string Img = Parts[1].Replace(">", "");
                             string ImageUrl = Img.Trim().Replace("\"", "");
                             // Protocol-relative addresses are skipped rather than given a scheme.
                             if (ImageUrl.StartsWith("//")) continue;
@@ -174,7 +179,7 @@ namespace KingOfWordMemory.ImageSearcher
             var task = state as ImageTask;
             if (task == null) return;
             var imgUrl = task.ImageUrl;
-            string imgPath = DownLoadDir + Search_KeyWord + "\\" + Md5(imgUrl) + ".jpg";
+            string imgPath = Path.Combine(DownLoadDir + Search_KeyWord, Md5(imgUrl) + ".jpg");
             if (DownLoadImage(imgUrl, imgPath) == false)
             {
                 task.IsSuccess = false;
@@ -188,7 +193,7 @@ namespace KingOfWordMemory.ImageSearcher
         }
         /// <summary>
         /// Returns true without downloading when the file already exists; any exception yields
-        /// false.
+        /// false and leaves no file.
         /// </summary>
         private static bool DownLoadImage(string imgUrl, string imgPath)
         {
@@ -198,11 +203,11 @@ namespace KingOfWordMemory.ImageSearcher
             {
                 if (!File.Exists(imgPath))
                 {
-                    // The target file is created before the request. If the request then fails, an
-                    // empty .jpg is left behind, and later calls treat it as already present.
-                    fs = new FileStream(imgPath, FileMode.Create, FileAccess.Write);
+                    // The target file is created once the response has come; a download that
+                    // fails part way is deleted in the catch below.
                     var req = System.Net.HttpWebRequest.CreateDefault(new Uri(imgUrl));
                     stream = req.GetResponse().GetResponseStream();
+                    fs = new FileStream(imgPath, FileMode.Create, FileAccess.Write);
                     byte[] buffers = new byte[1024];
                     int k = 0;
                     while ((k = stream.Read(buffers, 0, 1024)) != 0)
@@ -217,6 +222,11 @@ namespace KingOfWordMemory.ImageSearcher
             }
             catch
             {
+                if (fs != null)
+                {
+                    fs.Close();
+                    File.Delete(imgPath);
+                }
                 return false;
             }
             finally
@@ -290,7 +300,10 @@ namespace KingOfWordMemory.ImageSearcher
         }
         public void Dispose()
         {
-
+            MainTimer.Stop();
+            MainTimer.Dispose();
+            WebBrowser.DocumentCompleted -= WebBrowser_DocumentCompleted;
+            WebBrowser.Dispose();
         }
     }
 

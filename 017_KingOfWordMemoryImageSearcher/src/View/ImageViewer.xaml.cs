@@ -4,6 +4,7 @@ using System.Windows.Forms.Integration;
 using GalaSoft.MvvmLight.Messaging;
 using KingOfWordMemory.Common;
 using KingOfWordMemory.Common.Custom;
+using KingOfWordMemory.ImageSearcher.ViewModel;
 
 namespace KingOfWordMemory.ImageSearcher.View
 {
@@ -18,6 +19,7 @@ namespace KingOfWordMemory.ImageSearcher.View
         /// </summary>
         string SearchKeyWord, SearchUrl, SearchUrlFormat;
         ExtendedWebBrowser imgBrower;
+        ImageViewerViewModel viewModel;
         #endregion
 
         #region 构造函数
@@ -28,11 +30,23 @@ namespace KingOfWordMemory.ImageSearcher.View
 
         private void ImageViewer_Loaded(object sender, RoutedEventArgs e)
         {
+            // The parameterless constructor (designer) has no view model.
+            if (viewModel != null) viewModel.LoadedCommand.Execute(null);
+        }
 
+        /// <summary>
+        /// 鼠标移入缩略图：交给视图模型的 MouseEnterCommand（参数为图片名）
+        /// </summary>
+        private void Image_MouseEnter(object sender, System.Windows.Input.MouseEventArgs e)
+        {
+            var image = ((FrameworkElement)sender).DataContext as BaiduImage;
+            if (image != null) viewModel.MouseEnterCommand.Execute(image.ImageName);
         }
 
         private void ImageViewer_Unloaded(object sender, RoutedEventArgs e)
         {
+            Messenger.Default.Unregister(this);
+            if (imgBrower == null) return;
             imgBrower.BeforeNewWindow -= imgBrower_BeforeNewWindow;
             imgBrower.Navigated -= imgBrower_Navigated;
             imgBrower.Navigating -= imgBrower_Navigating;
@@ -50,6 +64,17 @@ namespace KingOfWordMemory.ImageSearcher.View
 
             SearchUrl = Config.SearchPhotoUrl;
             SearchUrlFormat = string.Format("{0}{1}", SearchUrl, SearchKeyWord);
+            #endregion
+
+            #region 视图模型与消息
+            WindowOpener.Current = this;
+            viewModel = new ViewModelLocator().Main;
+            viewModel.SearchKeyWord = word;
+            viewModel.This = this;
+            DataContext = viewModel;
+            Messenger.Default.Register<BaiduImageSearcherResult>(this, OnSelectImageCompleted);
+            // The edited (captured) picture is the one chosen.
+            Messenger.Default.Register<string>(this, "CaputreCompleted", path => OnSelectImageCompleted(null, Environment.CurrentDirectory + path));
             #endregion
 
             #region 载入url
@@ -72,17 +97,23 @@ namespace KingOfWordMemory.ImageSearcher.View
         #endregion
 
         #region browser事件
+        /// <summary>
+        /// The page a new window would show opens in this browser instead.
+        /// </summary>
         void imgBrower_BeforeNewWindow(object sender, WebBrowserExtendedNavigatingEventArgs e)
         {
+            e.Cancel = true;
+            imgBrower.Navigate(e.Url);
         }
 
         void imgBrower_Navigated(object sender, System.Windows.Forms.WebBrowserNavigatedEventArgs e)
         {
+            viewModel.IsLoading = false;
         }
 
         void imgBrower_Navigating(object sender, System.Windows.Forms.WebBrowserNavigatingEventArgs e)
         {
-
+            viewModel.IsLoading = true;
         }
 
         /// <summary>
@@ -189,6 +220,14 @@ namespace KingOfWordMemory.ImageSearcher.View
         {
             if (SelectImageCompleted == null) return;
             SelectImageCompleted(result.ImagePath, result.Word);
+        }
+
+        /// <summary>
+        /// 选中图片完成（视图模型调用）：image 是显示的图片，imagePath 是它的文件
+        /// </summary>
+        public void OnSelectImageCompleted(object image, string imagePath)
+        {
+            OnSelectImageCompleted(new BaiduImageSearcherResult() { ImagePath = imagePath, Word = SearchKeyWord });
         }
     }
 

@@ -30,6 +30,10 @@ namespace KingOfWordMemory.ImageSearcher.ViewModel
         public ImageViewerViewModel()
         {
             ImageList = new ObservableCollection<BaiduImage>();
+            ImageDetailPanelVisibility = Visibility.Hidden;
+            screenCaputre = new ScreenCaputre();
+            InitData();
+            InitTempPath();
         }
 
         /// <summary>

@@ -25,9 +25,12 @@ namespace KingOfWordMemory.ImageSearcher.ViewModel
 
         }
 
+        /// <summary>
+        /// Drops the shared view model, so the next window gets a new one.
+        /// </summary>
         public static void Cleanup()
         {
-
+            SimpleIoc.Default.Unregister<ImageViewerViewModel>();
         }
     }
 }
