@@ -44,5 +44,10 @@ namespace KingOfWordMemory.Domain
                 handler(this, new PropertyChangedEventArgs(propertyName));
             }
         }
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            OnPropertyChanged(propertyName);
+        }
     }
 }

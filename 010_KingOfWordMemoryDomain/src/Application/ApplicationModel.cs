@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Data.Entity;
+using System.Data.SQLite;
 using System.Linq;
 
 namespace KingOfWordMemory.Domain.Application
@@ -9,6 +10,24 @@ namespace KingOfWordMemory.Domain.Application
     /// </summary>
     public partial class ApplicationModel : System.Data.Entity.DbContext
     {
+        #region Cons
+        /// <summary>
+        /// 尚未指定数据库文件：调用方随后设置 Database.Connection.ConnectionString
+        /// </summary>
+        public ApplicationModel()
+            : this(string.Empty)
+        {
+        }
+
+        /// <summary>
+        /// 以 SQLite 连接字符串（如 "Data Source=文件路径"）打开应用程序数据库
+        /// </summary>
+        public ApplicationModel(string connectionString)
+            : base(new SQLiteConnection(connectionString), true)
+        {
+        }
+        #endregion
+
         /// <summary>
         /// 创建模型
         /// </summary>
@@ -24,7 +43,7 @@ namespace KingOfWordMemory.Domain.Application
 
             // The relationship from a download log to its required SoftVersionInfo is pinned to no
             // cascade, so deleting a version record never removes the logs that refer to it.
-            modelBuilder.Entity<KingOfWordMemory.Domain.Entity.UnitResourceDownloadLog>()
+            modelBuilder.Entity<UnitResourceDownloadLog>()
               .HasRequired(c => c.SoftVersionInfo)
               .WithMany()
               .WillCascadeOnDelete(false);
@@ -39,6 +58,11 @@ namespace KingOfWordMemory.Domain.Application
         /// 缺失资源下载日志
         /// </summary>
         public DbSet<UnitResourceDownloadLog> UnitResourceDownloadLogs { get; set; }
+
+        /// <summary>
+        /// 资源下载日志的明细
+        /// </summary>
+        public DbSet<DownloadLogInfo> DownloadLogInfos { get; set; }
         /// <summary>
         /// 删除登录历史或者登录历史集合
         /// </summary>

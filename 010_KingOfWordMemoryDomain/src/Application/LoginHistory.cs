@@ -8,6 +8,10 @@ namespace KingOfWordMemory.Domain.Application
         private string _Username;
         private string _Password;
         private Nullable<bool> _Remember;
+        private int _UserId;
+        private Nullable<DateTime> _LastLoginDate;
+        private string _LastLoginIp;
+        private Nullable<bool> _AutoLogin;
 
         public long LoginHistoryId
         {
@@ -46,6 +50,46 @@ namespace KingOfWordMemory.Domain.Application
             {
                 _Remember = value;
                 OnPropertyChanged("Remember");
+            }
+        }
+
+        public int UserId
+        {
+            get { return _UserId; }
+            set
+            {
+                _UserId = value;
+                OnPropertyChanged("UserId");
+            }
+        }
+
+        public Nullable<DateTime> LastLoginDate
+        {
+            get { return _LastLoginDate; }
+            set
+            {
+                _LastLoginDate = value;
+                OnPropertyChanged("LastLoginDate");
+            }
+        }
+
+        public string LastLoginIp
+        {
+            get { return _LastLoginIp; }
+            set
+            {
+                _LastLoginIp = value;
+                OnPropertyChanged("LastLoginIp");
+            }
+        }
+
+        public Nullable<bool> AutoLogin
+        {
+            get { return _AutoLogin; }
+            set
+            {
+                _AutoLogin = value;
+                OnPropertyChanged("AutoLogin");
             }
         }
     }

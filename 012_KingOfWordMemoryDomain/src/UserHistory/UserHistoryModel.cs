@@ -15,6 +15,17 @@ namespace KingOfWordMemory.Domain.UserHistory
     /// </summary>
     public class UserHistoryModel : DbContext
     {
+        #region Cons
+        /// <summary>
+        /// 以实体连接字符串打开用户学习历史数据库；元数据为本程序集中的
+        /// KingOfWordMemory.Domain.UserHistory.UserHistoryModel.csdl/.ssdl/.msl
+        /// </summary>
+        public UserHistoryModel(string entityConnectionString)
+            : base(entityConnectionString)
+        {
+        }
+        #endregion
+
         public DbSet<ForeverWord> ForeverWords { get; set; }
     	/// <summary>
     	/// The entity must already be tracked by this context, for example because it was loaded

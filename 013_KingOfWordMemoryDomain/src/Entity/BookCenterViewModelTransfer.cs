@@ -9,7 +9,7 @@ namespace KingOfWordMemory.Domain.Entity
         /// Defaults to opening from the main window, so senders from other entrances must set
         /// EntranceType.
         /// </summary>
-        private EBookCenterEntranceType _EntranceType = EBookCenterEntranceType.OpenFromMainWindow;
+        private EBookCenterEntranceType _EntranceType = EBookCenterEntranceType.Default;
         /// <summary>
         /// 进入教材中心的入口
         /// </summary>

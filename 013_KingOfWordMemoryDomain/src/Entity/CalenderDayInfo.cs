@@ -3,6 +3,7 @@ using System.Windows;
 using System.Windows.Media;
 using GalaSoft.MvvmLight;
 using KingOfWordMemory.Common;
+using KingOfWordMemory.Tool;
 
 namespace KingOfWordMemory.Domain.Entity
 {

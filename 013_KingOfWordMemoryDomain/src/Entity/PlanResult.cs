@@ -112,7 +112,7 @@ namespace KingOfWordMemory.Domain.Entity
                 {
                     // Expired sets only the icon and row background. The three button brushes keep
                     // whatever values they had before, or null if no state was ever set.
-                    case EPlanShowStatus.Exprired:
+                    case EPlanShowStatus.Expired:
                         this.PlanIcon = ExpiredIcon;
                         this.LearnPlanBackground = ExpiredBrush;
                         break;

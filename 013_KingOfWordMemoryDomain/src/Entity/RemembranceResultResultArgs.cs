@@ -5,11 +5,11 @@ namespace KingOfWordMemory.Domain.Entity
 {
     /// <summary>
     /// Event data for a learning status result. A sender that leaves the status unset reports
-    /// NOTLEARNING.
+    /// NotLearn.
     /// </summary>
     public class RemembranceResultResultArgs : EventArgs
     {
-        private ELearingStatus _LearingStatus = ELearingStatus.NOTLEARNING;
+        private ELearingStatus _LearingStatus = ELearingStatus.NotLearn;
 
         public ELearingStatus LearingStatus
         {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using KingOfWordMemory.Domain.Entity;
 
 namespace KingOfWordMemory.Domain.Enum
@@ -8,15 +9,26 @@ namespace KingOfWordMemory.Domain.Enum
     /// </summary>
     public class ELastErrorTypeProvider : EnumProvider
     {
+        /// <summary>
+        /// 上一次的错误类型的显示文本
+        /// </summary>
+        private static readonly Dictionary<ELastErrorType, string> Texts = new Dictionary<ELastErrorType, string>
+        {
+            { ELastErrorType.None, "无" },
+            { ELastErrorType.ListenAudioLearning, "听音学习" },
+            { ELastErrorType.LookWordLearning, "看词学习" },
+            { ELastErrorType.LookTranslationLearning, "看释义学习" },
+        };
+
         #region 扩展方法
 
         public static int GetEnumValue(string obj)
         {
-            return 1;
+            return GetValue(Texts, obj, 1);
         }
         public static string GetEnumText(object obj)
         {
-            return string.Empty;
+            return GetText(Texts, obj);
         }
 
         #endregion

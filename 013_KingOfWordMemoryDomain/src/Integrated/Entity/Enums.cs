@@ -32,6 +32,10 @@ namespace KingOfWordMemory.Domain.Entity
     {
         BuyBook = 1,
         RechargeOnly = 2,
+        /// <summary>
+        /// 微信充值
+        /// </summary>
+        WECHAT = 3,
     }
 }
 

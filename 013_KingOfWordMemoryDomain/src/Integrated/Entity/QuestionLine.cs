@@ -18,7 +18,7 @@ namespace KingOfWordMemory.Domain.Integrated.Entity
 
         private string _WordLineText;
 
-        private ELearningMode _learningMode = ELearningMode.LISTEN_SELECT_CHINESE;
+        private ELearningMode _learningMode = ELearningMode.AudioLearning;
 
         private int _EachErrorTimes;
 
@@ -111,15 +111,15 @@ namespace KingOfWordMemory.Domain.Integrated.Entity
             // The level is cast straight to the enum, so the int must match ELearingStatus values.
             switch ((ELearingStatus)TheRemembranceLevelOption)
             {
-                // Only a NOTLEARNING choice can score. Every other level leaves Score as it was.
-                case ELearingStatus.NOTLEARNING:
+                // Only a NotLearn choice can score. Every other level leaves Score as it was.
+                case ELearingStatus.NotLearn:
                     {
                         //如果是新单词的话，第一次认识会加上对应的成绩分数
                         switch ((ELearingStatus)this.Status)
                         {
                             // Score is set to 1 rather than added, so it is 1 after scoring
                             // whatever it held before. Example: Score 5 becomes 1.
-                            case ELearingStatus.NOTLEARNING:
+                            case ELearingStatus.NotLearn:
                                 {
                                     Score = 1;
                                     break;
