@@ -33,5 +33,42 @@ namespace KingOfWordMemory.Domain.Entity
             get { return _LearnTimeItems; }
             set { _LearnTimeItems = value; }
         }
+
+        #region 记忆曲线图（UserHistoryBiz）
+        public string PlanName { get; set; }
+        public string BookName { get; set; }
+
+        /// <summary>
+        /// 计划模式的说明
+        /// </summary>
+        public string LearnTimes { get; set; }
+
+        public string CreateDate { get; set; }
+        public string TotalDayCount { get; set; }
+        public string LearnedDayCount { get; set; }
+
+        /// <summary>
+        /// 记忆级别曲线，即 MemoryLevelItems
+        /// </summary>
+        public ObservableCollection<PlanMemoryLevelHistory> PlanMemoryLevelItems
+        {
+            get { return MemoryLevelItems; }
+            set { MemoryLevelItems = value; }
+        }
+
+        /// <summary>
+        /// 按学习次数分段的单词数
+        /// </summary>
+        public ObservableCollection<PlanMemoryLevelHistory> PlanChunkLevelItems { get; set; }
+
+        /// <summary>
+        /// 各天的学习时间与分段，即 LearnTimeItems
+        /// </summary>
+        public ObservableCollection<PlanMemoryLevelHistory> PlanPunchLevelItems
+        {
+            get { return LearnTimeItems; }
+            set { LearnTimeItems = value; }
+        }
+        #endregion
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using KingOfWordMemory.Domain.UserHistory;
 using KingOfWordMemory.Common.Core;
 
@@ -23,5 +24,11 @@ namespace KingOfWordMemory.Domain.Entity
             get { return _PlanGroupItemType; }
             set { _PlanGroupItemType = value; }
         }
+
+        #region 计划与学习日期（UserHistoryBiz.GetPlanGroupItems）
+        public PlanItem PlanItem { get; set; }
+
+        public List<PlanEachDayItem> EachDayItems { get; set; }
+        #endregion
     }
 }

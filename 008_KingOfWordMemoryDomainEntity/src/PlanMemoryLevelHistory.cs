@@ -36,5 +36,31 @@ namespace KingOfWordMemory.Domain.Entity
             set { _RealMemoryLevelMemoryLevel = value; }
         }
 
+        #region 曲线上的点（UserHistoryBiz）
+        /// <summary>
+        /// 横轴：学习天数（或分段）
+        /// </summary>
+        public string LearnedDays { get; set; }
+
+        public string Date { get; set; }
+
+        /// <summary>
+        /// 这一点的记忆值之和，即 MemoryLevel
+        /// </summary>
+        public decimal F
+        {
+            get { return MemoryLevel; }
+            set { MemoryLevel = value; }
+        }
+
+        public decimal Total { get; set; }
+        public int LearnedCounts { get; set; }
+
+        /// <summary>
+        /// 学习时间（秒）
+        /// </summary>
+        public int LearnTime { get; set; }
+        #endregion
+
     }
 }

@@ -9,6 +9,7 @@ using KingOfWordMemory.Domain.Enum;
 using Convert = System.Convert;
 using KingOfWordMemory.Business.LoginServiceReference;
 using KingOfWordMemory.Domain.UserHistory;
+using KingOfWordMemory.Common.Core;
 
 namespace KingOfWordMemory.Business.UserHistory {
     /// <summary>
@@ -128,7 +129,7 @@ namespace KingOfWordMemory.Business.UserHistory {
         }
 
         private bool IsPlanExist(string bookIdentitiy, long unitId) {
-            return ParePlans.Where(o => o.BookIdentity == bookIdentitiy).Where(o => o.UnitIdentity == unitId)
+            return ParePlans.Where(o => o.BookIdentity == bookIdentitiy).Where(o => o.UnitId == unitId)
                 .ToList().Count > 0;
         }
 
@@ -174,7 +175,9 @@ namespace KingOfWordMemory.Business.UserHistory {
         }
 
         private List<DateTime> BuildDates(DateTime displayDate) {
-            return new List<DateTime>();
+            //1.当前月份的每一天
+            var first = new DateTime(displayDate.Year, displayDate.Month, 1);
+            return Enumerable.Range(0, DateTime.DaysInMonth(first.Year, first.Month)).Select(o => first.AddDays(o)).ToList();
         }
 
         /// <summary>
@@ -213,7 +216,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
             //填充用户当前学习数据
             var values = (from nbli in NowDayLearnedItems
-                where nbli.LearnDate == DateTime.Now.Date
+                where nbli.LearnDate.Date == DateTime.Now.Date
                 group nbli by new { WordName = nbli.WordName }
                 into g
                 select new {
@@ -236,7 +239,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                     IsHard = WordBases.Where(x => x.WordName == p.WordName).First().MemoryValue < 1
                 }).ToList();
 
-            result.NowDayLearnedCount = NowDayLearnedItems.Where(x => x.LearnDate == DateTime.Now.Date).Count();
+            result.NowDayLearnedCount = NowDayLearnedItems.Where(x => x.LearnDate.Date == DateTime.Now.Date).Count();
 
             var results = new List<Plan>();
 
@@ -282,7 +285,7 @@ namespace KingOfWordMemory.Business.UserHistory {
         private int GetRemainNewWord(string planIdentity) {
             var plan = ParePlans.Where(o => o.Identity == planIdentity).FirstOrDefault();
             if (plan != null && plan.TotalLearnedWordCount >= 0) {
-                return 0;
+                return (int)plan.Remain;
             }
             else {
                 return 0;
@@ -328,8 +331,9 @@ namespace KingOfWordMemory.Business.UserHistory {
                 // previous plan loses IsCurrent.
                 if (currentPlan.Identity != planNew.Identity) {
                     currentPlan.IsCurrent = false;
+                    UpdatePlan(currentPlan);
                 }
-                // Only the new plan is passed to UpdatePlan.
+                // Both changed plans are passed to UpdatePlan.
                 UpdatePlan(planNew);
                 Log(new Exception($"plan: {planNew.PlanName}状态修改为 {planStatus}"));
             }
@@ -347,6 +351,18 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 删除一个指定的计划
         /// </summary>
         public void DeletePlan(string planIdentity) {
+            using (new DaoRunner()) {
+                var plan = Plans.Where(o => o.Identity == planIdentity).FirstOrDefault();
+                if (plan == null)
+                    return;
+
+                //计划的单词、每天的安排和明细一并删除
+                PlanWordBaseXrefs.Where(o => o.PlanIdentity == planIdentity).ToList().ForEach(o => UhDb.Delete(o));
+                PlanEachDays.Where(o => o.PlanIdentity == planIdentity).ToList().ForEach(o => UhDb.Delete(o));
+                PlanEachTimesLearings.Where(o => o.PlanIdentity == planIdentity).ToList().ForEach(o => UhDb.Delete(o));
+                UhDb.Delete(plan);
+                Complete();
+            }
         }
 
         /// <summary>
@@ -356,7 +372,8 @@ namespace KingOfWordMemory.Business.UserHistory {
             using (new DaoRunner()) {
                 //1.检测当前计划下，当前日期是否已经分配
                 PlanEachDay planEachDay = null;
-                var planEachDays = new List<PlanEachDay>();
+                var planEachDays = PlanEachDays.Where(o => string.IsNullOrEmpty(planIdentity) || o.PlanIdentity == planIdentity)
+                    .Where(o => o.Year == date.Year && o.Month == date.Month && o.Day == date.Day).ToList();
 
                 //如果已经包含了的，则取第一条记录
                 if (planEachDays.Count != 0) {
@@ -373,7 +390,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
 
             //3.构建自己的对象
-            foreach (var planTd in new List<PlanTd>()) {
+            foreach (var planTd in GetPlanTds(planIdentity, planEachTimesLearingBatchIdentity)) {
                 var line = new WordLine();
                 line.PlanIdentity = planIdentity;
                 line.WordName = planTd.WordBase.WordName;
@@ -420,6 +437,13 @@ namespace KingOfWordMemory.Business.UserHistory {
                     wordB.Result.LearnTime = GetLearnTime(currentWordLine.LearnTime);
                 });
 
+                //2.更新计划明细结果
+                var planLine = GetPlanEachTimesLearing(currentWordLine.PlanTdIdentity);
+                if (planLine != null) {
+                    planLine.Status = (long)currentWordLine.Status;
+                    planLine.ErrorTimes += currentWordLine.Status == EPlanLineStatus.Error ? 1 : 0;
+                }
+
                 //添加用户历史学习单词库
                 UpdateUserLearnedWord(wordB.Result.WordName);
 
@@ -443,6 +467,23 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 该表用于历史查询使用
         /// </summary>
         private void UpdateUserLearnedWord(string wordName) {
+            var word = WordBases.Where(o => o.WordName == wordName).FirstOrDefault();
+            if (word == null)
+                return;
+
+            Add(new WordBaseLearnHistory {
+                WordBaseLearnHistoryIdentity = Guid.NewGuid().ToString(),
+                WordBaseIdentity = word.Identity,
+                EFactor = word.EFactor,
+                CreateDate = DateTime.Now,
+                LearnTime = word.LearnTime
+            });
+
+            //同时记入服务器上用户学过的单词
+            GetLoginServiceClient().Using(client => {
+                client.UpdateUserLearnedWord(new UserLearnedWordParameter { UserId = AppConfigManager.Instance.UserId, WordName = wordName });
+                client.AutoClose();
+            });
         }
 
         /// <summary>
@@ -463,8 +504,8 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 获取计划明细结果
         /// </summary>
         public PlanResultTransfer GetPlanItems() {
-            // This overload always throws. Use the dated overload.
-            throw new InvalidOperationException("AAA");
+            // The results of today.
+            return GetPlanResultItems(DateTime.Now);
         }
 
         /// <summary>
@@ -539,14 +580,21 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 获取单词的信息
         /// </summary>
         public string GetPlanInfo(string planIdentity) {
-            return null;
+            var plan = GetPlan(planIdentity);
+            if (plan == null)
+                return null;
+
+            return string.Format("{0}：{1} 至 {2}，共 {3} 词，已学 {4} 词，剩余 {5} 词", plan.PlanName,
+                plan.DateStart.ToFullStringWithoutTime(), plan.DateEnd.ToFullStringWithoutTime(),
+                plan.TotalWordCount, plan.TotalLearnedWordCount, plan.Remain);
         }
 
         /// <summary>
         /// 获取最近的学习Plan数据
         /// </summary>
         public string GetLastLearnPlanIdentity() {
-            return string.Empty;
+            var plan = Plans.OrderByDescending(o => o.LastStudyTime).FirstOrDefault();
+            return plan != null ? plan.Identity : string.Empty;
         }
 
 
@@ -565,7 +613,7 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// </summary>
         public int GetAlreadyLearnedTodayWordCount() {
             using (new DaoRunner()) {
-                return 0;
+                return NowDayLearnedItems.Where(o => o.LearnDate.Date == DateTime.Now.Date).Select(o => o.WordName).Distinct().Count();
             }
         }
 
@@ -574,6 +622,28 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// </summary>
         public void ProcessBookLearnedWordCount() {
             using (new DaoRunner()) {
+                //1.每个计划中学过（学习次数大于 0）的单词
+                var learned = PlanWordBaseXrefs.Where(o => o.Plan != null && o.WordBase != null && o.WordBase.LearnedCount > 0).ToList();
+                foreach (var plan in Plans) {
+                    var planLearned = learned.Where(o => o.PlanIdentity == plan.Identity).ToList();
+                    planLearned.ForEach(o => o.IsLearned = true);
+                    plan.TotalLearnedWordCount = planLearned.Count;
+                    plan.Remain = Math.Max(0, plan.TotalWordCount - planLearned.Count);
+                    var lastDateTime = planLearned.Max(o => o.WordBase.LastDateTime);
+                    if (lastDateTime > plan.LastStudyTime)
+                        plan.LastStudyTime = lastDateTime.Value;
+                }
+                Complete();
+
+                //2.每本书学过的单词数报给服务器
+                var books = learned.GroupBy(o => o.Plan.BookIdentity).Select(g => new UpdateBookLearnStatus {
+                    BookIdentity = g.Key,
+                    LearnedWordCount = g.Select(o => o.WordBaseIdentity).Distinct().Count()
+                }).ToList();
+                GetLoginServiceClient().Using(client => {
+                    client.UpdateBookLearnStatus(new UpdateBookLearnStatusParameter { UserId = AppConfigManager.Instance.UserId, UpdateBookLearnStatus = books });
+                    client.AutoClose();
+                });
             }
         }
 
@@ -582,7 +652,7 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// </summary>
         public bool CheckIsWordAlreadyAddToPlan(string wordName) {
             using (new DaoRunner()) {
-                return false;
+                return PlanWordBaseXrefs.Any(o => o.WordBase != null && o.WordBase.WordName == wordName);
             }
         }
 
@@ -606,6 +676,49 @@ namespace KingOfWordMemory.Business.UserHistory {
                 var plan = Plans.Where(x => x.Identity == planIdentity).FirstOrDefault();
                 if (null == plan)
                     return;
+
+                //2.单词库中的单词（没有时加入），已在计划中的不再加入
+                var wordBase = FindWord(wordName).Result;
+                if (PlanWordBaseXrefs.Any(x => x.PlanIdentity == plan.Identity && x.WordBaseIdentity == wordBase.Identity))
+                    return;
+
+                Add(new PlanWordBaseXref {
+                    PlanWordBaseXrefIdentity = Guid.NewGuid().ToString(),
+                    PlanIdentity = plan.Identity,
+                    WordBaseIdentity = wordBase.Identity,
+                    IsActive = true,
+                    AddTime = DateTime.Now
+                });
+
+                //3.排入计划当天（计划尚未开始时为开始那天）的批次
+                var date = plan.DateStart > DateTime.Now.Date ? plan.DateStart : DateTime.Now.Date;
+                var planEachDay = PlanEachDays.Where(x => x.PlanIdentity == plan.Identity && x.Year == date.Year && x.Month == date.Month && x.Day == date.Day).FirstOrDefault();
+                if (planEachDay == null) {
+                    planEachDay = new PlanEachDay {
+                        Identity = Guid.NewGuid().ToString(),
+                        PlanIdentity = plan.Identity,
+                        Year = date.Year,
+                        Month = date.Month,
+                        Day = date.Day,
+                        BatchCount = 1,
+                        PlanEachTimesLearingBatchIdentity = Guid.NewGuid().ToString(),
+                        AddTime = DateTime.Now
+                    };
+                    Add(planEachDay);
+                }
+
+                Add(new PlanEachTimesLearing {
+                    Identity = Guid.NewGuid().ToString(),
+                    PlanEachDayBatchIdentity = planEachDay.PlanEachTimesLearingBatchIdentity,
+                    PlanEachDayIdentity = planEachDay.Identity,
+                    PlanIdentity = plan.Identity,
+                    WordBaseIdentity = wordBase.Identity,
+                    OrderNumber = PlanEachTimesLearings.Count(x => x.PlanEachDayBatchIdentity == planEachDay.PlanEachTimesLearingBatchIdentity) + 1,
+                    BatchId = planEachDay.BatchCount,
+                    Status = (long)EPlanLineStatus.NotLearn,
+                    AddTime = DateTime.Now
+                });
+                Complete();
             }
         }
 
@@ -669,7 +782,7 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// </summary>
         public bool CheckHasPlan() {
             using (new DaoRunner()) {
-                return true;
+                return CheckAlreadyHasPlan();
             }
         }
 
@@ -749,7 +862,7 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 清除Book计划
         /// </summary>
         internal void ClearBookPlanByBookIdentity(string bookIdentity) {
-            
+            Plans.Where(o => o.BookIdentity == bookIdentity).ToList().ForEach(o => DeletePlan(o.Identity));
         }
 
         /// <summary>
@@ -1151,7 +1264,7 @@ namespace KingOfWordMemory.Business.UserHistory {
             // Only cross-references whose add date equals the plan-link date are kept. One entry
             // per date is taken from the first match.
             var wordBaseExInRage = (from wlx in WordBaseXrefs
-                                    from planEach in FunctionHelper.PlanEachDays
+                                    from planEach in PlanEachDays
                                     from w in WordBases
                                     from w1 in PlanWordBaseXrefs
                                     where planEach.PlanIdentity == selectedPlan.PlanItem.Identity
@@ -1171,7 +1284,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                                     }).ToList();
 
             // Uses the latest learned date as the cut-off. First throws when no dates matched.
-            result.LearnedDayCount = FunctionHelper.PlanEachDays.Where(o => o.PlanIdentity == selectedPlan.PlanItem.Identity && o.AddTime <= wordBaseExInRage.OrderByDescending(
+            result.LearnedDayCount = PlanEachDays.Where(o => o.PlanIdentity == selectedPlan.PlanItem.Identity && o.AddTime <= wordBaseExInRage.OrderByDescending(
                     (oo) => oo.key)
                 .First().wlx.AddTime).Max(o => o.Day).ToString();
 
@@ -1406,7 +1519,7 @@ namespace KingOfWordMemory.Business.UserHistory {
             // With none, an inactive placeholder built from the first WordBase is returned, so the
             // list is never empty. This needs at least one WordBase to exist.
             if (results.Count == 0) {
-                var foreverWord = new PlanTd();
+                var foreverWord = new ForeverWord();
                 foreverWord.IsActive = false;
                 foreverWord.WordBase = WordBases.FirstOrDefault();
                 foreverWord.ELastErrorType = ELastErrorType.Hard;

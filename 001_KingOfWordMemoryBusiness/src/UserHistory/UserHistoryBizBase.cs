@@ -1,4 +1,9 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Entity;
+using System.Linq;
 using KingOfWordMemory.Business;
+using KingOfWordMemory.Domain.Core;
 using KingOfWordMemory.Domain.UserHistory;
 using KingOfWordMemory.Common.Core;
 using KingOfWordMemory.Common;
@@ -13,37 +18,60 @@ namespace KingOfWordMemory.Business.UserHistory
         /// </summary>
         protected static readonly object AsyncObject = new object();
 
+        private UserHistoryModel _UhDb;
+        private SqliteHelper _UhSqliteHelper;
+        private string _UhDbFilePath;
+
+        /// <summary>
+        /// 已整表读入上下文的数据集（其后只用 Local）
+        /// </summary>
+        private readonly HashSet<Type> _LoadedSets = new HashSet<Type>();
+
         public UserHistoryBizBase()
         {
         }
 
         /// <summary>
-        /// Always returns null; subclasses must check before querying.
+        /// 当前用户的学习历史库；SetDb 之前为 null
         /// </summary>
         protected UserHistoryModel UhDb
         {
             get
             {
-                return null;
+                return _UhDb;
             }
         }
 
         /// <summary>
-        /// Always returns null, so any call through it fails.
+        /// 同一数据库的 SQLite 直接访问；SetDb 之前为 null
         /// </summary>
         protected SqliteHelper UhSqliteHelper
         {
             get
             {
-                return null;
+                return _UhSqliteHelper;
             }
         }
 
         /// <summary>
-        /// Does nothing, so refreshing leaves the database state unchanged.
+        /// 重新打开当前用户的数据库，丢弃上下文中读入的数据
         /// </summary>
         public override void RefreshDb()
         {
+            if (_UhDbFilePath == null)
+            {
+                return;
+            }
+
+            if (_UhDb != null)
+            {
+                _UhDb.Dispose();
+            }
+
+            _LoadedSets.Clear();
+            _UhDb = new UserHistoryModel(GetSQLiteEntityConnectionString(typeof(UserHistoryModel).FullName, _UhDbFilePath, GetConnPassword(_UhDbFilePath)));
+            _UhSqliteHelper = new SqliteHelper("Data Source=" + _UhDbFilePath);
+            DaoRunner.CurrentDb = _UhDb;
         }
 
         /// <summary>
@@ -52,6 +80,10 @@ namespace KingOfWordMemory.Business.UserHistory
         /// <param name="username"></param>
         public void SetDb(string username)
         {
+            // 每个用户一个 SQLite 文件，没有时按脚本建立
+            _UhDbFilePath = string.Format(AppConfig.UserHistoryDataFilePathTemplate, username);
+            DbSchemaHelper.EnsureDbFile(typeof(UserHistoryModel), _UhDbFilePath);
+            RefreshDb();
         }
 
         /// <summary>
@@ -59,6 +91,20 @@ namespace KingOfWordMemory.Business.UserHistory
         /// </summary>
         public virtual void Save()
         {
+            UhDb.SaveChanges();
+        }
+
+        /// <summary>
+        /// 数据集的全部数据（含已加入、未保存的）：第一次整表读入，其后取上下文中的
+        /// </summary>
+        protected List<T> Local<T>(DbSet<T> set) where T : class
+        {
+            if (_LoadedSets.Add(typeof(T)))
+            {
+                set.Load();
+            }
+
+            return set.Local.ToList();
         }
     }
 }

@@ -3,7 +3,8 @@ CREATE TABLE "ForeverWord" (
     "ForeverWordId" integer PRIMARY KEY,
     "WordBaseIdentity" nvarchar,
     "WordName" nvarchar,
-    "CreateDate" datetime NOT NULL
+    "CreateDate" datetime NOT NULL,
+    "IsActive" bit NOT NULL
 );
 CREATE TABLE "BookCollection" (
     "BookCollectionId" integer PRIMARY KEY,
@@ -21,7 +22,17 @@ CREATE TABLE "Plan" (
     "Status" integer NOT NULL,
     "PlanName" nvarchar,
     "UnitId" integer NOT NULL,
-    "Mode" integer NOT NULL
+    "Mode" integer NOT NULL,
+    "UnitIdentity" nvarchar,
+    "DateStart" datetime NOT NULL,
+    "DateEnd" datetime NOT NULL,
+    "DateSpan" integer NOT NULL,
+    "IsCurrent" bit NOT NULL,
+    "TotalWordCount" integer NOT NULL,
+    "TotalLearnedWordCount" integer NOT NULL,
+    "Remain" integer NOT NULL,
+    "LastStudyTime" datetime NOT NULL,
+    "PlanBackUpIdentity" nvarchar
 );
 CREATE TABLE "PlanEachTimesLearing" (
     "PlanEachTimesLearingIdentity" nvarchar NOT NULL PRIMARY KEY,
@@ -32,18 +43,25 @@ CREATE TABLE "PlanEachTimesLearing" (
     "ErrorTimes" integer NOT NULL,
     "Score" integer NOT NULL,
     "Status" integer NOT NULL,
-    "WordBaseIdentity" nvarchar
+    "WordBaseIdentity" nvarchar,
+    "PlanEachDayIdentity" nvarchar,
+    "BatchId" integer NOT NULL
 );
 CREATE TABLE "PlanWordBaseXref" (
     "WordBaseIdentity" nvarchar,
     "PlanIdentity" nvarchar,
     "PlanWordBaseXrefIdentity" nvarchar NOT NULL PRIMARY KEY,
-    "IsLearned" bit NOT NULL
+    "IsLearned" bit NOT NULL,
+    "IsActive" bit NOT NULL,
+    "AddTime" datetime NOT NULL
 );
 CREATE TABLE "SmartEvaluationResult" (
     "Status" integer NOT NULL,
     "WordBaseIdentity" nvarchar,
-    "SmartEvaluationResultId" nvarchar NOT NULL PRIMARY KEY
+    "SmartEvaluationResultId" nvarchar NOT NULL PRIMARY KEY,
+    "LastErrorType" integer NOT NULL,
+    "IsActive" bit NOT NULL,
+    "AddTime" datetime NOT NULL
 );
 CREATE TABLE "WordBase" (
     "ModifyDate" datetime,
@@ -60,7 +78,18 @@ CREATE TABLE "WordBase" (
     "IsModified" bit NOT NULL,
     "IsNewWord" bit NOT NULL,
     "LastErrorType" integer NOT NULL,
-    "IsLearned" bit NOT NULL
+    "IsLearned" bit NOT NULL,
+    "LearnedCount" int NOT NULL,
+    "WrongCount" int NOT NULL,
+    "CorrectCount" int NOT NULL,
+    "IsActive" bit NOT NULL,
+    "MinutesOfLearnAgain" integer NOT NULL,
+    "MemoryValue" decimal NOT NULL,
+    "LearnTime" integer NOT NULL,
+    "Translation" nvarchar,
+    "Uk" nvarchar,
+    "Usa" nvarchar,
+    "AddTime" datetime
 );
 CREATE TABLE "WordCollection" (
     "WordCollectionIdentity" nvarchar NOT NULL PRIMARY KEY,
@@ -74,4 +103,14 @@ CREATE TABLE "WordBaseLearnHistory" (
     "EFactor" decimal NOT NULL,
     "CreateDate" datetime NOT NULL,
     "LearnTime" integer NOT NULL
+);
+CREATE TABLE "PlanEachDay" (
+    "Identity" nvarchar NOT NULL PRIMARY KEY,
+    "PlanIdentity" nvarchar,
+    "Year" integer NOT NULL,
+    "Month" integer NOT NULL,
+    "Day" integer NOT NULL,
+    "BatchCount" integer NOT NULL,
+    "PlanEachTimesLearingBatchIdentity" nvarchar,
+    "AddTime" datetime NOT NULL
 );

@@ -1,4 +1,5 @@
 using System;
+using KingOfWordMemory.Domain.Enum;
 
 namespace KingOfWordMemory.Domain.UserHistory
 {
@@ -40,5 +41,39 @@ namespace KingOfWordMemory.Domain.UserHistory
             get { return _CreateDate; }
             set { _CreateDate = value; }
         }
+
+        #region 熟词（UserHistoryBiz）
+        private bool _IsActive;
+
+        public bool IsActive
+        {
+            get { return _IsActive; }
+            set { _IsActive = value; }
+        }
+
+        /// <summary>
+        /// 加入时间，即 CreateDate
+        /// </summary>
+        public DateTime AddTime
+        {
+            get { return CreateDate; }
+            set { CreateDate = value; }
+        }
+
+        /// <summary>
+        /// WordBaseIdentity 所指的单词；不存库，由读取它的业务层填写
+        /// </summary>
+        public WordBase WordBase { get; set; }
+
+        /// <summary>
+        /// 单词的错误类型；不存库
+        /// </summary>
+        public ELastErrorType ELastErrorType { get; set; }
+
+        /// <summary>
+        /// 显示的说明（单词的释义）；不存库
+        /// </summary>
+        public string Message { get; set; }
+        #endregion
     }
 }

@@ -41,5 +41,44 @@ namespace KingOfWordMemory.Domain.UserHistory
         /// This is a string key, so matching depends on the exact identity text.
         /// </summary>
         public string WordBaseIdentity { get; set; }
+
+        #region 学习批次（UserHistoryBiz）
+        /// <summary>
+        /// 明细的标识，即 PlanEachTimesLearingIdentity
+        /// </summary>
+        public string Identity
+        {
+            get { return PlanEachTimesLearingIdentity; }
+            set { PlanEachTimesLearingIdentity = value; }
+        }
+
+        /// <summary>
+        /// 所在批次的标识（PlanEachDay 以它指向当天的批次），即 PlanEachTimesLearingBatchIdentity
+        /// </summary>
+        public string PlanEachDayBatchIdentity
+        {
+            get { return PlanEachTimesLearingBatchIdentity; }
+            set { PlanEachTimesLearingBatchIdentity = value; }
+        }
+
+        /// <summary>
+        /// 加入时间，即 CreateDate
+        /// </summary>
+        public DateTime AddTime
+        {
+            get { return CreateDate; }
+            set { CreateDate = value; }
+        }
+
+        /// <summary>
+        /// 所属的 PlanEachDay
+        /// </summary>
+        public string PlanEachDayIdentity { get; set; }
+
+        /// <summary>
+        /// 当天的第几批
+        /// </summary>
+        public long BatchId { get; set; }
+        #endregion
     }
 }

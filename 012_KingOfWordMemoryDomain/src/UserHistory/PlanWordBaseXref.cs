@@ -1,3 +1,5 @@
+using System;
+
 namespace KingOfWordMemory.Domain.UserHistory
 {
     /// <summary>
@@ -18,5 +20,21 @@ namespace KingOfWordMemory.Domain.UserHistory
         public string PlanWordBaseXrefIdentity { get; set; }
 
         public bool IsLearned { get; set; }
+
+        #region 计划单词（UserHistoryBiz）
+        public bool IsActive { get; set; }
+
+        public DateTime AddTime { get; set; }
+
+        /// <summary>
+        /// PlanIdentity 所指的计划；不存库，由读取它的业务层填写
+        /// </summary>
+        public Plan Plan { get; set; }
+
+        /// <summary>
+        /// WordBaseIdentity 所指的单词；不存库，由读取它的业务层填写
+        /// </summary>
+        public WordBase WordBase { get; set; }
+        #endregion
     }
 }

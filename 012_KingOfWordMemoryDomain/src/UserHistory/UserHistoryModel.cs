@@ -79,6 +79,7 @@ namespace KingOfWordMemory.Domain.UserHistory
         public DbSet<WordBase> WordBases { get; set; }
         public DbSet<WordCollection> WordCollections { get; set; }
         public DbSet<WordBaseLearnHistory> WordBaseLearnHistories { get; set; }
+        public DbSet<PlanEachDay> PlanEachDays { get; set; }
     	public void Delete(BookCollection _BookCollection){
     		this.BookCollections.Remove(_BookCollection);
     	}
@@ -212,6 +213,21 @@ namespace KingOfWordMemory.Domain.UserHistory
     
     	public void Add(WordBaseLearnHistory _WordBaseLearnHistory){
     		this.WordBaseLearnHistories.Add(_WordBaseLearnHistory);
+    	}
+    
+    	public void Delete(PlanEachDay _PlanEachDay){
+    		this.PlanEachDays.Remove(_PlanEachDay);
+    	}
+    
+    	public void Delete(IQueryable<PlanEachDay> _PlanEachDay){
+    		foreach(PlanEachDay _item in _PlanEachDay)
+    		{
+    			this.PlanEachDays.Remove(_item);
+    		}
+    	}
+    
+    	public void Add(PlanEachDay _PlanEachDay){
+    		this.PlanEachDays.Add(_PlanEachDay);
     	}
     
     }

@@ -26,5 +26,28 @@ namespace KingOfWordMemory.Domain.Entity
             get { return _Info; }
             set { _Info = value; }
         }
+
+        #region 新计划（UserHistoryBiz.AddNewPlan）
+        /// <summary>
+        /// 操作是否成功，即 Result
+        /// </summary>
+        public bool IsSucceed
+        {
+            get { return Result; }
+            set { Result = value; }
+        }
+
+        /// <summary>
+        /// 不成功时的信息，即 Info
+        /// </summary>
+        public string ErrorMessage
+        {
+            get { return Info; }
+            set { Info = value; }
+        }
+
+        public string PlanIdentity { get; set; }
+        public string PlanName { get; set; }
+        #endregion
     }
 }

@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Media;
 using GalaSoft.MvvmLight;
 using KingOfWordMemory.Common;
+using KingOfWordMemory.Domain.Enum;
 using KingOfWordMemory.Tool;
 
 namespace KingOfWordMemory.Domain.Entity
@@ -106,6 +108,77 @@ namespace KingOfWordMemory.Domain.Entity
 			get;
 			set;
 		}
+
+		#region 日历任务（UserHistoryBiz.CalculateCalenderDayInfo、CalenderDayInfoContainer）
+		public CalenderDayInfo()
+		{
+		}
+
+		public CalenderDayInfo(DateTime dateTime)
+		{
+			DateTime = dateTime;
+		}
+
+		/// <summary>
+		/// 日期，即 DateTime
+		/// </summary>
+		public DateTime Date
+		{
+			get
+			{
+				return DateTime;
+			}
+			set
+			{
+				DateTime = value;
+			}
+		}
+
+		/// <summary>
+		/// 日历格子显示的日期，即 DateTime
+		/// </summary>
+		public DateTime ShowTime
+		{
+			get
+			{
+				return DateTime;
+			}
+			set
+			{
+				DateTime = value;
+			}
+		}
+
+		public List<WordLine> UncompleteTasks
+		{
+			get;
+			set;
+		}
+
+		public List<WordLine> ScheduleTasks
+		{
+			get;
+			set;
+		}
+
+		public List<WordLine> FinishedTasks
+		{
+			get;
+			set;
+		}
+
+		public List<WordLine> ArrangedTasks
+		{
+			get;
+			set;
+		}
+
+		public ECalenderDayState CalenderDayState
+		{
+			get;
+			set;
+		}
+		#endregion
 
 		/// <summary>
 		/// Fills the shared highlight colours once, before any instance or static member is first

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Runtime.CompilerServices;
 
 namespace KingOfWordMemory.Domain.Integrated.Entity
@@ -56,6 +57,14 @@ namespace KingOfWordMemory.Domain.Enum
         ListenAudioLearning = 1,
         LookWordLearning = 2,
         LookTranslationLearning = 3,
+        /// <summary>
+        /// 难词（上一次答错）
+        /// </summary>
+        Hard = 4,
+        /// <summary>
+        /// 非难词（上一次答对）
+        /// </summary>
+        NotHard = 5,
     }
 
     /// <summary>
@@ -90,8 +99,17 @@ namespace KingOfWordMemory.Domain.Enum
 
     public enum EPlanMode
     {
+        [Description("普通")]
         Normal = 1,
+        [Description("重要")]
         Important = 2,
+        /// <summary>
+        /// 开学计划：默认从明天开始
+        /// </summary>
+        [Description("开学计划")]
+        EliteIntensiveReview = 3,
+        [Description("升学冲刺")]
+        RiseToStartIntensiveReview = 4,
     }
 
     /// <summary>
@@ -104,12 +122,27 @@ namespace KingOfWordMemory.Domain.Enum
         Important = 2,
         Stoped = 3,
         Expired = 4,
+        /// <summary>
+        /// 计划明细：应当学习
+        /// </summary>
+        ShouldLearn = 5,
+        /// <summary>
+        /// 计划明细：已完成
+        /// </summary>
+        Finished = 6,
     }
 
     public enum EPlanStatus
     {
         Running = 1,
         Stoped = 2,
+        NotStartYet = 3,
+        /// <summary>
+        /// 进行中，即 Running
+        /// </summary>
+        InProgress = Running,
+        Cancel = 4,
+        Finished = 5,
     }
 
     public enum ERemembranceStatus

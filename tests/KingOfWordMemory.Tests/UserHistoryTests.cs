@@ -1,0 +1,190 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using KingOfWordMemory.Business;
+using KingOfWordMemory.Business.LoginServiceReference;
+using KingOfWordMemory.Business.Service;
+using KingOfWordMemory.Business.UserHistory;
+using KingOfWordMemory.DataContract;
+using KingOfWordMemory.Domain.Core;
+using KingOfWordMemory.Domain.Dictionary;
+using KingOfWordMemory.Domain.Entity;
+using KingOfWordMemory.Domain.Enum;
+using KingOfWordMemory.Domain.UserHistory;
+using Xunit;
+using BookModel = KingOfWordMemory.Domain.Book.BookModel;
+using Unit = KingOfWordMemory.Domain.Book.Unit;
+
+namespace KingOfWordMemory.Tests
+{
+    /// <summary>
+    /// UserHistoryBiz on one user's SQLite file, with the catalogue (dictionary database) and the
+    /// book's database made here; the login service is the stand-in.
+    /// </summary>
+    [Collection(LoginServiceCollection.Name)]
+    public class UserHistoryTests : IDisposable
+    {
+        private const string BookIdentity = "BOOK-0001";
+        private readonly LoginServiceFixture _fixture;
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "UserHistoryTests-" + Guid.NewGuid());
+        private readonly UserHistoryBiz _biz;
+
+        public UserHistoryTests(LoginServiceFixture fixture)
+        {
+            _fixture = fixture;
+            _fixture.PointClientAtStandIn();
+            AppConfigManager manager = AppConfigManager.Instance;
+            LoginServiceClient client = manager.GetLoginServiceClient();
+            manager.UserId = client.Login(new LoginParameter { Username = "test", Password = "test" }).UserId;
+            client.AutoClose();
+            manager.UserName = "test";
+
+            AppConfig config = manager.AppConfig;
+            config.UserHistoryDataFilePathTemplate = Path.Combine(_folder, "UserHistory", "{0}.db");
+            config.BookDataFilePathTemplate = Path.Combine(_folder, "Book", "{0}.db");
+            config.DictionaryDataFilePath = Path.Combine(_folder, "Dictionary.db");
+
+            _biz = new UserHistoryBiz();
+            DbSchemaHelper.EnsureDbFile(typeof(DictionaryModel), config.DictionaryDataFilePath);
+            using (var db = new DictionaryModel(_biz.GetSQLiteEntityConnectionString(typeof(DictionaryModel).FullName, config.DictionaryDataFilePath, null)))
+            {
+                db.Add(new Book { BookIdentity = BookIdentity, Name = "Primary English 1" });
+                db.SaveChanges();
+            }
+
+            string bookFile = string.Format(config.BookDataFilePathTemplate, BookIdentity);
+            DbSchemaHelper.EnsureDbFile(typeof(BookModel), bookFile);
+            using (var db = new BookModel("Data Source=" + bookFile))
+            {
+                db.Add(new Unit { UnitId = 1, UnitIdentity = "U01", Name = "Unit 1", WordCount = 45 });
+                db.Add(new Unit { UnitId = 2, UnitIdentity = "U02", Name = "Unit 2", WordCount = 10 });
+                db.SaveChanges();
+            }
+
+            _biz.SetDb("test");
+        }
+
+        public void Dispose()
+        {
+            if (Directory.Exists(_folder))
+            {
+                Directory.Delete(_folder, true);
+            }
+        }
+
+        private static T Call<T>(object target, string name, params object[] args)
+        {
+            return (T)target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+        }
+
+        #region B15 plans
+
+        [SqliteFact]
+        public void Plans_AreAddedOncePerUnitChangedListedAndDeleted()
+        {
+            AddNewPlanResult first = _biz.AddNewPlan(BookIdentity, 1, EPlanMode.Normal);
+            AddNewPlanResult again = _biz.AddNewPlan(BookIdentity, 1, EPlanMode.Normal);
+            AddNewPlanResult second = _biz.AddNewPlan(BookIdentity, 2, EPlanMode.EliteIntensiveReview);
+            Assert.Equal(new object[] { true, "计划-Unit 1", false, "已经存在该学习计划！" }, new object[] { first.IsSucceed, first.PlanName, again.IsSucceed, again.ErrorMessage });
+
+            _biz.ChangePlanStatus(first.PlanIdentity);
+            _biz.ChangePlanStatus(second.PlanIdentity, EPlanStatus.NotStartYet);
+            _biz.RefreshDb();
+            Assert.False(_biz.GetPlan(first.PlanIdentity).IsCurrent);
+            Assert.Equal(EPlanStatus.NotStartYet, _biz.GetPlan(second.PlanIdentity).Status);
+            Assert.Equal(DateTime.Today.AddDays(1), _biz.GetPlan(second.PlanIdentity).DateStart);
+            // 45 words at 20 a day.
+            Assert.Equal(new[] { 3, 1 }, _biz.GetPlanNames().OrderBy(p => p.UnitId).Select(p => p.DayCount));
+
+            _biz.AddWordToPlan("apple", first.PlanIdentity);
+            _biz.AddWordToPlan("apple", first.PlanIdentity);
+            Assert.Equal(new[] { "apple" }, _biz.GetWordLines(first.PlanIdentity, DateTime.Today).Select(l => l.WordName));
+            PlanGroupItem group = _biz.GetPlanGroupItems(DateTime.Today).Single(g => g.PlanItem.Identity == first.PlanIdentity);
+            Assert.Equal(DateTime.Today.Day, group.EachDayItems.Single().Day);
+
+            _biz.DeletePlan(first.PlanIdentity);
+            Assert.Null(_biz.GetPlan(first.PlanIdentity));
+            Assert.Empty(_biz.GetWordLines(first.PlanIdentity, DateTime.Today));
+            Assert.True(_biz.CheckHasPlan());
+
+            // The server's command clears the signed-in user's plans of the book.
+            Assert.True(new CommandBiz().ClearBookPlanCommand(1, BookIdentity));
+            _biz.RefreshDb();
+            Assert.False(_biz.CheckHasPlan());
+        }
+
+        [SqliteFact]
+        public void PlanResultItems_ShowTodaysLinesLearnedWordsAndCurrentPlan()
+        {
+            AddNewPlanResult plan = _biz.AddNewPlan(BookIdentity, 1, EPlanMode.Normal);
+            _biz.ChangePlanStatus(plan.PlanIdentity);
+            _biz.AddWordToPlan("apple", plan.PlanIdentity);
+            _biz.AddWordToPlan("banana", plan.PlanIdentity);
+            WordLine apple = _biz.GetWordLines(plan.PlanIdentity, DateTime.Today).First();
+            apple.Status = EPlanLineStatus.Finished;
+            _biz.UpdateWordBase(apple);
+
+            PlanResultTransfer result = _biz.GetPlanResultItems(DateTime.Today);
+            Assert.Equal(new[] { "banana" }, result.PlanTds.Select(t => t.WordName));
+            Assert.Equal("Primary English 1", result.PlanFuns.Single().BookName);
+            Assert.Equal(new object[] { "apple", true, 1 }, new object[] { result.LearnedDayItems.Single().WordName, result.LearnedDayItems.Single().IsHard, result.NowDayLearnedCount });
+            Assert.Equal(plan.PlanIdentity, result.DefaultPlan.Identity);
+            Assert.Equal(new[] { BookIdentity }, result.DayLearnedBookIdentitys);
+            Assert.False(result.IsWordLinesEmpty);
+        }
+
+        #endregion
+
+        #region B16 calendar
+
+        [SqliteFact]
+        public void Calendar_HoldsTheMonthWithTodayCurrent()
+        {
+            List<CalenderDayInfo> days = Call<List<CalenderDayInfo>>(_biz, "CalculateCalenderDayInfo", DateTime.Today);
+            Assert.Equal(DateTime.DaysInMonth(DateTime.Today.Year, DateTime.Today.Month), days.Count);
+            Assert.Equal(DateTime.Today, days.Single(d => d.CalenderDayState == ECalenderDayState.Current).Date);
+
+            // The container's grid: six weeks from the Monday of the shown date's week.
+            CalenderDayInfoContainer.Instance.Calculate(new DateTime(2020, 6, 10));
+            Assert.Equal(new object[] { 42, new DateTime(2020, 6, 8) }, new object[] { CalenderDayInfoContainer.Instance.CalenderDayInfos.Count, CalenderDayInfoContainer.Instance.CalenderDayInfos[0].ShowTime });
+            Assert.Same(CalenderDayInfoContainer.Instance.CalenderDayInfos[2], CalenderDayInfoContainer.Instance.GetCalenderDayInfo(new DateTime(2020, 6, 10)));
+        }
+
+        #endregion
+
+        #region B17 learning results
+
+        [SqliteFact]
+        public void LearnedWord_UpdatesItsWordBaseCountsAndPlan()
+        {
+            AddNewPlanResult plan = _biz.AddNewPlan(BookIdentity, 2, EPlanMode.Normal);
+            _biz.AddWordToPlan("apple", plan.PlanIdentity);
+            WordLine line = _biz.GetWordLines(plan.PlanIdentity, DateTime.Today).Single();
+            line.Status = EPlanLineStatus.Error;
+            line.LearnTime = 1.5;
+            _biz.UpdateWordBase(line);
+            line.Status = EPlanLineStatus.Finished;
+            _biz.UpdateWordBase(line);
+            _biz.ProcessBookLearnedWordCount();
+            _biz.RefreshDb();
+
+            using (var db = new UserHistoryModel(_biz.GetSQLiteEntityConnectionString(typeof(UserHistoryModel).FullName, Path.Combine(_folder, "UserHistory", "test.db"), null)))
+            {
+                WordBase word = db.WordBases.Single();
+                Assert.Equal(new object[] { "apple", 2, 1, 1, ELastErrorType.NotHard, 1500L }, new object[] { word.WordName, word.LearnedCount, word.CorrectCount, word.WrongCount, word.ELastErrorType, word.LearnTime });
+            }
+
+            Assert.Equal(EPlanLineStatus.Finished, _biz.GetWordLines(plan.PlanIdentity, DateTime.Today).Single().Status);
+            Assert.Equal(new[] { 1, 1 }, new[] { _biz.GetAlreadyLearnedWordCount(), _biz.GetAlreadyLearnedTodayWordCount() });
+            Assert.Equal(new long[] { 1, 9 }, new[] { _biz.GetPlan(plan.PlanIdentity).TotalLearnedWordCount, _biz.GetPlan(plan.PlanIdentity).Remain });
+
+            var user = _fixture.Store.Load().User("test");
+            Assert.Contains("apple", user.LearnedWords);
+            Assert.Equal(1, user.BookLearnStatus.Single(s => s.BookIdentity == BookIdentity).LearnedWordCount);
+        }
+
+        #endregion
+    }
+}
