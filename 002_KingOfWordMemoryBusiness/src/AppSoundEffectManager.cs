@@ -1,3 +1,5 @@
+using KingOfWordMemory.Domain.Entity;
+
 namespace KingOfWordMemory.Business
 {
     public class AppSoundEffectManager : AppBaseManager
@@ -16,30 +18,5 @@ namespace KingOfWordMemory.Business
             }
 
         }
-    }
-    public class SoundEffectConfig
-    {
-        string goodEffect; 
-        string sorryEffect;
-        string gameoverEffect;
-
-        public string GameoverEffect
-        {
-            get { return gameoverEffect; }
-            set { gameoverEffect = value; }
-        }
-
-        public string GoodEffect
-        {
-            get { return goodEffect; }
-            set { goodEffect = value; }
-        }
-
-        public string SorryEffect
-        {
-            get { return sorryEffect; }
-            set { sorryEffect = value; }
-        }
-
     }
 }

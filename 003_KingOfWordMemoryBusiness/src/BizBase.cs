@@ -8,8 +8,13 @@ namespace KingOfWordMemory.Business
     /// <summary>
     /// the base class of business layer in this dll
     /// </summary>
-    public abstract class BizBase : KingOfWordMemory.Business.Core.BizBase
+    public abstract partial class BizBase : KingOfWordMemory.Business.Core.BizBase
     {
+        /// <summary>
+        /// 业务层共用的一个上下文
+        /// </summary>
+        private static BizContext _BC;
+
         /// <summary>
         /// NoInlining stops the JIT from inlining this constructor, so it keeps its own stack
         /// frame.
@@ -26,7 +31,7 @@ namespace KingOfWordMemory.Business
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return _BC ?? (_BC = new BizContext());
             }
         }
 
@@ -34,7 +39,7 @@ namespace KingOfWordMemory.Business
         /// refresh the context, if not use this methods will case the query data modified after save really not reflection.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void RefreshDb() { }
+        public override void RefreshDb() { }
 
         /// <summary>
         /// the app config of integrated client

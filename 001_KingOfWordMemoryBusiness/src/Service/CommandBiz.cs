@@ -5,7 +5,7 @@ using KingOfWordMemory.Business.UserHistory;
 
 namespace KingOfWordMemory.Business.Service
 {
-    public class CommandBiz : ServiceBizBase
+    public partial class CommandBiz : ServiceBizBase
     {
         /// <summary>
         /// 根据命令Id和 bookIdentity清空任务计划的命令记录

@@ -19,7 +19,7 @@ using KingOfWordMemory.Business.UserHistory;
 
 namespace KingOfWordMemory.Business.Service
 {
-    public class ServiceBiz : ServiceBizBase
+    public partial class ServiceBiz : ServiceBizBase
     {
         #region 充值
         /// <summary>

@@ -129,5 +129,23 @@ namespace KingOfWordMemory.Domain.Entity
 
         [DataMember]
         public string ProductDifferencesAdUrl { get; set; }
+
+        [DataMember]
+        public string ApiProviderAddress { get; set; }
+
+        [DataMember]
+        public string ClientDownloadAddress { get; set; }
+
+        [DataMember]
+        public string BuyRechargeCardAddress { get; set; }
+
+        [DataMember]
+        public string AndroidVersionDownload { get; set; }
+
+        [DataMember]
+        public string AppleVersionDownload { get; set; }
+
+        [DataMember]
+        public SoundEffectConfig SoundEffectsConfig { get; set; }
     }
 }

@@ -15,5 +15,17 @@ namespace KingOfWordMemory.Domain.Entity
         public Version AppVersion { get; set; }
 
         public bool Installed { get; set; }
+
+        /// <summary>
+        /// 程序文件的路径（相对当前目录）
+        /// </summary>
+        public string RelativePath { get; set; }
+
+        public string DisplayName { get; set; }
+
+        /// <summary>
+        /// 应用标识，如 AppPlatformManager.AppSymbol_MemoryKingWord
+        /// </summary>
+        public string Symbol { get; set; }
     }
 }

@@ -1,0 +1,32 @@
+namespace KingOfWordMemory.Domain.Entity
+{
+    /// <summary>
+    /// 音效配置（随 AppConfig.SoundEffectsConfig 从服务器来；原在 Business 的 AppSoundEffectManager.cs 中，
+    /// AppConfig 在本程序集，故移到这里）
+    /// </summary>
+    public class SoundEffectConfig
+    {
+        string goodEffect; 
+        string sorryEffect;
+        string gameoverEffect;
+
+        public string GameoverEffect
+        {
+            get { return gameoverEffect; }
+            set { gameoverEffect = value; }
+        }
+
+        public string GoodEffect
+        {
+            get { return goodEffect; }
+            set { goodEffect = value; }
+        }
+
+        public string SorryEffect
+        {
+            get { return sorryEffect; }
+            set { sorryEffect = value; }
+        }
+
+    }
+}
