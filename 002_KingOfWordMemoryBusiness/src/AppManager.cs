@@ -29,7 +29,7 @@ namespace KingOfWordMemory.Business
 
         public static string CustomerServiceQq()
         {
-            return AppConfig.CustomerServiceQQ;
+            return AppConfig.CustomerServiceQq;
         }
 
         public static string GetHomeSite()
@@ -54,9 +54,9 @@ namespace KingOfWordMemory.Business
                 return null;
             }
 
-            string orginString = userInfo.UserName + AppSecurityManager.GetDateString_yyyyMMdd() + userInfo.Email;
+            string orginString = userInfo.Username + AppSecurityManager.GetDateString_yyyyMMdd() + userInfo.Email;
             string md5 = orginString.GetMd5_32_Compatible();
-            string sso = $@"UserName={Uri.EscapeDataString(userInfo.UserName ?? string.Empty)}&Sign={md5}";
+            string sso = $@"UserName={Uri.EscapeDataString(userInfo.Username ?? string.Empty)}&Sign={md5}";
             return sso;
         }
 

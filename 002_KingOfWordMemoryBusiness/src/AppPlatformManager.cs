@@ -49,7 +49,7 @@ namespace KingOfWordMemory.Business
                 return null;
             }
 
-            installedAppInfo.Version = GetAppVersion(appExePath);
+            installedAppInfo.AppVersion = GetAppVersion(appExePath);
 
             installedAppInfo.InstallPath = appExePath;
 

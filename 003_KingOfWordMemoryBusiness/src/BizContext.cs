@@ -25,6 +25,9 @@ namespace KingOfWordMemory.Business
         
         public override void RefreshDb()
         {
+            AppBC.RefreshDb();
+            ServiceBC.RefreshDb();
+            IuhBC.RefreshDb();
         }
 
          

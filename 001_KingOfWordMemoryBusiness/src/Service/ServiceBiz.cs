@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using System.Windows;
 using KingOfWordMemory.Business.Service;
@@ -16,6 +17,10 @@ using KingOfWordMemory.DataContract;
 using KingOfWordMemory.Domain.LocalBook.LocalBookEngine;
 using KingOfWordMemory.Domain.UserHistory;
 using KingOfWordMemory.Business.UserHistory;
+using KingOfWordMemory.Business.Core;
+using KingOfWordMemory.Business.LoginServiceReference;
+using KingOfWordMemory.Domain.Book;
+using Word = KingOfWordMemory.Domain.Dictionary.Word;
 
 namespace KingOfWordMemory.Business.Service
 {
@@ -29,9 +34,11 @@ namespace KingOfWordMemory.Business.Service
         /// <returns></returns>
         public RechargeResult Recharge(RechargeInfo rechargeInfo)
         {
-            // Always returns null, so callers cannot rely on a result or on the balance having
-            // changed.
-            return null;
+            rechargeInfo.UserId = UserInfo.UserId;
+            LoginServiceClient client = GetLoginServiceClient();
+            RechargeResult result = client.Recharge(rechargeInfo);
+            client.AutoClose();
+            return result;
         }
         #endregion
 
@@ -42,14 +49,53 @@ namespace KingOfWordMemory.Business.Service
         public event Action<double> DownloadUnitResourceProccess;
 
         /// <summary>
+        /// 一个单词的发音下载完：单词，是否下载到
+        /// </summary>
+        public event Action<string, bool> AudioEvent;
+
+        /// <summary>
+        /// 一个单词的动画下载完：单词，是否下载到
+        /// </summary>
+        public event Action<string, bool> FlashEvent;
+
+        /// <summary>
+        /// 下载文件的存放位置
+        /// </summary>
+        private readonly ServerHelper _serverHelper = new ServerHelper();
+
+        /// <summary>
         /// 下载单元资源
         /// </summary>
         /// <param name="bookIdentitiy"></param>
         /// <param name="unitId"></param>
         public void DownloadUnitResource(string bookIdentitiy, int unitId)
         {
-            // Returns at once, so DownloadUnitResourceProccess is never raised by this method.
-            return;
+            // 单元的单词取自本地的词书数据库，单词的发音、动画地址取自本地词典
+            List<string> wordNames;
+            using (BookModel bookDb = new BookModel(WordDBInfo.GetConnString(string.Format(AppConfig.BookDataFilePathTemplate, bookIdentitiy))))
+            {
+                wordNames = bookDb.UnitWords.Where(e => e.UnitId == unitId).OrderBy(e => e.OrderNumber).Select(e => e.WordName).ToList();
+            }
+
+            List<Word> words;
+            string dictionaryFile = AppConfig.DictionaryDataFilePath;
+            using (DictionaryModel dictionaryDb = new DictionaryModel(GetSQLiteEntityConnectionString(typeof(DictionaryModel).FullName, dictionaryFile, GetConnPassword(dictionaryFile))))
+            {
+                words = dictionaryDb.Words.Where(e => wordNames.Contains(e.WordName)).ToList();
+            }
+
+            for (int i = 0; i < words.Count; i++)
+            {
+                DownloadAudio(words[i]);
+                DownloadFlash(words[i]);
+
+                if (DownloadUnitResourceProccess != null)
+                {
+                    DownloadUnitResourceProccess((i + 1) * 100.0 / words.Count);
+                }
+            }
+
+            BC.AppBC.LoginHistoryBiz.UpdateUnitResourceDownloadLog(unitId);
         }
 
         /// <summary>
@@ -68,7 +114,7 @@ namespace KingOfWordMemory.Business.Service
                     word.RefreshAudioInfo();
                 var worddic = new List<KeyValuePair<string, AudioInfo>>();
 
-                KeyValuePair<string, AudioInfo> valuepair = new KeyValuePair<string, AudioInfo>(word.Spell, word.AudioInfo);
+                KeyValuePair<string, AudioInfo> valuepair = new KeyValuePair<string, AudioInfo>(word.WordName, word.AudioInfo);
                 worddic.Add(valuepair);
 
                 // The count of 1 matches the single entry in worddic; files go to the memory
@@ -90,7 +136,7 @@ namespace KingOfWordMemory.Business.Service
 
             var worddic = new List<KeyValuePair<string, FlashInfo>>();
 
-            var valuepair = new KeyValuePair<string, FlashInfo>(word.Spell, word.FlashInfo);
+            var valuepair = new KeyValuePair<string, FlashInfo>(word.WordName, word.FlashInfo);
             worddic.Add(valuepair);
 
             // The count of 1 matches the single entry in worddic; completion is reported through
@@ -106,8 +152,7 @@ namespace KingOfWordMemory.Business.Service
         /// <returns></returns>
         public RankInfo GetRankInfo()
         {
-            // Always returns null; callers must check for null before reading rank fields.
-            return null;
+            return GetRankInfo(UserInfo.Username);
         }
 
         /// <summary>
@@ -116,7 +161,10 @@ namespace KingOfWordMemory.Business.Service
         /// <returns></returns>
         public RankInfo GetRankInfo(string username)
         {
-            return null;
+            LoginServiceClient client = GetLoginServiceClient();
+            RankInfo rankInfo = client.GetRankInfo(username);
+            client.AutoClose();
+            return rankInfo;
         }
 
         #endregion
@@ -128,8 +176,10 @@ namespace KingOfWordMemory.Business.Service
         /// <returns></returns>
         public ResultBase ExchangeMemoryCoinToMemoryBean(decimal paymentBlance)
         {
-            // Always returns null instead of the documented recharge or low-balance results.
-            return null;
+            LoginServiceClient client = GetLoginServiceClient();
+            ResultBase result = client.ExchangeBlanceToMemoryCoin(UserInfo.UserId, paymentBlance);
+            client.AutoClose();
+            return result;
         }
 
         /// <summary>
@@ -139,7 +189,10 @@ namespace KingOfWordMemory.Business.Service
         /// <returns></returns>
         public ResultBase ExchangeMemoryBeanToMemoryCoin(decimal paymentBlance)
         {
-            return null;
+            LoginServiceClient client = GetLoginServiceClient();
+            ResultBase result = client.ExchangeMemoryBeanToMemoryCoin(UserInfo.UserId, paymentBlance);
+            client.AutoClose();
+            return result;
         }
 
         /// <summary>
@@ -148,8 +201,11 @@ namespace KingOfWordMemory.Business.Service
         /// <returns></returns>
         public ReportWordErrorResult ReportWordError(ErrorReportInfo info)
         {
-            // Always returns null; a report is never confirmed.
-            return null;
+            info.UserId = UserInfo.UserId;
+            LoginServiceClient client = GetLoginServiceClient();
+            ReportWordErrorResult result = client.ReportWordError(info);
+            client.AutoClose();
+            return result;
         }
 
         /// <summary>
@@ -158,7 +214,10 @@ namespace KingOfWordMemory.Business.Service
         /// <returns></returns>
         public UserDynamicResult GetUserDynamics()
         {
-            return null;
+            LoginServiceClient client = GetLoginServiceClient();
+            UserDynamicResult result = client.GetUserDynamics();
+            client.AutoClose();
+            return result;
         }
 
         /// <summary>
@@ -167,14 +226,19 @@ namespace KingOfWordMemory.Business.Service
         /// <returns></returns>
         public ServerAppInfosResult GetServerAppInfosResult()
         {
-            return null;
+            LoginServiceClient client = GetLoginServiceClient();
+            ServerAppInfosResult result = client.GetServerAppInfos();
+            client.AutoClose();
+            return result;
         }
 
         #region 发送验证邮件到激活用户
         public SendValidateEmailResult SendValidateEmail(string username)
         {
-            // Always returns null for any username, including null or empty.
-            return null;
+            LoginServiceClient client = GetLoginServiceClient();
+            SendValidateEmailResult result = client.ReSendValidateEmail(username);
+            client.AutoClose();
+            return result;
         }
         #endregion
     }

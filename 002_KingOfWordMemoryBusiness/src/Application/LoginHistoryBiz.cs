@@ -11,39 +11,44 @@ namespace KingOfWordMemory.Business.Application
     {
         public List<LoginHistory> GetLoginHistoryList()
         {
-            return AppDb.LoginHistory.ToList();
+            return AppDb.LoginHistories.ToList();
         }
 
         public LoginHistory GetLoginHistory(string username)
         {
-            return AppDb.LoginHistory.FirstOrDefault(e => e.UserName == username);
+            return AppDb.LoginHistories.FirstOrDefault(e => e.Username == username);
         }
 
         public void DeleteLoginHistory(string username)
         {
             LoginHistory loginHistory = GetLoginHistory(username);
-            AppDb.LoginHistory.Remove(loginHistory);
+            if (loginHistory == null)
+            {
+                return;
+            }
+
+            AppDb.LoginHistories.Remove(loginHistory);
             Save();
         }
 
         public void UpdateLoginHistory(LoginHistory loginHistory)
         {
             int userId = loginHistory.UserId; // UserId数据库不能空
-            LoginHistory loginHistoryOrig = AppDb.LoginHistory.FirstOrDefault(e => e.UserId == userId);
+            LoginHistory loginHistoryOrig = AppDb.LoginHistories.FirstOrDefault(e => e.UserId == userId);
             if (loginHistoryOrig == null)
             {
-                loginHistory.Id = GetLoginHistoryMaxId() + 1;
-                AppDb.LoginHistory.Add(loginHistory);
+                loginHistory.LoginHistoryId = GetLoginHistoryMaxId() + 1;
+                AppDb.LoginHistories.Add(loginHistory);
             }
             else
             {
-                loginHistoryOrig.UserName = loginHistory.UserName;
+                loginHistoryOrig.Username = loginHistory.Username;
                 loginHistoryOrig.Password = loginHistory.Password;
                 loginHistoryOrig.UserId = userId;
                 loginHistoryOrig.LastLoginDate = loginHistory.LastLoginDate;
                 loginHistoryOrig.LastLoginIp = loginHistory.LastLoginIp;
                 loginHistoryOrig.AutoLogin = loginHistory.AutoLogin;
-                loginHistoryOrig.RememberPassword = loginHistory.RememberPassword;
+                loginHistoryOrig.Remember = loginHistory.Remember;
             }
             Save();
         }
@@ -51,13 +56,13 @@ namespace KingOfWordMemory.Business.Application
         // 尽量不做变动。自动id应该自增长。不会有重复。
         private int GetLoginHistoryMaxId()
         {
-            int id = AppDb.LoginHistory.Max(e => (int?)e.Id) ?? 0;
+            int id = AppDb.LoginHistories.Max(e => (int?)e.LoginHistoryId) ?? 0;
             return id;
         }
 
         private int GetUnitResourceDownloadLogMaxId()
         {
-            int id = AppDb.UnitResourceDownloadLog.Max(e => (int?)e.Id) ?? 0;
+            int id = AppDb.UnitResourceDownloadLogs.Max(e => (int?)e.Id) ?? 0;
             return id;
         }
 
@@ -67,7 +72,7 @@ namespace KingOfWordMemory.Business.Application
             if (unit == null)
             {
                 int id = GetUnitResourceDownloadLogMaxId() + 1;
-                AppDb.UnitResourceDownloadLog.Add(new UnitResourceDownloadLog() {
+                AppDb.UnitResourceDownloadLogs.Add(new UnitResourceDownloadLog() {
                     Id = id,
                     UnitId =  unitId,
                 });
@@ -78,7 +83,7 @@ namespace KingOfWordMemory.Business.Application
 
         private Object GetUnitResourceDownloadLog(int unitId)
         {
-            var unit = AppDb.UnitResourceDownloadLog.FirstOrDefault(e => e.UnitId == unitId);
+            var unit = AppDb.UnitResourceDownloadLogs.FirstOrDefault(e => e.UnitId == unitId);
             return unit;
         }
 

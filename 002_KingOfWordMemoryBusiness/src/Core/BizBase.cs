@@ -7,6 +7,7 @@ using KingOfWordMemory.Domain.Enum;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
+using System.Data.SQLite;
 using System.Data.Entity.Core.EntityClient;
 using System.Diagnostics;
 using System.IO;
@@ -24,14 +25,54 @@ namespace KingOfWordMemory.Business.Core
 
         public static string ConnectionString_ApplicationModel;
 
+        /// <summary>
+        /// 打开的连接串是否带数据库密码。本程序所用的 System.Data.SQLite 1.0.115.5 没有加密扩展（SEE），
+        /// 连接串带 Password= 即打不开，所以为 false：数据库以明文存放，连接串不带密码，ChangeDbPassword 不改密码；
+        /// 密码仍按规则算出（GetPassword、GetConnPassword）。换用能加密的 SQLite 时设为 true。
+        /// </summary>
+        public static readonly bool UseDbPassword = false;
+
         public BizBase()
         {
-            DbLayer = EDbLayer.Application;
+            DbLayer = EDbLayer.EntityFramework;
         }
 
         public string GetSQLiteEntityConnectionString(string edmxFullName, string dataBaseName, string password)
         {
             return GetSQLiteEntityConnectionString(edmxFullName, dataBaseName, ConnectionStringPasswordPlaceholder, password);
+        }
+
+        /// <summary>
+        /// 数据库优先模型（edmx）的实体连接串：元数据为本程序集中名为 edmxFullName 的 csdl/ssdl/msl，
+        /// 提供程序 System.Data.SQLite，数据库文件 dataBaseName。带密码时（UseDbPassword），
+        /// 有占位符则用占位符换出的密码，否则用 password。
+        /// </summary>
+        public string GetSQLiteEntityConnectionString(string edmxFullName, string dataBaseName, string connectionStringPasswordPlaceholder, string password)
+        {
+            string providerConnectionString = "data source=" + dataBaseName;
+            if (UseDbPassword)
+            {
+                if (connectionStringPasswordPlaceholder != null)
+                {
+                    password = ReplaceSQLiteConnectionPassword(dataBaseName, connectionStringPasswordPlaceholder);
+                }
+
+                if (!password.IsNullOrEmpty())
+                {
+                    providerConnectionString += ";password=" + password;
+                }
+            }
+
+            return string.Format("metadata=res://*/{0}.csdl|res://*/{0}.ssdl|res://*/{0}.msl;provider=System.Data.SQLite;provider connection string=\"{1}\"",
+                edmxFullName, providerConnectionString);
+        }
+
+        /// <summary>
+        /// 以占位符书写的密码：占位符是密码的模板，其中 {0} 换成 file 的密码（GetPassword）
+        /// </summary>
+        public string ReplaceSQLiteConnectionPassword(string file, string connectionStringPasswordPlaceholder)
+        {
+            return string.Format(connectionStringPasswordPlaceholder, GetPassword(file));
         }
 
         public string GetConnPassword(string file, string connectionStringPasswordPlaceholder = null)
@@ -177,6 +218,18 @@ namespace KingOfWordMemory.Business.Core
         {
             // 数据库
             string connString = GetConnByFileName(src);
+
+            // 不带密码时（见 UseDbPassword）数据库是明文，密码不改
+            if (connString == null || !UseDbPassword)
+            {
+                return;
+            }
+
+            using (SQLiteConnection connection = new SQLiteConnection(connString))
+            {
+                connection.Open();
+                connection.ChangePassword(GetConnPassword(des));
+            }
         }
 
         public string GetConnByFileName(string des)

@@ -24,7 +24,12 @@ namespace KingOfWordMemory.Business.Properties
         {
             get
             {
-                return null;
+                if (object.ReferenceEquals(resourceMan, null))
+                {
+                    resourceMan = new System.Resources.ResourceManager("KingOfWordMemory.Business.Properties.Resources", typeof(Resources).Assembly);
+                }
+
+                return resourceMan;
             }
         }
 
@@ -33,10 +38,11 @@ namespace KingOfWordMemory.Business.Properties
         {
             get
             {
-                return null;
+                return resourceCulture;
             }
             set
             {
+                resourceCulture = value;
             }
         }
     }

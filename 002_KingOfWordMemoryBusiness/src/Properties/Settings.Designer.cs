@@ -13,7 +13,7 @@ namespace KingOfWordMemory.Business.Properties
         {
             get
             {
-                return null;
+                return defaultInstance;
             }
         }
     }
