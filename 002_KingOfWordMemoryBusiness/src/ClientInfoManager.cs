@@ -1,3 +1,9 @@
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using KingOfWordMemory.Common.Core;
+
 namespace KingOfWordMemory.Business
 {
     public class ClientInfoManager
@@ -18,24 +24,38 @@ namespace KingOfWordMemory.Business
         {
         }
 
+        /// <summary>
+        /// 客户端程序（入口程序集，没有时为本程序集）的版本
+        /// </summary>
         private void GetClientVersion()
         {
+            clientVersion = (Assembly.GetEntryAssembly() ?? typeof(ClientInfoManager).Assembly).GetName().Version.ToString();
         }
 
         private void GetClientMachineCode()
         {
+            clientMachineCode = MachineCodeHelper.CurrentMachineCode.ToString();
         }
 
+        /// <summary>
+        /// 本机的 IPv4 地址（主机名解析出的第一个）
+        /// </summary>
         private void GetClientIp()
         {
+            IPAddress address = Dns.GetHostAddresses(Dns.GetHostName()).FirstOrDefault(e => e.AddressFamily == AddressFamily.InterNetwork);
+            clientIp = address == null ? null : address.ToString();
         }
 
         public static ClientInfoManager Instance
         {
             get
             {
-                // Returns null as shown, so callers must check the result before use.
-                return null;
+                if (_Instance == null)
+                {
+                    _Instance = new ClientInfoManager();
+                }
+
+                return _Instance;
             }
         }
 
@@ -43,10 +63,16 @@ namespace KingOfWordMemory.Business
         {
             get
             {
-                return null;
+                if (clientIp == null)
+                {
+                    GetClientIp();
+                }
+
+                return clientIp;
             }
             set
             {
+                clientIp = value;
             }
         }
 
@@ -54,10 +80,16 @@ namespace KingOfWordMemory.Business
         {
             get
             {
-                return null;
+                if (clientVersion == null)
+                {
+                    GetClientVersion();
+                }
+
+                return clientVersion;
             }
             set
             {
+                clientVersion = value;
             }
         }
 
@@ -65,10 +97,16 @@ namespace KingOfWordMemory.Business
         {
             get
             {
-                return null;
+                if (clientMachineCode == null)
+                {
+                    GetClientMachineCode();
+                }
+
+                return clientMachineCode;
             }
             set
             {
+                clientMachineCode = value;
             }
         }
     }

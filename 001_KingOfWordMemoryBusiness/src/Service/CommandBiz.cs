@@ -15,8 +15,10 @@ namespace KingOfWordMemory.Business.Service
         /// <returns></returns>
         public bool ClearBookPlanCommand(int commandId, string bookIdentity)
         {
-            // Always returns true for any command id and book identity, including null or empty
-            // ones.
+            // 清空当前用户这本书的学习计划
+            UserHistoryBiz userHistoryBiz = BizIoc.GetInstance<UserHistoryBiz>();
+            userHistoryBiz.SetDb(UserInfo.Username);
+            userHistoryBiz.ClearBookPlanByBookIdentity(bookIdentity);
             return true;
         }
     }
