@@ -54,7 +54,10 @@ namespace KingOfWordMemory.Tests
         private static string EntityConnection(Type modelType, string file)
         {
             var builder = new EntityConnectionStringBuilder();
-            builder.Metadata = string.Format("res://*/{0}.csdl|res://*/{0}.ssdl|res://*/{0}.msl", modelType.FullName);
+            // The assembly is named, not res://*: a wildcard makes Entity Framework probe for ASP.NET, and with
+            // System.Web loaded (the in-process stand-in's WCF host loads it) that probe hands Mono's
+            // configuration to System.Web, after which appSettings read nothing.
+            builder.Metadata = string.Format("res://{1}/{0}.csdl|res://{1}/{0}.ssdl|res://{1}/{0}.msl", modelType.FullName, modelType.Assembly.GetName().Name);
             builder.Provider = SQLiteDbConfiguration.ProviderInvariantName;
             builder.ProviderConnectionString = "Data Source=" + file;
             return builder.ConnectionString;

@@ -26,7 +26,7 @@ namespace KingOfWordMemory.Business.Application
         public override void RefreshDb()
         {
             string connString = AppDbLayerUtils.GetConnectionString_ApplicationModel();
-            AppDb.Database.Connection.ConnectionString = connString;
+            _AppDb = new ApplicationModel(connString);
         }
 
         public virtual void Save()

@@ -43,9 +43,11 @@ namespace KingOfWordMemory.Business.Core
         }
 
         /// <summary>
-        /// 数据库优先模型（edmx）的实体连接串：元数据为本程序集中名为 edmxFullName 的 csdl/ssdl/msl，
+        /// 数据库优先模型（edmx）的实体连接串：元数据为 Domain 程序集中名为 edmxFullName 的 csdl/ssdl/msl，
         /// 提供程序 System.Data.SQLite，数据库文件 dataBaseName。带密码时（UseDbPassword），
         /// 有占位符则用占位符换出的密码，否则用 password。
+        /// 元数据写明程序集而不写 res://*：通配时 Entity Framework 要查是否在 ASP.NET 中，System.Web
+        /// 已载入（如 WCF 服务端所载）时在 Mono 上这一查会让 System.Web 接管配置，appSettings 随之读不到。
         /// </summary>
         public string GetSQLiteEntityConnectionString(string edmxFullName, string dataBaseName, string connectionStringPasswordPlaceholder, string password)
         {
@@ -63,8 +65,8 @@ namespace KingOfWordMemory.Business.Core
                 }
             }
 
-            return string.Format("metadata=res://*/{0}.csdl|res://*/{0}.ssdl|res://*/{0}.msl;provider=System.Data.SQLite;provider connection string=\"{1}\"",
-                edmxFullName, providerConnectionString);
+            return string.Format("metadata=res://{2}/{0}.csdl|res://{2}/{0}.ssdl|res://{2}/{0}.msl;provider=System.Data.SQLite;provider connection string=\"{1}\"",
+                edmxFullName, providerConnectionString, typeof(ApplicationModel).Assembly.GetName().Name);
         }
 
         /// <summary>
