@@ -72,9 +72,6 @@ namespace KingOfWordMemory.Tests
             messenger.Close(typeof(CommonTests));
 
             Assert.Equal(new[] { "named Refresh", "typed Refresh", "named Refresh", "typed Refresh", "para 7", "close" }, got);
-
-            // The messenger holds its recipients weakly: a collection before the sends would drop them.
-            GC.KeepAlive(owner);
         }
 
         private class Row
