@@ -146,14 +146,16 @@ namespace KingOfWordMemory.Common
             }
 
             // Every EventCmdArgs reaches this listener, and the key is recomputed for each
-            // message. The handler gets the command name, never a payload.
+            // message. The handler gets the command name, never a payload. The listener is a
+            // closure that only the messenger refers to: keepTargetAlive holds it, or the next
+            // garbage collection would drop it from the messenger's weak references.
             messenger.Register<EventCmdArgs>(funOwner, x =>
             {
                 if (x.CmdKey == MessengerKeys.GetCmdKey(null, cmdName))
                 {
                     action(cmdName);
                 }
-            });
+            }, true);
         }
 
         public static void RegisterCmd<TMessage>(this IMessenger messenger, object funOwner, Action<TMessage> action, string cmdName = null)

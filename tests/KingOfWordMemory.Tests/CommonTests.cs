@@ -65,6 +65,7 @@ namespace KingOfWordMemory.Tests
             messenger.RegisterCmd(owner, x => got.Add("named " + x), "Refresh");
             messenger.RegisterCmd<int>(owner, x => got.Add("para " + x), "Go");
             messenger.Register<string>(owner, typeof(CommonTests).FullName + MessengerKeys.Close, x => got.Add("close"));
+            GC.Collect(); // registrations must outlive a collection (the messenger refers to them weakly)
 
             messenger.SendCmd(typeof(CommonTests), "Refresh");
             messenger.SendCmd("Refresh");
