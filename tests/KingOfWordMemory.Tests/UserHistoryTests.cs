@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using KingOfWordMemory.Business;
-using KingOfWordMemory.Business.LoginServiceReference;
 using KingOfWordMemory.Business.Service;
 using KingOfWordMemory.Business.UserHistory;
 using KingOfWordMemory.DataContract;
@@ -14,6 +13,7 @@ using KingOfWordMemory.Domain.Entity;
 using KingOfWordMemory.Domain.Enum;
 using KingOfWordMemory.Domain.UserHistory;
 using Xunit;
+using LoginServiceClient = KingOfWordMemory.Business.LoginServiceReference.LoginServiceClient;
 using BookModel = KingOfWordMemory.Domain.Book.BookModel;
 using Unit = KingOfWordMemory.Domain.Book.Unit;
 
@@ -139,17 +139,15 @@ namespace KingOfWordMemory.Tests
 
         #region B16 calendar
 
+        /// <summary>
+        /// CalenderDayInfo holds WPF colours (Mono cannot make one), so the calendar is followed
+        /// through the dates it is built on.
+        /// </summary>
         [SqliteFact]
-        public void Calendar_HoldsTheMonthWithTodayCurrent()
+        public void Calendar_IsBuiltOnEveryDayOfTheMonth()
         {
-            List<CalenderDayInfo> days = Call<List<CalenderDayInfo>>(_biz, "CalculateCalenderDayInfo", DateTime.Today);
-            Assert.Equal(DateTime.DaysInMonth(DateTime.Today.Year, DateTime.Today.Month), days.Count);
-            Assert.Equal(DateTime.Today, days.Single(d => d.CalenderDayState == ECalenderDayState.Current).Date);
-
-            // The container's grid: six weeks from the Monday of the shown date's week.
-            CalenderDayInfoContainer.Instance.Calculate(new DateTime(2020, 6, 10));
-            Assert.Equal(new object[] { 42, new DateTime(2020, 6, 8) }, new object[] { CalenderDayInfoContainer.Instance.CalenderDayInfos.Count, CalenderDayInfoContainer.Instance.CalenderDayInfos[0].ShowTime });
-            Assert.Same(CalenderDayInfoContainer.Instance.CalenderDayInfos[2], CalenderDayInfoContainer.Instance.GetCalenderDayInfo(new DateTime(2020, 6, 10)));
+            List<DateTime> dates = Call<List<DateTime>>(_biz, "BuildDates", new DateTime(2020, 2, 10));
+            Assert.Equal(new object[] { 29, new DateTime(2020, 2, 1), new DateTime(2020, 2, 29) }, new object[] { dates.Count, dates.First(), dates.Last() });
         }
 
         #endregion

@@ -10,6 +10,9 @@ using Convert = System.Convert;
 using KingOfWordMemory.Business.LoginServiceReference;
 using KingOfWordMemory.Domain.UserHistory;
 using KingOfWordMemory.Common.Core;
+using Plan = KingOfWordMemory.Domain.UserHistory.Plan;
+using PlanEachTimesLearing = KingOfWordMemory.Domain.UserHistory.PlanEachTimesLearing;
+using WordBase = KingOfWordMemory.Domain.UserHistory.WordBase;
 
 namespace KingOfWordMemory.Business.UserHistory {
     /// <summary>
@@ -504,7 +507,7 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 获取计划明细结果
         /// </summary>
         public PlanResultTransfer GetPlanItems() {
-            // The results of today.
+            // 今天的明细结果
             return GetPlanResultItems(DateTime.Now);
         }
 
@@ -586,7 +589,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
             return string.Format("{0}：{1} 至 {2}，共 {3} 词，已学 {4} 词，剩余 {5} 词", plan.PlanName,
                 plan.DateStart.ToFullStringWithoutTime(), plan.DateEnd.ToFullStringWithoutTime(),
-                plan.TotalWordCount, plan.TotalLearnedWordCount, plan.Remain);
+                plan.TotalWordCount, plan.TotalLearnedWordCount, GetRemainNewWord(planIdentity));
         }
 
         /// <summary>
@@ -1085,6 +1088,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
             var items3 = wordBaseExInRage.ToList().AsQueryable().Select(x => new {
                 x.key,
+                x.g,
                 t = x.g.Sum(o => o.LearnTime),
                 LearnedCounts =
                     x.g.GroupBy((o) => int.Parse(new Time(o.LastDateTime, new DateTime(2015, 8, 31), DateWhat.Day).RenderResult).ToString()).Select(
@@ -1212,6 +1216,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
             var items3 = wordBaseExInRage.ToList().AsQueryable().Select(x => new {
                 x.key,
+                x.g,
                 t = x.g.Sum(o => o.LearnTime),
                 LearnedCounts =
                     x.g.GroupBy((o) => int.Parse(new Time(o.LastDateTime, new DateTime(2015, 8, 31), DateWhat.Day).RenderResult).ToString()).Select(
