@@ -74,6 +74,11 @@ namespace KingOfWordMemory.Tests
             }
         }
 
+        private UserHistoryModel OpenDb()
+        {
+            return new UserHistoryModel(_biz.GetSQLiteEntityConnectionString(typeof(UserHistoryModel).FullName, Path.Combine(_folder, "UserHistory", "test.db"), null));
+        }
+
         private static T Call<T>(object target, string name, params object[] args)
         {
             return (T)target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
@@ -168,7 +173,7 @@ namespace KingOfWordMemory.Tests
             _biz.ProcessBookLearnedWordCount();
             _biz.RefreshDb();
 
-            using (var db = new UserHistoryModel(_biz.GetSQLiteEntityConnectionString(typeof(UserHistoryModel).FullName, Path.Combine(_folder, "UserHistory", "test.db"), null)))
+            using (UserHistoryModel db = OpenDb())
             {
                 WordBase word = db.WordBases.Single();
                 Assert.Equal(new object[] { "apple", 2, 1, 1, ELastErrorType.NotHard, 1500L }, new object[] { word.WordName, word.LearnedCount, word.CorrectCount, word.WrongCount, word.ELastErrorType, word.LearnTime });
@@ -181,6 +186,107 @@ namespace KingOfWordMemory.Tests
             var user = _fixture.Store.Load().User("test");
             Assert.Contains("apple", user.LearnedWords);
             Assert.Equal(1, user.BookLearnStatus.Single(s => s.BookIdentity == BookIdentity).LearnedWordCount);
+        }
+
+        #endregion
+
+        #region B18 smart evaluation
+
+        [SqliteFact]
+        public void SmartEvaluation_TakesPlanAndBookWordsAndKeepsCorrectedResults()
+        {
+            AddNewPlanResult first = _biz.AddNewPlan(BookIdentity, 1, EPlanMode.Normal);
+            AddNewPlanResult second = _biz.AddNewPlan(BookIdentity, 2, EPlanMode.Normal);
+            _biz.AddWordToPlan("apple", first.PlanIdentity);
+            _biz.AddWordToPlan("banana", second.PlanIdentity);
+            _biz.AddWordToPlan("cherry", second.PlanIdentity);
+            _biz.UpdateWordBase(_biz.GetWordLines(second.PlanIdentity, DateTime.Today).First());
+
+            // The plan's words, then the words learned in the plan's book.
+            List<EvaluationWord> words = _biz.GetEvaluationWords(new[] { first.PlanIdentity });
+            Assert.Equal(new[] { "apple", "banana" }, words.Select(w => w.WordName));
+
+            _biz.AddSmartEvaluationResult(words[0].WordBaseIdentity);
+            Assert.False(_biz.CheckErrorSmartEvaluationResult());
+            WordLine line = _biz.GetSmartEvaluationResultWordLines().Single();
+            Assert.Equal(new object[] { "apple", ELearningMode.WordLearning }, new object[] { line.WordName, line.LeaningMode });
+
+            _biz.GenerateTryPlans();
+            using (UserHistoryModel db = OpenDb())
+            {
+                Assert.Equal(ELastErrorType.Hard, db.WordBases.Single(w => w.WordName == "apple").ELastErrorType);
+                Assert.True(db.SmartEvaluationResults.Single().IsActive);
+                // Two plans, doubled twice: one batch for tomorrow numbered 8.
+                Assert.Equal(8, db.PlanEachTimesLearings.ToList().Single(t => t.PlanIdentity == null).BatchId);
+            }
+        }
+
+        #endregion
+
+        #region B19 memory-level charts
+
+        [SqliteFact]
+        public void MemoryLevels_FollowThePlansDaysInNumberOrder()
+        {
+            AddNewPlanResult plan = _biz.AddNewPlan(BookIdentity, 1, EPlanMode.Normal);
+            AddNewPlanResult empty = _biz.AddNewPlan(BookIdentity, 2, EPlanMode.Normal);
+            _biz.AddWordToPlan("apple", plan.PlanIdentity);
+            WordLine line = _biz.GetWordLines(plan.PlanIdentity, DateTime.Today).Single();
+            _biz.UpdateWordBase(line);
+            _biz.UpdateWordBase(line);
+            using (UserHistoryModel db = OpenDb())
+            {
+                db.WordBases.Single().MemoryValue = 2;
+                foreach (int day in new[] { 10, 2, 3 })
+                {
+                    db.Add(new PlanEachDay { Identity = "d" + day, PlanIdentity = plan.PlanIdentity, Year = 2020, Month = 1, Day = day, AddTime = new DateTime(2020, 1, day) });
+                }
+
+                db.SaveChanges();
+            }
+
+            _biz.RefreshDb();
+            var groups = _biz.GetPlanGroupItems(DateTime.Today).ToDictionary(g => g.PlanItem.Identity);
+            MemoryLevelResult result = _biz.GetPlanMemoryLevelHistorys(groups[plan.PlanIdentity]);
+            var days = new[] { 2, 3, 10, DateTime.Today.Day }.Distinct().OrderBy(d => d).ToList();
+            Assert.Equal(days.Select(d => d.ToString()), result.PlanMemoryLevelItems.Select(i => i.LearnedDays));
+            Assert.Equal(days.Count * 2m, result.PlanMemoryLevelItems[0].Total);
+            Assert.Equal("10", result.LearnedDayCount);
+            Assert.Equal("0", _biz.GetPlanMemoryLevelHistorys(groups[empty.PlanIdentity]).LearnedDayCount);
+            Assert.Equal(days.Select(d => d.ToString()), _biz.GetAllMemoryLevelHistorys().PlanMemoryLevelItems.Select(i => i.LearnedDays));
+            MemoryLevelResult book = _biz.GetBookMemoryLevelHistorys(groups[plan.PlanIdentity]);
+            Assert.Equal("Primary English 1", book.BookName);
+
+            // The word's own history: its two learnings today.
+            List<WordLearnHistory> historys = _biz.GetWordLearnHistorys(DateTime.Today, groups[plan.PlanIdentity]).ToList();
+            Assert.Equal(new object[] { 2, "apple" }, new object[] { historys.Count, _biz.GetWordLines(historys).Single().WordName });
+            Assert.Equal(new[] { "1", "2" }, _biz.GetWordMemoryLevelHistorys("apple").PlanMemoryLevelItems.Select(i => i.LearnedDays));
+        }
+
+        #endregion
+
+        #region B20 forever words
+
+        [SqliteFact]
+        public void ForeverWords_AreAddedOnceListedAndRemoved()
+        {
+            AddNewPlanResult plan = _biz.AddNewPlan(BookIdentity, 1, EPlanMode.Normal);
+            _biz.AddWordToPlan("apple", plan.PlanIdentity);
+            _biz.AddWordToPlan("banana", plan.PlanIdentity);
+            Dictionary<string, string> identitys = _biz.GetEvaluationWords(new[] { plan.PlanIdentity }).ToDictionary(w => w.WordName, w => w.WordBaseIdentity);
+            Assert.Equal(new[] { "banana" }, Call<List<string>>(_biz, "GetRecentlyUsedWords", 1));
+
+            _biz.AddWordToForeverWord("apple", identitys["apple"]);
+            _biz.AddWordToForeverWord("apple", identitys["apple"]);
+            _biz.AddWordToForeverWord("banana", identitys["banana"]);
+            Assert.Equal(new[] { "apple", "banana" }, _biz.GetForeverWordItems().Select(w => w.WordName).OrderBy(n => n));
+
+            _biz.RemoveWordFromForeverWord(identitys["apple"]);
+            _biz.RefreshDb();
+            Assert.Equal(new[] { "banana" }, _biz.GetForeverWordItems().Select(w => w.WordName));
+            // A forever word is not taken as an evaluation result.
+            _biz.AddSmartEvaluationResult(identitys["banana"]);
+            Assert.Empty(_biz.GetSmartEvaluationResultWordLines());
         }
 
         #endregion

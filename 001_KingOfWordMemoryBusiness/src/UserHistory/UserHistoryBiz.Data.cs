@@ -50,9 +50,32 @@ namespace KingOfWordMemory.Business.UserHistory
             get { return Local(UhDb.PlanEachDays); }
         }
 
+        /// <summary>
+        /// 熟词，WordBase 已按标识填好
+        /// </summary>
         protected List<ForeverWord> ForeverWords
         {
-            get { return Local(UhDb.ForeverWords); }
+            get
+            {
+                var words = WordBases.ToDictionary(o => o.Identity);
+                var results = Local(UhDb.ForeverWords);
+                results.ForEach(o => o.WordBase = Lookup(words, o.WordBaseIdentity));
+                return results;
+            }
+        }
+
+        /// <summary>
+        /// 智能测评结果，WordBase 已按标识填好
+        /// </summary>
+        protected List<SmartEvaluationResult> SmartEvaluationResults
+        {
+            get
+            {
+                var words = WordBases.ToDictionary(o => o.Identity);
+                var results = Local(UhDb.SmartEvaluationResults);
+                results.ForEach(o => o.WordBase = Lookup(words, o.WordBaseIdentity));
+                return results;
+            }
         }
 
         /// <summary>
@@ -284,6 +307,47 @@ namespace KingOfWordMemory.Business.UserHistory
                 default:
                     return ELearningMode.None;
             }
+        }
+
+        /// <summary>
+        /// 计划中的单词（不重复），最近加入的在前
+        /// </summary>
+        private List<WordLine> GetPlanWordLines(IEnumerable<string> planIdentitys)
+        {
+            var identitys = planIdentitys.ToList();
+            return PlanWordBaseXrefs.Where(o => o.Plan != null && o.WordBase != null && identitys.Contains(o.PlanIdentity))
+                .OrderByDescending(o => o.AddTime).GroupBy(o => o.WordBase.WordName).Select(g => g.First())
+                .Select(o => new WordLine
+                {
+                    PlanIdentity = o.PlanIdentity,
+                    PlanName = o.Plan.PlanName,
+                    BookIdentity = o.Plan.BookIdentity,
+                    WordName = o.WordBase.WordName,
+                    Translation = o.WordBase.Translation,
+                    Uk = o.WordBase.Uk,
+                    Usa = o.WordBase.Usa,
+                    LeaningMode = GetLearningMode(o.WordBase.ELastErrorType),
+                    ShowStatus = EPlanShowStatus.ShouldLearn
+                }).ToList();
+        }
+
+        /// <summary>
+        /// 学过的单词（不重复；bookIdentitys 为 null 时不限书），最近学的在前
+        /// </summary>
+        private List<WordLine> GetLearnedWordLines(ICollection<string> bookIdentitys)
+        {
+            return NowDayLearnedItems.Where(o => bookIdentitys == null || bookIdentitys.Contains(o.Book.Identity))
+                .OrderByDescending(o => o.AddTime).GroupBy(o => o.WordName).Select(g => g.First())
+                .Select(o => new WordLine
+                {
+                    BookIdentity = o.Book.Identity,
+                    WordName = o.WordName,
+                    Translation = o.Translation,
+                    Uk = o.Uk,
+                    Usa = o.Usa,
+                    LeaningMode = GetLearningMode(o.WordBase.ELastErrorType),
+                    ShowStatus = EPlanShowStatus.ShouldLearn
+                }).ToList();
         }
 
         /// <summary>

@@ -519,10 +519,10 @@ namespace KingOfWordMemory.Business.UserHistory {
 
 
             //1. 先从Plan中查找
-            var planWordLines = new List<WordLine>();
+            var planWordLines = GetPlanWordLines(Plans.Select(o => o.Identity));
 
             //2. 从最近学习的Book表中查找
-            var wordLines = new List<WordLine>();
+            var wordLines = GetLearnedWordLines(null);
 
 
             // Plan words come before book words. Duplicates are skipped, and the list stops at
@@ -545,10 +545,11 @@ namespace KingOfWordMemory.Business.UserHistory {
         public List<EvaluationWord> GetEvaluationWords(string[] planIdentitys) {
             using (new DaoRunner()) {
                 //1. 先从Plan中查找
-                var planWordLines = new List<WordLine>();
+                var planWordLines = GetPlanWordLines(planIdentitys);
 
-                //2. 从最近学习的Book表中查找
-                var wordLines = new List<WordLine>();
+                //2. 从最近学习的Book表中查找（这些计划的书中学过、不在计划里的单词）
+                var bookIdentitys = Plans.Where(o => planIdentitys.Contains(o.Identity)).Select(o => o.BookIdentity).ToList();
+                var wordLines = GetLearnedWordLines(bookIdentitys).Where(o => planWordLines.All(x => x.WordName != o.WordName)).ToList();
 
 
                 //3.合并更新
@@ -736,7 +737,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                 if (!CheckIsAlreadyHasWordInForeverWord(wordBaseIdentity)) {
                     //添加SmartEvaluationResult
                     var wordBase = Find<WordBase>(wordBaseIdentity).Result;
-                    var item = new PlanTd();
+                    var item = new SmartEvaluationResult();
                     //从当前今天开始增加到计划中，默认为普通单词，且哪个不高亮显示
                     item.ELastErrorType = ELastErrorType.Hard;
                     item.Identity = Guid.NewGuid().ToString();
@@ -759,7 +760,19 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// </summary>
         public List<WordLine> GetSmartEvaluationResultWordLines() {
             using (new DaoRunner()) {
-                return null;
+                return (from r in SmartEvaluationResults
+                        where r.IsActive && r.WordBase != null
+                        orderby r.AddTime
+                        select new WordLine {
+                            PlanTdIdentity = r.Identity,
+                            WordName = r.WordBase.WordName,
+                            Translation = r.WordBase.Translation,
+                            Uk = r.WordBase.Uk,
+                            Usa = r.WordBase.Usa,
+                            LeaningMode = GetLearningMode(r.ELastErrorType),
+                            Status = EPlanLineStatus.NotLearn,
+                            ShowStatus = EPlanShowStatus.ShouldLearn
+                        }).ToList();
             }
         }
 
@@ -768,6 +781,21 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// </summary>
         public void UpdateSmartEvaluationResult(string wordBaseIdentity) {
             using (new DaoRunner()) {
+                var wordBase = Find<WordBase>(wordBaseIdentity).Result;
+                if (wordBase == null)
+                    return;
+
+                //1.单词成为难词
+                wordBase.ELastErrorType = ELastErrorType.Hard;
+
+                //2.计划明细中尚未完成的，重新学习
+                PlanEachTimesLearings.Where(o => o.WordBaseIdentity == wordBaseIdentity && o.Status != (long)EPlanLineStatus.Finished)
+                    .ToList().ForEach(o => o.Status = (long)EPlanLineStatus.NotLearn);
+
+                //3.测评结果已修正
+                SmartEvaluationResults.Where(o => o.WordBaseIdentity == wordBaseIdentity)
+                    .ToList().ForEach(o => o.Status = (long)ESmartEvaluationResultStatus.Success);
+                Complete();
             }
         }
 
@@ -776,7 +804,8 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// </summary>
         public bool CheckErrorSmartEvaluationResult() {
             using (new DaoRunner()) {
-                return false;
+                //加入后尚未修正（UpdateSmartEvaluationResult）的结果
+                return SmartEvaluationResults.Any(o => o.Status != (long)ESmartEvaluationResultStatus.Success);
             }
         }
 
@@ -826,6 +855,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                                 AddTime = DateTime.Now
                             };
                             addedSmPlanDayLearns.Add(fromPlanDay);
+                            Add(fromPlanDay);
                         }
 
 
@@ -842,6 +872,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                                 AddTime = DateTime.Now
                             };
                             addedSmPlanBatchLearns.Add(fromPlanBatch);
+                            Add(fromPlanBatch);
                         } else {
                             fromPlanBatch.BatchId += 1;
                             addedSmPlanBatchLearns.Where(x => x.PlanEachDayIdentity == fromPlanDay.Identity).FirstOrDefault().BatchId = fromPlanBatch.BatchId;
@@ -987,7 +1018,25 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 获取单词学习历史
         /// </summary>
         public ObservableCollection<WordLearnHistory> GetWordLearnHistorys(DateTime dateTime, PlanGroupItem planGroupItem) {
-            return new ObservableCollection<WordLearnHistory>();
+            //计划中的单词在这一天的学习记录
+            var planIdentity = planGroupItem.PlanItem.Identity;
+            var planWords = PlanWordBaseXrefs.Where(o => o.PlanIdentity == planIdentity && o.WordBase != null).Select(o => o.WordBase).Distinct().ToList();
+            return new ObservableCollection<WordLearnHistory>(
+                from h in Local(UhDb.WordBaseLearnHistories)
+                join w in planWords on h.WordBaseIdentity equals w.Identity
+                where h.CreateDate.Date == dateTime.Date
+                orderby h.CreateDate
+                select new WordLearnHistory {
+                    PlanIdentity = planIdentity,
+                    WordBaseIdentity = w.Identity,
+                    WordName = w.WordName,
+                    Translation = w.Translation,
+                    Uk = w.Uk,
+                    Usa = w.Usa,
+                    LearnDate = h.CreateDate,
+                    LearnTime = h.LearnTime,
+                    EFactor = h.EFactor
+                });
         }
 
         /// <summary>
@@ -1036,7 +1085,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                                   MemoryValue = w.MemoryValue,
                                   LearnTime = w.LearnTime,
                                   LastDateTime = w.LastDateTime
-                              }).ToList().Where(w => w.PlanBackUpIdentity != selectedPlan.PlanItem.PlanBackUpIdentity)
+                              }).ToList().Where(w => w.PlanBackUpIdentity == null || w.PlanBackUpIdentity != selectedPlan.PlanItem.PlanBackUpIdentity)
                                   .ToList();
 
             // Groups are keyed only by day number, so equal day numbers from different months
@@ -1055,7 +1104,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
             //5.已经学习天数
             result.LearnedDayCount =
-                PlanEachDays.Where(o => o.PlanIdentity == selectedPlan.PlanItem.Identity && o.AddTime <= DateTime.Now.Date).Max(o => o.Day).ToString();
+                (PlanEachDays.Where(o => o.PlanIdentity == selectedPlan.PlanItem.Identity && o.AddTime <= DateTime.Now.Date).Max(o => (long?)o.Day) ?? 0).ToString();
 
             var items = wordBaseExInRage.OrderBy(o => o.key).ToList().AsQueryable().Select(x => new PlanMemoryLevelHistory {
                 LearnedDays = x.key.ToString(),
@@ -1073,11 +1122,11 @@ namespace KingOfWordMemory.Business.UserHistory {
 
             var itemTemp = (from ll in items2 select new { x = ll.key.ToString(), y1 = ll.chunks.Sum(o => o.LearnCount) }).OrderBy(ll => ll.x).ToList();
 
-            // DateTime.Now.Date minus Now.Date.AddDays(n) is -n days, so the bucket is (int)((1 +
-            // n/100) * 5). For n = 20 that is (int)(1.2 * 5) = 6. For n = 0 it is 5.
+            // Now.Date.AddDays(n) minus DateTime.Now.Date is n days, so the bucket is (int)((1 -
+            // n/100) * 5). For n = 20 that is (int)(0.8 * 5) = 4. For n = 0 it is 5.
             var fd = from ll in itemTemp
                      group ll by
-                         (int)((1 - ((float)(DateTime.Now.Date - DateTime.Now.Date.AddDays(long.Parse(ll.x.ToString()))).TotalDays / 100)) * 5) into g
+                         (int)((1 - ((float)(DateTime.Now.Date.AddDays(long.Parse(ll.x.ToString())) - DateTime.Now.Date).TotalDays / 100)) * 5) into g
                      select new PlanMemoryLevelHistory {
                          LearnedDays = g.Key.ToString(),
                          Total = g.Sum(o => o.y1)
@@ -1099,7 +1148,7 @@ namespace KingOfWordMemory.Business.UserHistory {
             var fd2 = from gg in items3
                       let params3 =
                           from ka in gg.LearnedCounts
-                          group ka by (int)((1 - ((float)(DateTime.Now.Date - DateTime.Now.Date.AddDays(long.Parse(ka.LearnedCount.ToString()))).TotalDays / 100)) * 5) into g
+                          group ka by (int)((1 - ((float)(DateTime.Now.Date.AddDays(long.Parse(ka.LearnedCount.ToString())) - DateTime.Now.Date).TotalDays / 100)) * 5) into g
                           select new PlanMemoryLevelHistory {
                               LearnedDays = g.Key.ToString(),
                               LearnedCounts = g.Sum(o => o.LearnCount)
@@ -1167,7 +1216,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                                   MemoryValue = w.MemoryValue,
                                   LearnTime = w.LearnTime,
                                   LastDateTime = w.LastDateTime
-                              }).ToList().Where(w => w.PlanBackUpIdentity != ParePlans.First().PlanBackUpIdentity)
+                              }).ToList().Where(w => w.PlanBackUpIdentity == null || w.PlanBackUpIdentity != ParePlans.Select(o => o.PlanBackUpIdentity).FirstOrDefault())
                                   .ToList();
 
             // There is no plan filter here, so every word is paired with every day record of every
@@ -1201,8 +1250,8 @@ namespace KingOfWordMemory.Business.UserHistory {
 
             var itemTemp = (from ll in items2 select new { x = ll.key.ToString(), y1 = ll.chunks.Sum(o => o.LearnCount) }).OrderBy(ll => ll.x).ToList();
 
-            // The subtraction here is the reverse of the plan chart, so the bucket is (int)((1 -
-            // n/100) * 5). For n = 20 that is 4, and n = 100 gives 0.
+            // As in the plan chart, the bucket is (int)((1 - n/100) * 5). For n = 20 that is 4, and
+            // n = 100 gives 0.
             var fd = from ll in itemTemp
                      group ll by
                          (int)((1 - ((float)(DateTime.Now.Date.AddDays(long.Parse(ll.x)).Date - DateTime.Now.Date).TotalDays / 100)) * 5) into g
@@ -1227,7 +1276,7 @@ namespace KingOfWordMemory.Business.UserHistory {
             var fd2 = from gg in items3
                       let params3 =
                           from ka in gg.LearnedCounts
-                          group ka by (int)((1 - ((float)(DateTime.Now.Date - DateTime.Now.Date.AddDays(long.Parse(ka.LearnedCount.ToString()))).TotalDays / 100)) * 5) into g
+                          group ka by (int)((1 - ((float)(DateTime.Now.Date.AddDays(long.Parse(ka.LearnedCount.ToString())) - DateTime.Now.Date).TotalDays / 100)) * 5) into g
                           select new PlanMemoryLevelHistory {
                               LearnedDays = g.Key.ToString(),
                               LearnedCounts = g.Sum(o => o.LearnCount)
@@ -1254,7 +1303,7 @@ namespace KingOfWordMemory.Business.UserHistory {
             var result = new MemoryLevelResult();
 
             //1.计划名称
-            result.PlanName = Books.Where(ixx => ixx.Identity == selectedPlan.PlanItem.BookIdentity).First().BookName;
+            result.PlanName = Books.Where(ixx => ixx.Identity == selectedPlan.PlanItem.BookIdentity).Select(ixx => ixx.BookName).FirstOrDefault();
             result.BookName = result.PlanName;
             //2.学习计划
             result.LearnTimes = selectedPlan.PlanItem.PlanMode.ToDescription();
@@ -1288,10 +1337,10 @@ namespace KingOfWordMemory.Business.UserHistory {
                                         g.First().wlx
                                     }).ToList();
 
-            // Uses the latest learned date as the cut-off. First throws when no dates matched.
-            result.LearnedDayCount = PlanEachDays.Where(o => o.PlanIdentity == selectedPlan.PlanItem.Identity && o.AddTime <= wordBaseExInRage.OrderByDescending(
+            // Uses the latest learned date as the cut-off. With no dates matched the count is 0.
+            result.LearnedDayCount = (PlanEachDays.Where(o => o.PlanIdentity == selectedPlan.PlanItem.Identity && o.AddTime <= wordBaseExInRage.OrderByDescending(
                     (oo) => oo.key)
-                .First().wlx.AddTime).Max(o => o.Day).ToString();
+                .Select(oo => (DateTime?)oo.wlx.AddTime).FirstOrDefault()).Max(o => (long?)o.Day) ?? 0).ToString();
 
 
             var items = wordBaseExInRage.OrderBy(o => o.key).ToList().AsQueryable().Select(x => new PlanMemoryLevelHistory {
@@ -1344,8 +1393,8 @@ namespace KingOfWordMemory.Business.UserHistory {
                       group w by w.Identity
                 into s
                       select new {
-                          LearnedCount = s.Key,
-                          LearnCount = s.First().LastDateTime
+                          LearnedCount = s.First().LastDateTime,
+                          LearnCount = s.Key
                       }).OrderBy(ll => ll.LearnedCount).GroupBy(o => o.LearnedCount).Select(ll => new { LearnedCount = ll.Key, LearnCount = ll.Count() })
             }).ToList();
 
@@ -1416,8 +1465,8 @@ namespace KingOfWordMemory.Business.UserHistory {
                       group w by w.Identity
                 into s
                       select new {
-                          LearnedCount = s.Key,
-                          t = s.First().LastDateTime
+                          LearnedCount = s.First().LastDateTime,
+                          t = s.Key
                       }).OrderBy(ll1 => ll1.LearnedCount).GroupBy(o => o.LearnedCount).Select(
                     (ll) =>
                      new {
@@ -1429,7 +1478,7 @@ namespace KingOfWordMemory.Business.UserHistory {
             var chunkItems2 = from g in items3
                               let y = from zx in g.LearnedCounts
                                       group zx by
-                                          (int)((1 - ((float)(DateTime.Now.Date - DateTime.Now.Date.AddDays(long.Parse(zx.LearnedCount.ToString()))).TotalDays / 100)) * 5) into g1
+                                          (int)((1 - ((float)(DateTime.Now.Date.AddDays(long.Parse(zx.LearnedCount.ToString())) - DateTime.Now.Date).TotalDays / 100)) * 5) into g1
                                       select new PlanMemoryLevelHistory {
                                           LearnedDays = g1.Key.ToString(),
                                           LearnedCounts = g1.Sum(o => o.LearnCount),
@@ -1454,6 +1503,25 @@ namespace KingOfWordMemory.Business.UserHistory {
         public MemoryLevelResult GetWordMemoryLevelHistorys(string wordName) {
             var result = new MemoryLevelResult();
 
+            //单词的每一次学习：记忆值（EFactor）与学习时间
+            var word = WordBases.Where(o => o.WordName == wordName).FirstOrDefault();
+            var historys = Local(UhDb.WordBaseLearnHistories).Where(o => word != null && o.WordBaseIdentity == word.Identity).OrderBy(o => o.CreateDate).ToList();
+
+            result.PlanName = wordName;
+            result.CreateDate = historys.Select(o => o.CreateDate.ToFullStringWithoutTime()).FirstOrDefault() ?? string.Empty;
+            result.TotalDayCount = historys.Count.ToString();
+            result.LearnedDayCount = historys.Select(o => o.CreateDate.Date).Distinct().Count().ToString();
+
+            var items = historys.Select((o, i) => new PlanMemoryLevelHistory {
+                LearnedDays = (i + 1).ToString(),
+                Date = o.CreateDate.ToFullStringWithoutTime(),
+                CreateDate = o.CreateDate,
+                F = o.EFactor,
+                LearnTime = (int)(o.LearnTime / 1000)
+            }).ToList();
+
+            result.PlanMemoryLevelItems = FixMemoryLevelLine(new ObservableCollection<PlanMemoryLevelHistory>(items));
+            result.PlanPunchLevelItems = FixLearnTimeLine(new ObservableCollection<PlanMemoryLevelHistory>(items));
             return result;
         }
 
@@ -1463,9 +1531,9 @@ namespace KingOfWordMemory.Business.UserHistory {
         private ObservableCollection<PlanMemoryLevelHistory> FixMemoryLevelLine(ObservableCollection<PlanMemoryLevelHistory> memoryLevelItems) {
             var results = new ObservableCollection<PlanMemoryLevelHistory>();
 
-            // Ordering is by the LearnedDays string, so "10" sorts before "2". The first item for
+            // Ordering is by the LearnedDays number, so 2 sorts before 10. The first item for
             // each LearnedDays value wins and later duplicates are dropped.
-            foreach (var item in memoryLevelItems.OrderBy(o => o.LearnedDays)) {
+            foreach (var item in memoryLevelItems.OrderBy(o => long.Parse(o.LearnedDays))) {
                 if (!results.Select(x => x.LearnedDays).Contains(item.LearnedDays)) results.Add(item);
             }
             var index = 0;
@@ -1482,14 +1550,37 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 修学习时间的折现图
         /// </summary>
         private ObservableCollection<PlanMemoryLevelHistory> FixLearnTimeLine(ObservableCollection<PlanMemoryLevelHistory> learnTimeItems) {
-            return learnTimeItems;
+            // Points of the same date and LearnedDays become one (Total, LearnedCounts and LearnTime
+            // added). They are ordered by date (a shorter date text first, so day numbers go 2
+            // before 10) and then by the LearnedDays number.
+            var results = learnTimeItems.GroupBy(o => new { o.Date, o.LearnedDays }).Select(g => {
+                var item = g.First();
+                item.Total = g.Sum(o => o.Total);
+                item.LearnedCounts = g.Sum(o => o.LearnedCounts);
+                item.LearnTime = g.Sum(o => o.LearnTime);
+                return item;
+            }).OrderBy(o => (o.Date ?? string.Empty).Length).ThenBy(o => o.Date).ThenBy(o => long.Parse(o.LearnedDays));
+            return new ObservableCollection<PlanMemoryLevelHistory>(results);
         }
 
         /// <summary>
         /// 获取某计划下的单词
         /// </summary>
         public List<WordLine> GetWordLines(List<WordLearnHistory> list) {
-            return null;
+            //每个单词一行
+            return list.GroupBy(o => o.WordName).Select(g => g.First()).Select(o => {
+                var word = WordBases.Where(x => x.WordName == o.WordName).FirstOrDefault();
+                return new WordLine {
+                    PlanIdentity = o.PlanIdentity,
+                    WordName = o.WordName,
+                    Translation = o.Translation,
+                    Uk = o.Uk,
+                    Usa = o.Usa,
+                    LeaningMode = word != null ? GetLearningMode(word.ELastErrorType) : ELearningMode.None,
+                    Status = EPlanLineStatus.NotLearn,
+                    ShowStatus = EPlanShowStatus.ShouldLearn
+                };
+            }).ToList();
         }
         #endregion
 
@@ -1498,6 +1589,11 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 清空不在学习范围内的永久单词项
         /// </summary>
         public void ClearOldEvaluationWordStatus() {
+            //不在任何进行中（未取消、未完成）计划里的单词
+            var planWords = PlanWordBaseXrefs.Where(o => o.Plan != null && o.Plan.Status != EPlanStatus.Cancel && o.Plan.Status != EPlanStatus.Finished)
+                .Select(o => o.WordBaseIdentity).ToList();
+            ForeverWords.Where(o => !planWords.Contains(o.WordBaseIdentity)).ToList().ForEach(o => UhDb.Delete(o));
+            Complete();
         }
 
 
@@ -1505,6 +1601,19 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 增加词库到永久词库中
         /// </summary>
         public void AddWordToForeverWord(string wordName, string wordBaseIdentity) {
+            if (CheckIsAlreadyHasWordInForeverWord(wordBaseIdentity))
+                return;
+
+            //移除过的重新启用
+            var foreverWord = ForeverWords.Where(o => o.WordBaseIdentity == wordBaseIdentity).FirstOrDefault();
+            if (foreverWord == null) {
+                foreverWord = new ForeverWord { WordBaseIdentity = wordBaseIdentity, WordName = wordName };
+                Add(foreverWord);
+            }
+
+            foreverWord.IsActive = true;
+            foreverWord.AddTime = DateTime.Now;
+            Complete();
         }
 
 
@@ -1512,7 +1621,7 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 检测永久词库中是否已经有指定的单词
         /// </summary>
         private bool CheckIsAlreadyHasWordInForeverWord(string wordBaseIdentity) {
-            return false;
+            return ForeverWords.Any(o => o.IsActive && o.WordBaseIdentity == wordBaseIdentity);
         }
 
         /// <summary>
@@ -1540,6 +1649,8 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 从永久单词列表中移除
         /// </summary>
         public void RemoveWordFromForeverWord(string wordBaseIdentitty) {
+            ForeverWords.Where(o => o.WordBaseIdentity == wordBaseIdentitty).ToList().ForEach(o => o.IsActive = false);
+            Complete();
         }
         #endregion
         #endregion
