@@ -10,5 +10,9 @@ namespace KingOfWordMemory.DataContract
     [DataContract]
     public class BuyWordResult : ResultBase
     {
+        /// <summary>
+        /// 给用户看的详细说明（客户端填写，不在服务间传送）
+        /// </summary>
+        public string Value { get; set; }
     }
 }

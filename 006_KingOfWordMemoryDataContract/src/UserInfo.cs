@@ -6,7 +6,7 @@ namespace KingOfWordMemory.DataContract
     /// 用户信息
     /// </summary>
     [System.Runtime.Serialization.DataContract]
-    public class UserInfo
+    public partial class UserInfo
     {
         /// <summary>
         /// Element names are the property names, because no Name is given on DataMember. Renaming a
@@ -158,7 +158,7 @@ namespace KingOfWordMemory.DataContract
     /// 用户已购书
     /// </summary>
     [System.Runtime.Serialization.DataContract]
-    public class UserBoughtBook
+    public partial class UserBoughtBook
     {
         /// <summary>
         /// Only this one string crosses the wire for each bought book. A null identity is sent as
@@ -196,7 +196,7 @@ namespace KingOfWordMemory.DataContract
     /// 用户已购词汇
     /// </summary>
     [System.Runtime.Serialization.DataContract]
-    public class UserBoughtWord
+    public partial class UserBoughtWord
     {
         private string wordName;
         /// <summary>

@@ -13,7 +13,7 @@ namespace KingOfWordMemory.Business.Book
     /// 词书
     /// 主要定位：用户已经拥有的词书（包含赠送），如果还没有拥有仅是预览性质的词书，在Biz.Preview层中定义和实现。 
     /// </summary>
-    public class BookBiz : BookBizBase
+    public partial class BookBiz : BookBizBase
     {
         /// <summary>
         /// 清除Book.db的数据

@@ -50,11 +50,11 @@ namespace KingOfWordMemory.Business.Dictionary
             // Sorting by Index and then by CategoryIdentity comes before GroupBy so that each
             // group keeps its items in sort order. The group name comes from the first item, so
             // every row of a category is expected to carry the same CategoryName.
-            var query2 = from p in query orderby p.Index ascending, p.CategoryIdentity ascending select p;
+            var query2 = from p in query orderby p.OrderNumber ascending, p.CategoryIdentity ascending select p;
 
             var query3 = query2.GroupBy(x => x.CategoryIdentity);
             foreach (var item in query3)
-                list.Add(new CategoryEx() { Items = item.ToObservableCollection(), Name = item.First().CategoryName });
+                list.Add(new CategoryEx() { Items = item.ToObservableCollection(), Name = item.First().Name });
 
             Logger.WriteInfo("已获取所有的目录(按分类归集)", string.Format("共：{0} 条", list.Count));
 
@@ -80,13 +80,13 @@ namespace KingOfWordMemory.Business.Dictionary
         private List<Category> GetCategorys()
         {
             var res = from p in efContainer.CategorySet
-                      orderby p.SortIndex ascending
+                      orderby p.OrderNumber ascending
                       select new Category
                       {
                           BookIdentity = p.BookIdentity,
                           CategoryIdentity = p.CategoryIdentity,
-                          CategoryName = p.CategoryName,
-                          Index = p.SortIndex,
+                          Name = p.Name,
+                          OrderNumber = p.OrderNumber,
                       };
 
             return res.ToList();
@@ -101,10 +101,10 @@ namespace KingOfWordMemory.Business.Dictionary
         {
             var query = from p in efContainer.GradeSet
                         where p.CategoryIdentity == categoryIdentity
-                        orderby p.SortIndex ascending
+                        orderby p.OrderNumber ascending
                         select new GradeEx
                             {
-                                Index = p.SortIndex,
+                                Index = p.OrderNumber,
                                 Identity = p.GradeIdentity,
                                 Name = p.GradeName,
                             };
@@ -133,16 +133,16 @@ namespace KingOfWordMemory.Business.Dictionary
                 query = parameter.CategoryIdentity.IsNotEmpty() ? query.Where(p => p.CategoryIdentity == parameter.CategoryIdentity) : query;
 
             if (parameter != null && query.IsNotEmpty())
-                query = parameter.OrganizationIdentity.IsNotEmpty() ? query.Where(p => p.BookSupportOrganization.Any(y => y.OrganizationIdentity == parameter.OrganizationIdentity)) : query;
+                query = parameter.OrganizationIdentity.IsNotEmpty() ? query.Where(p => p.BookSupportOrganization.Any(y => y.Name == parameter.OrganizationIdentity)) : query;
 
             if (parameter != null && query.IsNotEmpty())
-                query = parameter.GradeIdentity.IsNotEmpty() ? query.Where(p => p.GradeIdentity == parameter.GradeIdentity) : query;
+                query = parameter.GradeIdentity.IsNotEmpty() ? query.Where(p => p.GradeIndentity == parameter.GradeIdentity) : query;
 
             var r = query.Select(p =>
                  new BookEx
                  {
-                     Name = p.BookName,
-                     Version = p.BookEdition + " " + p.BookVersion,
+                     Name = p.Name,
+                     VersionText = p.BookEdition + " " + p.BookVersion,
                      Record = p.CurrentRecord,
                      Number = p.WordCount + "个",
                      Img = p.BookImgPath,
@@ -195,8 +195,8 @@ namespace KingOfWordMemory.Business.Dictionary
             var r = query.Select(p =>
                  new BookEx
                      {
-                         Name = p.BookName,
-                         Version = p.BookEdition + p.BookVersion,
+                         Name = p.Name,
+                         VersionText = p.BookEdition + p.BookVersion,
                          Record = p.CurrentRecord,
                          Number = p.WordCount + "个",
                          Img = p.BookImgPath,
@@ -242,7 +242,7 @@ namespace KingOfWordMemory.Business.Dictionary
             if (IsTip(word))
             {
 
-                var wordTip = GetWordTranslationOptions(wordName);
+                var wordTip = GenerateWordTranslationOptions(wordName);
 
                 string[] result = new string[] { };
                 if (wordTip.Count > 0)
@@ -263,15 +263,15 @@ namespace KingOfWordMemory.Business.Dictionary
 
             string[] sampleWords = null;
 
-            if (UserSettings.IsOpenCloast) sampleWords = GlobalContext.DictionaryBiz.GetWordTranslationOptions(wordName).Select(p => p.Text).ToArray();
+            if (UserSettings.IsOpenCloast) sampleWords = GlobalContext.DictionaryBiz.GenerateWordTranslationOptions(wordName).Select(p => p.Text).ToArray();
 
             wordInfo.ClosetWords = sampleWords;
 
             // The stored text marks line breaks with "[!1!]"; they become newlines here. Callers
-            // rely on History and Value already being converted.
+            // rely on History and Translation already being converted.
             wordInfo.History = wordInfo.History.TrimSpace().Replace("[!1!]","\n");
 
-            wordInfo.Value = wordInfo.Value.TrimSpace().Replace("[!1!]", "\n");
+            wordInfo.Translation = wordInfo.Translation.TrimSpace().Replace("[!1!]", "\n");
 
             return wordInfo;
         }
@@ -300,8 +300,8 @@ namespace KingOfWordMemory.Business.Dictionary
                         {
                             CurrentRecord = p.CurrentRecord,
                             Img = p.BookImgPath,
-                            Publisher = p.Press,
-                            Name = p.BookName,
+                            Publisher = p.PublisherIdentity,
+                            Name = p.Name,
                             BookIdentity = p.BookIdentity,
                             BookDescript = p.BookInfo,
                             Number = string.Format("总单词：{0} 个", p.WordCount),
@@ -310,7 +310,7 @@ namespace KingOfWordMemory.Business.Dictionary
                             WebDate = p.StateDate,
                             Category = p.CategoryIdentity,
                             Version = p.BookEdition +" " + p.BookVersion,
-                            BookIndex = p.SortIndex
+                            BookIndex = p.OrderNumber
                         };
 
             //去掉词书权限的级别超过用户自身的级别的词书
@@ -378,7 +378,7 @@ namespace KingOfWordMemory.Business.Dictionary
                 // This header row comes first and every suggestion row follows it, marked with the
                 // "@1@" fill.
                 defaltITems.Add(new WordResult { OptionType = WordResult.OptionTypes.OptionItem, Value = "@[2]@", Fill = "@0@" });
-                foreach (var item in GlobalContext.DictionaryBiz.GetWordTranslationOptions(wordName))
+                foreach (var item in GlobalContext.DictionaryBiz.GenerateWordTranslationOptions(wordName))
                 {
                     defaltITems.Add(
                         new WordResult
@@ -536,7 +536,7 @@ namespace KingOfWordMemory.Business.Dictionary
 
             List<string> data = new List<string>();
 
-            data.Add(word.Value);
+            data.Add(word.Translation);
 
             // Sentences are split on ASCII and full-width semicolons and on spaces. Empty pieces
             // are dropped, both here and again after trimming below.
@@ -544,7 +544,7 @@ namespace KingOfWordMemory.Business.Dictionary
 
             foreach (var a in data)
             {
-                string s = a.TrimSpace().Replace("@[!1!]", "");
+                string s = a.TrimSpace().Replace("[!1!]", "");
 
                 if (string.IsNullOrEmpty(s)) continue;
                 result.Add(new WordExample { Context = s });
@@ -559,7 +559,8 @@ namespace KingOfWordMemory.Business.Dictionary
         /// <returns></returns>
         public bool CheckFlashCanAccess(string wordName)
         {
-            return true;
+            // 单词在用户已购的完整版（非基础版）词书中时可以访问
+            return IsWordInBoughtBook(wordName, x => x.BookType != KingOfWordMemory.Domain.Dictionary.Book.BaseVersionBookType);
         }
 
         /// <summary>
@@ -568,7 +569,8 @@ namespace KingOfWordMemory.Business.Dictionary
         /// <returns></returns>
         public bool CheckWordInBaseVersion(string wordName)
         {
-            return true;
+            // 单词在用户已购的基础版词书中
+            return IsWordInBoughtBook(wordName, x => x.BookType == KingOfWordMemory.Domain.Dictionary.Book.BaseVersionBookType);
         }
 
 
@@ -581,9 +583,10 @@ namespace KingOfWordMemory.Business.Dictionary
             // The index is the word's hash with the sign bit cleared plus the largest memory-log
             // value, modulo sum, so it lies in 0..sum-1 and stays the same for the same word until
             // that maximum changes. Example: a hash part of 17 and a log maximum of 5 with sum 10
-            // gives (17 + 5) % 10 = 2. A sum of zero throws DivideByZeroException.
-            var r = SqlHelper.GenerateWordTranslationOptions((min, max, sum) => (
-                    (wordName.GetHashCode() & 0x7fffffff) + (int)UserFileManager.GetMemoryLogInMax()) % sum
+            // gives (17 + 5) % 10 = 2. The sum is taken in long so it cannot overflow. A sum of zero
+            // throws DivideByZeroException.
+            var r = DictionarySqliteHelper.GenerateWordTranslationOptions((min, max, sum) => (int)(
+                    ((wordName.GetHashCode() & 0x7fffffff) + UserFileManager.GetMemoryLogInMax()) % sum)
             );
 
             return r;
@@ -643,7 +646,7 @@ namespace KingOfWordMemory.Business.Dictionary
                                 {
                                     WordName = p,
                                     Tip = "*无译文*",
-                                    Value = p
+                                    Translation = p
                                 };
 
             return query.ToObservableCollection();
@@ -658,8 +661,7 @@ namespace KingOfWordMemory.Business.Dictionary
         public WordPriceInfo GetWordPrice(string wordName)
         {
             // The lookup is limited to one result after the equality and user-book filters are
-            // applied. First throws if nothing comes back, so GetWord relies on the lookup always
-            // returning an entry, which IsTip then checks.
+            // applied. When nothing comes back the result is null, which IsTip then reports.
             var r = GetWordsByWord(wordName, 
                 (context)=>
                 {
@@ -668,7 +670,7 @@ namespace KingOfWordMemory.Business.Dictionary
 
                     return true;
                 },0,1);
-            return r.First();
+            return r.FirstOrDefault();
         }
 
         /// <summary>
@@ -697,8 +699,8 @@ namespace KingOfWordMemory.Business.Dictionary
             {
                 return new BuyWordResult
                 {
-                    IsSuccess = false,
-                    Tip = string.Format("词汇'{0}'不存在，无法购买", wordName),
+                    Result = false,
+                    Info = string.Format("词汇'{0}'不存在，无法购买", wordName),
                     Value =
                         "很抱歉！未找到你查询的单词，不能购买本词。请购买相应学习[主版本]后继续查询单词购买【查询也是一种优秀的学习方式^_^！】",
                 };
@@ -706,12 +708,13 @@ namespace KingOfWordMemory.Business.Dictionary
 
             var r = BuyWord(book);
             // After a successful purchase, the memory-log rows for the word are reset to a sync
-            // state of 0. Nothing shown here saves that change.
-            if (r.IsSuccess)
+            // state of 0 and saved.
+            if (r.Result)
             {
                 (from m in efContainer.MemoryLogSet
                  where m.WordKey.Guid == book.Word.WordKeyIdentity
                  select m).ForEach(m => m.SyncState = 0);
+                Save();
             }
 
             return r;
@@ -757,7 +760,7 @@ namespace KingOfWordMemory.Business.Dictionary
                 WordName = wordName
             };
 
-            new AudioDownComplier().FromAzure(word.AudioPath, pp);
+            new AudioDownComplier().FromAzure(word.AudioAddress, pp);
             return pp.CustomAudioPlayPath;
         }
 
@@ -779,11 +782,11 @@ namespace KingOfWordMemory.Business.Dictionary
 
             // An empty picture path or "nopic.png" uses the base picture folder; any other path
             // uses the custom picture folder.
-            var back = string.IsNullOrEmpty(word.SrcPicPath) || word.SrcPicPath == "nopic.png" ? UserSettings.CustomBasePicPath : UserSettings.CustomPicPath;
+            var back = string.IsNullOrEmpty(word.PictureAddress) || word.PictureAddress == "nopic.png" ? UserSettings.CustomBasePicPath : UserSettings.CustomPicPath;
 
             // Backslashes are turned into forward slashes so that the combined value stays in URL
             // form.
-            var full = Path.Combine(word.SrcPicPath == "nopic.png" ? UserSettings.NoPicUrlBasePath : UserSettings.PicUrlBasePath, word.SrcPicPath).Replace("\\", "/");
+            var full = Path.Combine(word.PictureAddress == "nopic.png" ? UserSettings.NoPicUrlBasePath : UserSettings.PicUrlBasePath, word.PictureAddress).Replace("\\", "/");
 
             loger.Debug(string.Format("完整图片路径: {0} 目录 ：{1}", full, back) );
 
@@ -825,7 +828,7 @@ namespace KingOfWordMemory.Business.Dictionary
         /// </summary>
         /// <param name="bookIdentity"></param>
         /// <returns></returns>
-        internal Book GetBook(string bookIdentity)
+        internal KingOfWordMemory.Domain.Dictionary.Book GetBook(string bookIdentity)
         {
             // SingleOrDefault throws if two books share an identity and returns null if none
             // matches.
@@ -851,13 +854,13 @@ namespace KingOfWordMemory.Business.Dictionary
         {
             var query = efContainer.GetGradeSet().SingleOrDefault(x => x.GradeIdentity == gradeIdentity);
 
-            // SingleOrDefault returns null for an unknown grade, and reading SortIndex then
+            // SingleOrDefault returns null for an unknown grade, and reading OrderNumber then
             // throws.
             return (new Grade
             {
-                Index = (int)query.SortIndex,
-                Identity = query.GradeIdentity,
-                Name = query.GradeName,
+                OrderNumber = query.OrderNumber,
+                GradeIdentity = query.GradeIdentity,
+                GradeName = query.GradeName,
             }).ForceTransform<Grade>();
         }
     }

@@ -1,6 +1,9 @@
 using KingOfWordMemory.Business.Core;
+using KingOfWordMemory.Common;
 using KingOfWordMemory.Common.Core;
+using KingOfWordMemory.Domain.Core;
 using KingOfWordMemory.Domain.Dictionary;
+using KingOfWordMemory.Domain.EntityFramework;
 using System.Runtime.CompilerServices;
 
 namespace KingOfWordMemory.Business.Dictionary
@@ -10,6 +13,20 @@ namespace KingOfWordMemory.Business.Dictionary
     /// </summary>
     public abstract partial class DictionaryBizBase : BizBase, IBiz
     {
+        /// <summary>
+        /// 所有词典业务对象共用的锁
+        /// </summary>
+        protected static readonly object AsyncObject;
+
+        /// <summary>
+        /// 调试日志
+        /// </summary>
+        protected static readonly Logger loger = new Logger();
+
+        private DictionaryModel _DictionaryDb;
+        private SqliteHelper _DictionarySqliteHelper;
+        private DictionaryEfContainer _efContainer;
+
         #region property
         /// <summary>
         /// Entity model for the dictionary database.
@@ -19,7 +36,12 @@ namespace KingOfWordMemory.Business.Dictionary
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                if (_DictionaryDb == null)
+                {
+                    RefreshDb();
+                }
+
+                return _DictionaryDb;
             }
         }
 
@@ -31,7 +53,28 @@ namespace KingOfWordMemory.Business.Dictionary
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                if (_DictionarySqliteHelper == null)
+                {
+                    RefreshDb();
+                }
+
+                return _DictionarySqliteHelper;
+            }
+        }
+
+        /// <summary>
+        /// 词典数据库的各个集合（读入内存，带上经关联表得到的成员）
+        /// </summary>
+        protected DictionaryEfContainer efContainer
+        {
+            get
+            {
+                if (_efContainer == null)
+                {
+                    RefreshDb();
+                }
+
+                return _efContainer;
             }
         }
         #endregion property
@@ -42,6 +85,18 @@ namespace KingOfWordMemory.Business.Dictionary
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void RefreshDb()
         {
+            // 词典数据库文件的路径来自 AppConfig；文件不存在时由其脚本建立
+            string file = AppConfig.DictionaryDataFilePath;
+            DbSchemaHelper.EnsureDbFile(typeof(DictionaryModel), file);
+
+            if (_DictionaryDb != null)
+            {
+                _DictionaryDb.Dispose();
+            }
+
+            _DictionaryDb = new DictionaryModel(GetSQLiteEntityConnectionString(typeof(DictionaryModel).FullName, file, GetConnPassword(file)));
+            _DictionarySqliteHelper = new SqliteHelper("data source=" + file);
+            _efContainer = new DictionaryEfContainer(_DictionaryDb);
         }
 
         /// <summary>
@@ -50,6 +105,7 @@ namespace KingOfWordMemory.Business.Dictionary
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void Save()
         {
+            DictionaryDb.SaveChanges();
         }
 
         /// <summary>

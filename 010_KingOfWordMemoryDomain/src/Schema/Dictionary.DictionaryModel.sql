@@ -20,7 +20,19 @@ CREATE TABLE "Book" (
     "Version" integer NOT NULL,
     "WordCount" integer NOT NULL,
     "StartYear" nvarchar,
-    "BookId" integer
+    "BookId" integer,
+    "IsDelete" integer NOT NULL DEFAULT 0,
+    "BookEdition" nvarchar,
+    "BookVersion" nvarchar,
+    "CurrentRecord" integer NOT NULL DEFAULT 0,
+    "BookImgPath" nvarchar,
+    "BookInfo" nvarchar,
+    "BookSampleWord" nvarchar,
+    "BookType" integer NOT NULL DEFAULT 0,
+    "BookLineChart" nvarchar,
+    "PricePerWord" decimal NOT NULL DEFAULT 0,
+    "BookLevel" integer NOT NULL DEFAULT 0,
+    "StateDate" datetime
 );
 CREATE TABLE "BookCategoryXref" (
     "Version" integer NOT NULL,
@@ -115,7 +127,10 @@ CREATE TABLE "Word" (
     "FlashAddress" nvarchar,
     "ReviewTime" datetime,
     "AudioAddress" nvarchar,
-    "Version" integer NOT NULL
+    "Version" integer NOT NULL,
+    "History" nvarchar,
+    "SampleSentences" nvarchar,
+    "WordKeyIdentity" nvarchar
 );
 CREATE TABLE "WordExample" (
     "WordExampleId" integer PRIMARY KEY,
@@ -131,4 +146,9 @@ CREATE TABLE "WordTag" (
     "OrderNumber" integer NOT NULL,
     "TagName" nvarchar,
     "TagType" integer NOT NULL
+);
+CREATE TABLE "MemoryLog" (
+    "MemoryLogId" integer PRIMARY KEY,
+    "WordKeyGuid" nvarchar,
+    "SyncState" integer NOT NULL
 );

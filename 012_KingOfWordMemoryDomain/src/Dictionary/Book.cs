@@ -8,7 +8,7 @@ namespace KingOfWordMemory.Domain.Dictionary
     /// KingOfWordMemory.Domain namespaces resolves Book to that namespace and must qualify this
     /// class.
     /// </summary>
-    public class Book : EntityBase
+    public partial class Book : EntityBase
     {
         private String _BookIdentity;
         public String BookIdentity

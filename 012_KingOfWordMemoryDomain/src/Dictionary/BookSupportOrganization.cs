@@ -7,7 +7,7 @@ namespace KingOfWordMemory.Domain.Dictionary
     /// Each row ties one organisation, kept by name, to one book identity, so a book with several
     /// organisations needs several rows.
     /// </summary>
-    public class BookSupportOrganization : EntityBase
+    public partial class BookSupportOrganization : EntityBase
     {
         private Int64 _Version;
         public Int64 Version

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace KingOfWordMemory.Domain.Dictionary
 {
-    public class Category : EntityBase
+    public partial class Category : EntityBase
     {
         /// <summary>
         /// The xref records refer to a category through this string, not through a numeric id.

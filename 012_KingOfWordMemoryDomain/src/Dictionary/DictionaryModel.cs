@@ -63,6 +63,7 @@ namespace KingOfWordMemory.Domain.Dictionary
         public System.Data.Entity.DbSet<Word> Words { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public System.Data.Entity.DbSet<WordExample> WordExamples { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         public System.Data.Entity.DbSet<WordTag> WordTags { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public System.Data.Entity.DbSet<MemoryLog> MemoryLogs { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Delete(AntonyWord _AntonyWord)

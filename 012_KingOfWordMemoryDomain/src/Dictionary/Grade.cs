@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace KingOfWordMemory.Domain.Dictionary
 {
-    public class Grade : EntityBase
+    public partial class Grade : EntityBase
     {
         /// <summary>
         /// GradeCategoryXref links grades to categories through this string rather than a numeric

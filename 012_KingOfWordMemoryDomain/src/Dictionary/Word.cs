@@ -3,7 +3,7 @@ using System;
 namespace KingOfWordMemory.Domain.Dictionary
 {
     /// <summary>代表了一个单词</summary>
-    public class Word : EntityBase
+    public partial class Word : EntityBase
     {
         /// <summary>
         /// WordName is the key that Translation, WordExample, WordTag and SynonymWord use to point

@@ -1,7 +1,7 @@
 namespace KingOfWordMemory.Domain.Dictionary
 {
     /// <summary>代表单词和词组的英文和相应的中文解释</summary>
-    public class WordExample : EntityBase
+    public partial class WordExample : EntityBase
     {
         /// <summary>
         /// Examples attach to a word or phrase by WordName, not by WordId.

@@ -7,7 +7,7 @@ namespace KingOfWordMemory.Domain.Entity
     /// Book with view-only extras; Image and BookColor raise no PropertyChanged, so set them before
     /// binding.
     /// </summary>
-    public class BookEx : Integrated.IntegratedUserHistory.Book
+    public partial class BookEx : Integrated.IntegratedUserHistory.Book
     {
         private ImageSource _Image;
         public ImageSource Image

@@ -4,7 +4,7 @@ namespace KingOfWordMemory.Domain.Entity
     /// Book search filter; a null field applies no constraint only if the query code treats it that
     /// way.
     /// </summary>
-    public class BookQueryParameter
+    public partial class BookQueryParameter
     {
         private string _Name;
         /// <summary>
