@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using KingOfWordMemory.Business.LoginServiceReference;
+using LoginServiceClient = KingOfWordMemory.Business.LoginServiceReference.LoginServiceClient;
 using KingOfWordMemory.Common;
 using KingOfWordMemory.Control.Audio;
 using KingOfWordMemory.Core;
