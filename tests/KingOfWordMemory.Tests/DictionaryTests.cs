@@ -127,6 +127,35 @@ namespace KingOfWordMemory.Tests
         }
 
         [SqliteFact]
+        public void Examples_StayHiddenBeforeTheCaptchaWhileTheServiceRuns()
+        {
+            try
+            {
+                UserSettings.InfoSettings.IsHiddenSampleBeforeCaptchaPass = true;
+                _fixture.Store.Change(d =>
+                {
+                    d.User(1).Info.UserBoughtWords.Add(new UserBoughtWord { WordName = "cat", PassFlag = UserBoughtWord.PassFlagCaptcha });
+                    d.User(1).Info.ServiceExpirationTime = DateTime.Today;
+                });
+                AppConfigManager.Instance.RefreshUserInfo();
+                Assert.Empty(_biz.GetWordExamples("cat"));
+
+                _fixture.Store.Change(d => d.User(1).Info.ServiceExpirationTime = DateTime.Today.AddDays(-1));
+                AppConfigManager.Instance.RefreshUserInfo();
+                Assert.Equal(new[] { "n. 猫", "a", "cat" }, _biz.GetWordExamples("cat").Select(e => e.Context));
+            }
+            finally
+            {
+                UserSettings.InfoSettings.IsHiddenSampleBeforeCaptchaPass = false;
+                _fixture.Store.Change(d =>
+                {
+                    d.User(1).Info.UserBoughtWords.Clear();
+                    d.User(1).Info.ServiceExpirationTime = null;
+                });
+            }
+        }
+
+        [SqliteFact]
         public void UnknownWord_ThrowsWithTranslationOptions()
         {
             List<string> options = _biz.GenerateWordTranslationOptions("pear").Select(o => o.Text).ToList();
