@@ -33,6 +33,7 @@ namespace KingOfWordMemory.Tests
             AppConfigManager.Instance.UserId = 1;
 
             AppConfig config = AppConfigManager.Instance.AppConfig;
+            config.RootFolderPath = _folder;
             config.DictionaryDataFilePath = Path.Combine(_folder, "Dictionary.db");
             config.AudioFolderPathTemplate = Path.Combine(_folder, "Audio", "{0}");
             config.CustomAudioFolderPathTemplate = Path.Combine(_folder, "CustomAudio", "{0}");
@@ -57,7 +58,7 @@ namespace KingOfWordMemory.Tests
                 db.Add(new BookCategoryXref { BookCategoryXrefId = 2, BookIdentity = "b2", CategoryIdentity = "c1" });
                 db.Add(new BookCategoryXref { BookCategoryXrefId = 3, BookIdentity = "b3", CategoryIdentity = "c2" });
                 db.Add(new BookSupportOrganization { BookSupportOrganizationId = 1, BookIdentity = "b2", Name = "SchoolA" });
-                db.Add(new Word { WordId = 1, WordName = "apple", Translation = "n. 苹果", History = "from Old English[!1!]æppel", SampleSentences = "I like apples；苹果很甜" });
+                db.Add(new Word { WordId = 1, WordName = "apple", Translation = "n. 苹果", AudioAddress = "apple.mp3", History = "from Old English[!1!]æppel", SampleSentences = "I like apples；苹果很甜" });
                 db.Add(new Word { WordId = 2, WordName = "banana", Translation = "n. 香蕉" });
                 db.Add(new Word { WordId = 3, WordName = "cat", Translation = "n. 猫", SampleSentences = "a cat" });
                 db.SaveChanges();
@@ -188,7 +189,7 @@ namespace KingOfWordMemory.Tests
 
             // The download is kept: the next call returns it without asking the server.
             string kept = _biz.GetAudioPath("apple");
-            Assert.Equal(Path.Combine(UserSettings.AudioDownBasePath, "apple.mp3"), kept);
+            Assert.Equal(Path.Combine(_folder, "Audio", "apple.mp3"), kept);
             Assert.True(File.Exists(kept));
         }
 

@@ -71,10 +71,10 @@ namespace KingOfWordMemory.Core
             get { return Path.Combine(UserFolder, "Secure"); }
         }
 
-        /// <summary>下载的发音</summary>
+        /// <summary>下载的发音：记忆文件夹下的 Audio（ServiceBiz.DownloadAudio 也存在这里，见 Word.AudioInfo）</summary>
         public static string AudioDownBasePath
         {
-            get { return string.Format(AppConfig.AudioFolderPathTemplate, "Down"); }
+            get { return Path.Combine(AppConfig.RootFolderPath, "Audio"); }
         }
 
         /// <summary>下载的原始发音</summary>

@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using LoginServiceClient = KingOfWordMemory.Business.LoginServiceReference.LoginServiceClient;
 using KingOfWordMemory.Common;
-using KingOfWordMemory.Control.Audio;
 using KingOfWordMemory.Core;
 using KingOfWordMemory.DataContract;
 using KingOfWordMemory.Domain.Book;
@@ -85,7 +84,7 @@ namespace KingOfWordMemory.Business.Dictionary
                     item.WordMethodMemoryCoinPrice = price.WordMethodMemoryCoinPrice;
                 }
 
-                item.Word.CurrentAudioFullPath = Path.Combine(UserSettings.AudioDownBasePath, AudioDownComplier.GetAudioFileName(item.Word.WordName, item.Word.AudioAddress));
+                item.Word.CurrentAudioFullPath = Path.Combine(AppConfig.RootFolderPath, item.Word.AudioInfo.FilePath);
             }
 
             return result;

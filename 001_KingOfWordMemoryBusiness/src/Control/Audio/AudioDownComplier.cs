@@ -11,26 +11,22 @@ namespace KingOfWordMemory.Control.Audio
     public class AudioDownComplier
     {
         /// <summary>
-        /// 单词发音的文件名：单词加上服务端地址的扩展名（没有时为 .mp3）
-        /// </summary>
-        public static string GetAudioFileName(string wordName, string serverAudioPath)
-        {
-            string extension = string.IsNullOrEmpty(serverAudioPath) ? null : Path.GetExtension(serverAudioPath);
-            return wordName + (string.IsNullOrEmpty(extension) ? ".mp3" : extension);
-        }
-
-        /// <summary>
-        /// 下载 pp.WordName 的发音，存入 pp.AudioDownBasePath，再拷一份到播放目录 pp.CustomAudioPlayPath，
-        /// 并把 pp.CustomAudioPlayPath 改为其中的发音文件（服务端没有发音时该文件不存在）
+        /// 单词有发音地址（serverAudioPath）时下载 pp.WordName 的发音，存入 pp.AudioDownBasePath（单词.mp3），
+        /// 再拷一份到播放目录 pp.CustomAudioPlayPath，并把 pp.CustomAudioPlayPath 改为其中的发音文件
+        /// （没有发音时该文件不存在）
         /// </summary>
         public void FromAzure(string serverAudioPath, PassParameter pp)
         {
-            string fileName = GetAudioFileName(pp.WordName, serverAudioPath);
+            string fileName = pp.WordName + ".mp3";
             string playPath = Path.Combine(pp.CustomAudioPlayPath, fileName);
+            AudioResult result = null;
 
-            LoginServiceClient client = AppConfigManager.Instance.GetLoginServiceClient();
-            AudioResult result = client.DownloadAudio(pp.WordName);
-            client.AutoClose();
+            if (!string.IsNullOrEmpty(serverAudioPath))
+            {
+                LoginServiceClient client = AppConfigManager.Instance.GetLoginServiceClient();
+                result = client.DownloadAudio(pp.WordName);
+                client.AutoClose();
+            }
 
             if (result != null && result.Result && result.Content != null)
             {
