@@ -18,7 +18,7 @@ using WordEx = KingOfWordMemory.Business.LoginServiceReference.WordEx;
 namespace KingOfWordMemory.Stubs
 {
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, IncludeExceptionDetailInFaults = true)]
-    public class LoginService : ILoginService
+    public partial class LoginService : ILoginService
     {
         private const string Unpaid = "未支付：替身服务不收款 (unpaid: the stand-in takes no payment)";
 
@@ -153,7 +153,10 @@ namespace KingOfWordMemory.Stubs
 
         public AppConfig GetAppConfig()
         {
-            return _store.Load().AppConfig;
+            AppConfig config = _store.Load().AppConfig;
+            // An empty integrated service address is answered with the stand-in's own.
+            config.WcfServices?.FindAll(s => string.IsNullOrEmpty(s.Address)).ForEach(s => s.Address = IntegratedServiceAddress);
+            return config;
         }
 
         public ApiProviderResult GetApiProvider()

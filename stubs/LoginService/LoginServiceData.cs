@@ -39,6 +39,11 @@ namespace KingOfWordMemory.Stubs
         public List<ServerAppInfo> ServerAppInfos { get; set; } = new List<ServerAppInfo>();
 
         /// <summary>
+        /// What the integrated service (IIntegratedService) answers: grades, subjects, volumes.
+        /// </summary>
+        public BookBasicInfoResult BookBasicInfo { get; set; }
+
+        /// <summary>
         /// Written by the service: reported word errors and uploaded client logs.
         /// </summary>
         public List<ErrorReportInfo> ErrorReports { get; set; } = new List<ErrorReportInfo>();

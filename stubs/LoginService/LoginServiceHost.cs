@@ -1,4 +1,5 @@
 using System.ServiceModel;
+using KingOfWordMemory.Business.IntegratedClient.IntegratedServiceReference;
 using KingOfWordMemory.Business.LoginServiceReference;
 
 namespace KingOfWordMemory.Stubs
@@ -14,13 +15,22 @@ namespace KingOfWordMemory.Stubs
         }
 
         /// <summary>
-        /// Opens the service on the port over the data file; Close() the host to stop it.
+        /// The integrated service (IIntegratedService) beside it on the same port.
+        /// </summary>
+        public static string GetIntegratedAddress(int port)
+        {
+            return string.Format("http://127.0.0.1:{0}/IntegratedService", port);
+        }
+
+        /// <summary>
+        /// Opens the service (and the integrated service) on the port over the data file; Close() the host to stop it.
         /// </summary>
         public static ServiceHost Start(int port, string dataFile)
         {
             string address = GetAddress(port);
             var host = new ServiceHost(new LoginService(new LoginServiceStore(dataFile), address));
             host.AddServiceEndpoint(typeof(ILoginService), new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue }, address);
+            host.AddServiceEndpoint(typeof(IIntegratedService), new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue }, GetIntegratedAddress(port));
             host.Open();
             return host;
         }

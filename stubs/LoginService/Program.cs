@@ -1,6 +1,7 @@
 // Stand-in for the login service the client calls at its coded addresses: see LoginService.cs.
 // Start: mono LoginService.exe [port] [data file]; port 8733 and LoginServiceData/LoginServiceData.json
-// beside the program by default. It listens on http://127.0.0.1:<port>/ApiProviderService until ended.
+// beside the program by default. It listens on http://127.0.0.1:<port>/ApiProviderService (and
+// /IntegratedService, the integrated service) until ended.
 using System;
 using System.IO;
 using System.Threading;

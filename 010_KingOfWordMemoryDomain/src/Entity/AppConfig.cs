@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Runtime.Serialization;
 
 namespace KingOfWordMemory.Domain.Entity
@@ -129,5 +130,17 @@ namespace KingOfWordMemory.Domain.Entity
 
         [DataMember]
         public string ProductDifferencesAdUrl { get; set; }
+
+        [DataMember]
+        public string IntegratedUserHistoryFolderPath { get; set; }
+
+        [DataMember]
+        public string IntegratedUserHistoryDataFilePathTemplate { get; set; }
+
+        [DataMember]
+        public string MetaDataIntegratedUserHistoryFilePath { get; set; }
+
+        [DataMember]
+        public List<KingOfWordMemory.DataContract.WcfService> WcfServices { get; set; }
     }
 }

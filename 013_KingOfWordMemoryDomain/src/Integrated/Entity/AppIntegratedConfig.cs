@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using KingOfWordMemory.DataContract;
+
 namespace KingOfWordMemory.Domain.Integrated.Entity
 {
     /// <summary>
@@ -28,6 +31,16 @@ namespace KingOfWordMemory.Domain.Integrated.Entity
         {
             get { return _MetaDataIntegratedUserHistoryFilePath; }
             set { _MetaDataIntegratedUserHistoryFilePath = value; }
+        }
+
+        /// <summary>
+        /// 整合服务的地址列表（地址不带 http://）
+        /// </summary>
+        private List<WcfService> _WcfServices;
+        public List<WcfService> WcfServices
+        {
+            get { return _WcfServices; }
+            set { _WcfServices = value; }
         }
     }
 }
