@@ -50,9 +50,9 @@ namespace KingOfWordMemory.Business.IntegratedClient
                     }
                     else
                     {
-                        // Find returns null on an empty list, so ServiceAddress then throws
+                        // Find returns null on an empty list, so Address then throws
                         // NullReferenceException.
-                        _IntegratedServiceAddress = AppIntegratedConfig.WcfServices.Find(MatchWcfService).ServiceAddress;
+                        _IntegratedServiceAddress = AppIntegratedConfig.WcfServices.Find(MatchWcfService).Address;
                     }
                 }
 

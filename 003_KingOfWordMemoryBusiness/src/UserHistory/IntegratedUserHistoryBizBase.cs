@@ -1,7 +1,9 @@
+using System.Data.SQLite;
 using System.Runtime.CompilerServices;
 using KingOfWordMemory.Common.Core;
 using KingOfWordMemory.Core;
 using KingOfWordMemory.DataContract;
+using KingOfWordMemory.Domain.Core;
 using KingOfWordMemory.Domain.Integrated;
 using KingOfWordMemory.Domain.Integrated.IntegratedUserHistory;
 using KingOfWordMemory.Res;
@@ -19,6 +21,10 @@ namespace KingOfWordMemory.Business.UserHistory
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IntegratedUserHistoryBizBase() { }
 
+        IntegratedUserHistoryEntities _IUhDb;
+        SqliteHelper _IUhSqliteHelper;
+        string _Username;
+
         /// <summary>
         /// the current integrated user history context
         /// </summary>
@@ -26,7 +32,7 @@ namespace KingOfWordMemory.Business.UserHistory
         {
             // This is the Entity Framework context over the local user history.
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return null; }
+            get { return _IUhDb; }
         }
 
         /// <summary>
@@ -37,7 +43,7 @@ namespace KingOfWordMemory.Business.UserHistory
             // This helper works beside IUhDb and reaches the same local store without going
             // through the entity context.
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return null; }
+            get { return _IUhSqliteHelper; }
         }
 
         /// <summary>
@@ -45,19 +51,42 @@ namespace KingOfWordMemory.Business.UserHistory
         /// modified after save really not reflection.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public override void RefreshDb() { }
+        public override void RefreshDb()
+        {
+            if (_Username != null)
+            {
+                SetDb(_Username);
+            }
+        }
 
         /// <summary>
         /// set current integrated userhistory data
         /// </summary>
         /// <param name="username">user name</param>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void SetDb(string username) { }
+        public void SetDb(string username)
+        {
+            string file = string.Format(AppIntegratedConfig.IntegratedUserHistoryDataFilePathTemplate, username);
+            DbSchemaHelper.EnsureDbFile(typeof(IntegratedUserHistoryEntities), file);
+            string connectionString = new SQLiteConnectionStringBuilder { DataSource = file }.ConnectionString;
+
+            if (_IUhDb != null)
+            {
+                _IUhDb.Dispose();
+            }
+
+            _IUhDb = new IntegratedUserHistoryEntities(connectionString);
+            _IUhSqliteHelper = new SqliteHelper(connectionString);
+            _Username = username;
+        }
 
         /// <summary>
         /// save to database
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void Save() { }
+        public virtual void Save()
+        {
+            IUhDb.SaveChanges();
+        }
     }
 }

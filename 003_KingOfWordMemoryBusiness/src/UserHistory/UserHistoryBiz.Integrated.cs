@@ -9,17 +9,20 @@ namespace KingOfWordMemory.Business.UserHistory
         BizContextBase, IBiz
     {
         /// <summary>
-        /// BookBiz and PlanBiz have private setters and nothing shown assigns them, so they remain
-        /// null here.
+        /// BookBiz and PlanBiz have private setters; the constructor builds them.
         /// </summary>
         public BookBiz BookBiz { get; private set; } 
         public PlanBiz PlanBiz { get; private set; } 
         public override void RefreshDb()
         {
+            BookBiz.RefreshDb();
+            PlanBiz.RefreshDb();
         }
 
         public IntegratedUserHistoryBizContext()
         {
+            BookBiz = new BookBiz();
+            PlanBiz = new PlanBiz();
         }
          
 
