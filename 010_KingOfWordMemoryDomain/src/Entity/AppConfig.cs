@@ -132,6 +132,24 @@ namespace KingOfWordMemory.Domain.Entity
         public string ProductDifferencesAdUrl { get; set; }
 
         [DataMember]
+        public string ApiProviderAddress { get; set; }
+
+        [DataMember]
+        public string ClientDownloadAddress { get; set; }
+
+        [DataMember]
+        public string BuyRechargeCardAddress { get; set; }
+
+        [DataMember]
+        public string AndroidVersionDownload { get; set; }
+
+        [DataMember]
+        public string AppleVersionDownload { get; set; }
+
+        [DataMember]
+        public SoundEffectConfig SoundEffectsConfig { get; set; }
+
+        [DataMember]
         public string IntegratedUserHistoryFolderPath { get; set; }
 
         [DataMember]
