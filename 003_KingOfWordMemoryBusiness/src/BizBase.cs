@@ -49,7 +49,7 @@ namespace KingOfWordMemory.Business
             // Derived service and history classes read the integrated client settings through this
             // getter.
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return null; }
+            get { return AppIntegratedConfigManager.Instance.AppIntegratedConfig; }
         }
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace KingOfWordMemory.Business
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IntegratedServiceClient GetIntegratedServiceClient()
         {
-            return null;
+            return AppIntegratedConfigManager.Instance.GetIntegratedServiceClient();
         }
     }
 }
