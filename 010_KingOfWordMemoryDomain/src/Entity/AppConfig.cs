@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Runtime.Serialization;
 
 namespace KingOfWordMemory.Domain.Entity
@@ -147,5 +148,17 @@ namespace KingOfWordMemory.Domain.Entity
 
         [DataMember]
         public SoundEffectConfig SoundEffectsConfig { get; set; }
+
+        [DataMember]
+        public string IntegratedUserHistoryFolderPath { get; set; }
+
+        [DataMember]
+        public string IntegratedUserHistoryDataFilePathTemplate { get; set; }
+
+        [DataMember]
+        public string MetaDataIntegratedUserHistoryFilePath { get; set; }
+
+        [DataMember]
+        public List<KingOfWordMemory.DataContract.WcfService> WcfServices { get; set; }
     }
 }
