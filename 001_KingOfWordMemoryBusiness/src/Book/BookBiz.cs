@@ -1,9 +1,14 @@
+using LoginServiceClient = KingOfWordMemory.Business.LoginServiceReference.LoginServiceClient;
 using KingOfWordMemory.Common.Core;
 using KingOfWordMemory.DataContract;
 using KingOfWordMemory.Domain.Book;
 using KingOfWordMemory.Domain.Dictionary;
 using KingOfWordMemory.Domain.Entity;
+using System;
 using System.Collections.Generic;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Collections.ObjectModel;
 
@@ -21,7 +26,10 @@ namespace KingOfWordMemory.Business.Book
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void ClearDb()
         {
+            BookDb.Database.ExecuteSqlCommand("DELETE FROM UnitWords; DELETE FROM Units; DELETE FROM Images; DELETE FROM Infoes;");
         }
+
+        private SqliteFastModeHelper _BookSqliteFastModeHelper;
 
         /// <summary>
         /// Helper for running Book.db in its fast read/write mode; SetBookSqliteFastModeHelper
@@ -31,7 +39,7 @@ namespace KingOfWordMemory.Business.Book
         {
             get
             {
-                return null;
+                return _BookSqliteFastModeHelper;
             }
         }
 
@@ -41,6 +49,8 @@ namespace KingOfWordMemory.Business.Book
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SetBookSqliteFastModeHelper()
         {
+            _BookSqliteFastModeHelper = new SqliteFastModeHelper(BookSqliteHelper.ConnectionString);
+            _BookSqliteFastModeHelper.Open();
         }
 
         /// <summary>
@@ -49,6 +59,50 @@ namespace KingOfWordMemory.Business.Book
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal void UpdateBookDb(DataContract.BookDb bookDb)
         {
+            // 词书的数据库文件不存在时先建立，再以服务器的数据整体替换
+            RefreshDb();
+            ClearDb();
+            SetBookSqliteFastModeHelper();
+            try
+            {
+                if (bookDb.Units != null)
+                {
+                    bookDb.Units.ForEach(ImportBookDbUnit);
+                }
+
+                if (bookDb.UnitWords != null)
+                {
+                    bookDb.UnitWords.ForEach(ImportBookDbUnitWord);
+                }
+
+                if (bookDb.Images != null)
+                {
+                    foreach (DataContract.BookDb.Image x in bookDb.Images)
+                    {
+                        byte[] content = x.Content ?? (x.ContentBase64 == null ? null : Convert.FromBase64String(x.ContentBase64));
+                        BookSqliteFastModeHelper.AddSQLiteTransactionItem(new SQLiteTransactionItem
+                        {
+                            Sql = "INSERT INTO Images (ImageId, Remark, FullName, Content) VALUES (@ImageId, @Remark, @FullName, @Content)",
+                            SQLiteParameters = new[]
+                            {
+                                new SQLiteParameter("@ImageId", x.BookImageId),
+                                new SQLiteParameter("@Remark", x.Remark),
+                                new SQLiteParameter("@FullName", x.FullName),
+                                new SQLiteParameter("@Content", content)
+                            }
+                        });
+                    }
+                }
+
+                BookSqliteFastModeHelper.ExecuteSqlTran();
+            }
+            finally
+            {
+                BookSqliteFastModeHelper.Close();
+            }
+
+            // 重新打开上下文，查询读到导入后的数据
+            RefreshDb();
         }
 
         /// <summary>
@@ -59,7 +113,38 @@ namespace KingOfWordMemory.Business.Book
         {
             // isBought and isBoughtBaseVersion are passed separately because the full book and its
             // base version can be owned independently.
-            return null;
+            ObservableCollection<UnitEx> units = new ObservableCollection<UnitEx>();
+            if (!CheckBookDbExist(bookIdentitiy))
+            {
+                return units;
+            }
+
+            UnitExUpdater updater = new UnitExUpdater
+            {
+                IsBought = isBought || isBoughtBaseVersion,
+                Plans = GetPlans()
+            };
+            foreach (Unit unit in BookDb.Units.OrderBy(x => x.OrderNumber).ToList())
+            {
+                UnitEx unitEx = ToUnitEx(unit, bookIdentitiy);
+                updater.UpdateUnitEx(unitEx);
+                units.Add(unitEx);
+            }
+
+            return units;
+        }
+
+        private static UnitEx ToUnitEx(Unit unit, string bookIdentity)
+        {
+            return new UnitEx
+            {
+                UnitId = unit.UnitId,
+                UnitName = unit.Name,
+                UnitIdentity = unit.UnitIdentity,
+                BookIdentity = bookIdentity,
+                Version = (int)unit.Version,
+                WordCount = unit.WordCount
+            };
         }
 
         /// <summary>
@@ -68,6 +153,20 @@ namespace KingOfWordMemory.Business.Book
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ImportBookDbUnit(DataContract.BookDb.Unit x)
         {
+            BookSqliteFastModeHelper.AddSQLiteTransactionItem(new SQLiteTransactionItem
+            {
+                Sql = "INSERT INTO Units (UnitId, Name, UnitIdentity, Remark, OrderNumber, Version, WordCount) VALUES (@UnitId, @Name, @UnitIdentity, @Remark, @OrderNumber, @Version, @WordCount)",
+                SQLiteParameters = new[]
+                {
+                    new SQLiteParameter("@UnitId", x.UnitId),
+                    new SQLiteParameter("@Name", x.Name),
+                    new SQLiteParameter("@UnitIdentity", x.UnitIdentity),
+                    new SQLiteParameter("@Remark", x.Remark),
+                    new SQLiteParameter("@OrderNumber", x.OrderNumber ?? 0),
+                    new SQLiteParameter("@Version", x.Version),
+                    new SQLiteParameter("@WordCount", x.WordCount)
+                }
+            });
         }
 
         /// <summary>
@@ -76,7 +175,7 @@ namespace KingOfWordMemory.Business.Book
         /// </summary>
         private bool CheckBookDbExist(string bookIdentitiy)
         {
-            return true;
+            return SetDb(bookIdentitiy);
         }
 
         /// <summary>
@@ -88,7 +187,7 @@ namespace KingOfWordMemory.Business.Book
         {
             // Takes an int unit id, while GetUnitWords takes a long one; callers must convert
             // where the two meet.
-            return null;
+            return new ObservableCollection<Word>(GetWordsOfUnit(unitId));
         }
 
         /// <summary>
@@ -99,7 +198,7 @@ namespace KingOfWordMemory.Business.Book
         {
             // Returns the raw UnitWord rows, unlike GetUnitWordsForUi, which returns Word entities
             // for display.
-            return null;
+            return BookDb.UnitWords.Where(x => x.UnitId == unitId).OrderBy(x => x.OrderNumber).ToList();
         }
 
         /// <summary>
@@ -108,6 +207,19 @@ namespace KingOfWordMemory.Business.Book
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ImportBookDbUnitWord(DataContract.BookDb.UnitWord x)
         {
+            BookSqliteFastModeHelper.AddSQLiteTransactionItem(new SQLiteTransactionItem
+            {
+                Sql = "INSERT INTO UnitWords (UnitWordId, UnitId, WordName, EncryptKey, OrderNumber, Version) VALUES (@UnitWordId, @UnitId, @WordName, @EncryptKey, @OrderNumber, @Version)",
+                SQLiteParameters = new[]
+                {
+                    new SQLiteParameter("@UnitWordId", x.UnitWordId),
+                    new SQLiteParameter("@UnitId", x.UnitId),
+                    new SQLiteParameter("@WordName", x.WordName),
+                    new SQLiteParameter("@EncryptKey", x.EncryptKey),
+                    new SQLiteParameter("@OrderNumber", x.OrderNumber),
+                    new SQLiteParameter("@Version", x.Version)
+                }
+            });
         }
 
         /// <summary>
@@ -117,7 +229,13 @@ namespace KingOfWordMemory.Business.Book
         public string GetUnitInfo(int unitId)
         {
             // The result is a short display string in the form shown in the summary above.
-            return null;
+            Unit unit = BookDb.Units.FirstOrDefault(x => x.UnitId == unitId);
+            if (unit == null)
+            {
+                return string.Empty;
+            }
+
+            return string.Format("{0} {1}U", unit.Name, unit.WordCount);
         }
 
         /// <summary>
@@ -139,7 +257,7 @@ namespace KingOfWordMemory.Business.Book
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static string SelectUnitWordText(UnitWord x)
         {
-            return null;
+            return x.WordName;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -153,7 +271,7 @@ namespace KingOfWordMemory.Business.Book
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static string SelectUnitWordName(UnitWord x)
         {
-            return null;
+            return x.WordName;
         }
 
         /// <summary>
@@ -162,8 +280,12 @@ namespace KingOfWordMemory.Business.Book
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<BookPriceInfo> BookPriceInfos()
         {
-            // Callers may rely on the order of this list, as the summary warns.
-            return null;
+            // Callers may rely on the order of this list, as the summary warns: it is kept as the
+            // service gives it.
+            LoginServiceClient client = GetLoginServiceClient();
+            List<BookPriceInfo> bookPriceInfos = client.GetBookPriceInfos().ToList();
+            client.AutoClose();
+            return bookPriceInfos;
         }
 
         /// <summary>
@@ -173,7 +295,10 @@ namespace KingOfWordMemory.Business.Book
         public BuyBookResult BuyBookUseBalance(string bookIdentity)
         {
             // Pays with balance only; the identity names the book being bought.
-            return null;
+            LoginServiceClient client = GetLoginServiceClient();
+            BuyBookResult result = client.BuyBookUseBalance(AppConfigManager.Instance.UserId, bookIdentity);
+            client.AutoClose();
+            return result;
         }
 
         /// <summary>
@@ -183,7 +308,16 @@ namespace KingOfWordMemory.Business.Book
         public BuyBookResult BuyBookUseIntegrated(string bookIdentity, decimal usedBalance, decimal usedMemoryCoin)
         {
             // usedBalance and usedMemoryCoin are the two shares of one mixed payment.
-            return null;
+            LoginServiceClient client = GetLoginServiceClient();
+            BuyBookResult result = client.BuyBookUseIntegrated(new BuyBookParameter
+            {
+                UserId = AppConfigManager.Instance.UserId,
+                BookIdentity = bookIdentity,
+                UsedBalance = usedBalance,
+                UsedMemoryCoin = usedMemoryCoin
+            });
+            client.AutoClose();
+            return result;
         }
 
         /// <summary>
@@ -193,7 +327,16 @@ namespace KingOfWordMemory.Business.Book
         public BuyBookResult BuyBookBaseVersionUseIntegrated(string bookIdentity, decimal usedBalance, decimal usedMemoryCoin)
         {
             // Same split as BuyBookUseIntegrated, but buys only the base version of the book.
-            return null;
+            LoginServiceClient client = GetLoginServiceClient();
+            BuyBookResult result = client.BuyBookBaseVersionUseIntegrated(new BuyBookParameter
+            {
+                UserId = AppConfigManager.Instance.UserId,
+                BookIdentity = bookIdentity,
+                UsedBalance = usedBalance,
+                UsedMemoryCoin = usedMemoryCoin
+            });
+            client.AutoClose();
+            return result;
         }
 
         /// <summary>
@@ -202,7 +345,8 @@ namespace KingOfWordMemory.Business.Book
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal UnitEx GetUnitEx(long unitId)
         {
-            return null;
+            Unit unit = BookDb.Units.FirstOrDefault(x => x.UnitId == unitId);
+            return unit == null ? null : ToUnitEx(unit, BookIdentity);
         }
 
         /// <summary>
@@ -211,7 +355,15 @@ namespace KingOfWordMemory.Business.Book
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal bool CheckFlashCanAccess(string wordName)
         {
-            return true;
+            // 已购买或免费使用的词书中的单词可以访问，其余只有免费体验的单词可以访问
+            IEnumerable<string> bookIdentitys = (UserInfo.UserBoughtBooks ?? new List<UserBoughtBook>()).Select(x => x.BookIdentity)
+                .Concat((UserInfo.UserFreeUseBooks ?? new List<UserFreeUseBook>()).Select(x => x.BookIdentity));
+            if (bookIdentitys.Any(x => CheckWordExistBookByWordNameAndBookIdentity(wordName, x)))
+            {
+                return true;
+            }
+
+            return GetFreeTrySeeWords().Any(x => x.WordName == wordName);
         }
 
         /// <summary>
@@ -220,7 +372,7 @@ namespace KingOfWordMemory.Business.Book
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static string SelectPairValue(StringPair<string, string> x)
         {
-            return null;
+            return x.Value;
         }
 
         /// <summary>
@@ -232,13 +384,16 @@ namespace KingOfWordMemory.Business.Book
         public byte[] GetBookImageBytes()
         {
             // Takes no book identity, so it works on whichever book database is currently set.
-            return null;
+            Image image = BookDb.Images.OrderBy(x => x.ImageId).FirstOrDefault();
+            return image == null ? null : image.Content;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal List<Word> GetWordsOfUnit(int unitId)
         {
-            return null;
+            UnitWordHandler handler = new UnitWordHandler();
+            GetUnitWords(unitId).ForEach(handler.HandleUnitWord);
+            return handler.Words;
         }
 
         /// <summary>
@@ -260,7 +415,10 @@ namespace KingOfWordMemory.Business.Book
         public BuyBookResult BuyBookBaseVersionUseMemoryCoin(string bookIdentity)
         {
             // Buys only the base version, paying with memory coins alone.
-            return null;
+            LoginServiceClient client = GetLoginServiceClient();
+            BuyBookResult result = client.BuyBookBaseVersionUseMemoryCoin(AppConfigManager.Instance.UserId, bookIdentity);
+            client.AutoClose();
+            return result;
         }
 
         /// <summary>
@@ -283,7 +441,7 @@ namespace KingOfWordMemory.Business.Book
         internal List<Word> GetWords()
         {
             // Returns every word in the current book; used to fill a TasteBook.
-            return null;
+            return GetAllWordName().Select(x => new Word { WordName = x }).ToList();
         }
 
         /// <summary>
@@ -293,7 +451,17 @@ namespace KingOfWordMemory.Business.Book
         public ObservableCollection<Word> GetFreeTrySeeWords()
         {
             // Returns the words a user may try out before buying.
-            return null;
+            TasteBookHandler handler = new TasteBookHandler { BookBiz = this };
+            string bookIdentity = BookIdentity;
+            (UserInfo.TasteBooks ?? new List<TasteBook>()).ForEach(handler.HandleTasteBook);
+
+            // 恢复调用前选定的词书
+            if (bookIdentity != null)
+            {
+                SetDb(bookIdentity);
+            }
+
+            return handler.Words;
         }
 
         /// <summary>
@@ -305,11 +473,20 @@ namespace KingOfWordMemory.Business.Book
             public TasteBookHandler()
                 : base()
             {
+                Words = new ObservableCollection<Word>();
             }
+
+            public BookBiz BookBiz;
+
+            public ObservableCollection<Word> Words;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void HandleTasteBook(TasteBook x)
             {
+                if (BookBiz.SetDb(x.BookIdentity))
+                {
+                    BookBiz.GetWords().ForEach(Words.Add);
+                }
             }
         }
 
@@ -321,7 +498,12 @@ namespace KingOfWordMemory.Business.Book
         {
             // Internal overload keyed only by book identity, returning plain Unit rows rather than
             // UnitEx.
-            return null;
+            if (!CheckBookDbExist(bookIdentity))
+            {
+                return new List<Unit>();
+            }
+
+            return BookDb.Units.OrderBy(x => x.OrderNumber).ToList();
         }
 
         /// <summary>
@@ -330,7 +512,8 @@ namespace KingOfWordMemory.Business.Book
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool CheckWordExistBookByWordNameAndPlanIdentity(string wordName, string planIdentity)
         {
-            return true;
+            Domain.Dictionary.Book book = GetBookByPlanIdentity(planIdentity);
+            return book != null && CheckWordExistBookByWordNameAndBookIdentity(wordName, book.BookIdentity);
         }
 
         /// <summary>
@@ -339,13 +522,14 @@ namespace KingOfWordMemory.Business.Book
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool CheckWordExistBookByWordNameAndBookIdentity(string wordName, string bookIdentity)
         {
-            return true;
+            return CheckBookDbExist(bookIdentity) && BookDb.UnitWords.Any(x => x.WordName == wordName);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private List<string> GetAllWordName()
         {
-            return null;
+            return BookDb.UnitWords.OrderBy(x => x.UnitId).ThenBy(x => x.OrderNumber).ToList()
+                .Select(SelectUnitWordName).Distinct().ToList();
         }
 
         /// <summary>
@@ -355,13 +539,41 @@ namespace KingOfWordMemory.Business.Book
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string GetBookInfoByPlanIdentity(string planIdentity)
         {
-            return null;
+            Domain.Dictionary.Book book = GetBookByPlanIdentity(planIdentity);
+            return book == null ? string.Empty : book.Name;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Domain.Dictionary.Book GetBookByPlanIdentity(string planIdentity)
         {
-            return null;
+            Domain.UserHistory.Plan plan = GetPlans().FirstOrDefault(x => x.PlanIdentity == planIdentity);
+            if (plan == null)
+            {
+                return null;
+            }
+
+            string file = AppConfig.DictionaryDataFilePath;
+            using (DictionaryModel db = new DictionaryModel(GetSQLiteEntityConnectionString(typeof(DictionaryModel).FullName, file, GetConnPassword(file))))
+            {
+                return db.Books.FirstOrDefault(x => x.BookIdentity == plan.BookIdentity);
+            }
+        }
+
+        /// <summary>
+        /// 当前用户（AppConfigManager.UserName）学习历史库中的计划；还没有学习历史库时没有计划
+        /// </summary>
+        private List<Domain.UserHistory.Plan> GetPlans()
+        {
+            string file = string.Format(AppConfig.UserHistoryDataFilePathTemplate, AppConfigManager.Instance.UserName);
+            if (!File.Exists(file))
+            {
+                return new List<Domain.UserHistory.Plan>();
+            }
+
+            using (Domain.UserHistory.UserHistoryModel db = new Domain.UserHistory.UserHistoryModel(GetSQLiteEntityConnectionString(typeof(Domain.UserHistory.UserHistoryModel).FullName, file, GetConnPassword(file))))
+            {
+                return db.Plans.ToList();
+            }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -381,9 +593,17 @@ namespace KingOfWordMemory.Business.Book
             {
             }
 
+            public bool IsBought;
+
+            public List<Domain.UserHistory.Plan> Plans;
+
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void UpdateUnitEx(UnitEx x)
             {
+                x.IsAlreadyAddToPlan = Plans.Any(new PlanFilter { Unit = x }.MatchPlan);
+
+                // 已购买（完整版或基础版）的词书单元可以加入计划，未购买的只能查看
+                x.IsAddColEnabled = IsBought && !x.IsAlreadyAddToPlan;
             }
 
             internal sealed class PlanFilter
@@ -394,13 +614,15 @@ namespace KingOfWordMemory.Business.Book
                 {
                 }
 
+                public UnitEx Unit;
+
                 /// <summary>
                 /// Predicate that tells whether a plan matches.
                 /// </summary>
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 public bool MatchPlan(Domain.UserHistory.Plan m)
                 {
-                    return true;
+                    return m.BookIdentity == Unit.BookIdentity && m.UnitId == Unit.UnitId;
                 }
             }
         }
@@ -414,11 +636,15 @@ namespace KingOfWordMemory.Business.Book
             public UnitWordHandler()
                 : base()
             {
+                Words = new List<Word>();
             }
+
+            public List<Word> Words;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             public void HandleUnitWord(UnitWord x)
             {
+                Words.Add(new Word { WordName = x.WordName });
             }
         }
 

@@ -1,6 +1,9 @@
 using KingOfWordMemory.Business.Core;
 using KingOfWordMemory.Common.Core;
 using KingOfWordMemory.Domain.Book;
+using KingOfWordMemory.Domain.Core;
+using System.Data.SQLite;
+using System.IO;
 using System.Runtime.CompilerServices;
 
 namespace KingOfWordMemory.Business.Book
@@ -11,6 +14,10 @@ namespace KingOfWordMemory.Business.Book
     /// </summary>
     public abstract class BookBizBase : BizBase, IBiz
     {
+        private string _BookIdentity;
+        private BookModel _BookDb;
+        private SqliteHelper _BookSqliteHelper;
+
         #region property
 
         /// <summary>
@@ -22,7 +29,7 @@ namespace KingOfWordMemory.Business.Book
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return _BookDb;
             }
         }
 
@@ -32,7 +39,18 @@ namespace KingOfWordMemory.Business.Book
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return null;
+                return _BookSqliteHelper;
+            }
+        }
+
+        /// <summary>
+        /// SetDb 选定的词书标识
+        /// </summary>
+        protected string BookIdentity
+        {
+            get
+            {
+                return _BookIdentity;
             }
         }
 
@@ -47,6 +65,15 @@ namespace KingOfWordMemory.Business.Book
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void RefreshDb()
         {
+            if (_BookIdentity == null)
+            {
+                return;
+            }
+
+            // 文件没有了就按随程序发布的脚本重新建立
+            string file = GetBookDbFilePath(_BookIdentity);
+            DbSchemaHelper.EnsureDbFile(typeof(BookModel), file);
+            OpenDb(file);
         }
 
         /// <summary>
@@ -56,7 +83,48 @@ namespace KingOfWordMemory.Business.Book
         public bool SetDb(string bookIdentity)
         {
             // The boolean reports whether the database for this book identity could be set.
+            if (bookIdentity == _BookIdentity && _BookDb != null)
+            {
+                return true;
+            }
+
+            _BookIdentity = bookIdentity;
+            string file = GetBookDbFilePath(bookIdentity);
+            if (!File.Exists(file))
+            {
+                CloseDb();
+                return false;
+            }
+
+            OpenDb(file);
             return true;
+        }
+
+        /// <summary>
+        /// 词书数据库文件的路径（AppConfig.BookDataFilePathTemplate，每本词书一个文件）
+        /// </summary>
+        protected string GetBookDbFilePath(string bookIdentity)
+        {
+            return string.Format(AppConfig.BookDataFilePathTemplate, bookIdentity);
+        }
+
+        private void OpenDb(string file)
+        {
+            CloseDb();
+            string connectionString = new SQLiteConnectionStringBuilder { DataSource = file }.ConnectionString;
+            _BookDb = new BookModel(connectionString);
+            _BookSqliteHelper = new SqliteHelper(connectionString);
+        }
+
+        private void CloseDb()
+        {
+            if (_BookDb != null)
+            {
+                _BookDb.Dispose();
+            }
+
+            _BookDb = null;
+            _BookSqliteHelper = null;
         }
 
         /// <summary>
@@ -65,6 +133,7 @@ namespace KingOfWordMemory.Business.Book
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void Save()
         {
+            BookDb.SaveChanges();
         }
 
         #region Cons

@@ -34,6 +34,24 @@ namespace KingOfWordMemory.Domain.Entity
         }
 
         /// <summary>
+        /// 词书单元编号（词书数据库 Domain.Book.Unit.UnitId）
+        /// </summary>
+        public long UnitId
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// 单元单词数
+        /// </summary>
+        public long WordCount
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
         /// Looks up the shared plan cache each time it is read, so the text follows the cache
         /// without a setter. A plan matches when its UnitIdentity equals this unit's. A null
         /// UnitIdentity matches only plans whose UnitIdentity is also null.
