@@ -4,7 +4,10 @@ using System.Linq;
 using KingOfWordMemory.Business;
 using KingOfWordMemory.Business.Book;
 using KingOfWordMemory.DataContract;
+using KingOfWordMemory.Domain.Core;
+using KingOfWordMemory.Domain.Dictionary;
 using KingOfWordMemory.Domain.Entity;
+using KingOfWordMemory.Domain.UserHistory;
 using Xunit;
 using LoginServiceClient = KingOfWordMemory.Business.LoginServiceReference.LoginServiceClient;
 
@@ -18,19 +21,19 @@ namespace KingOfWordMemory.Tests
     {
         private readonly LoginServiceFixture _fixture;
         private readonly string _folder = Path.Combine(Path.GetTempPath(), "BookTests-" + Guid.NewGuid());
-        private readonly string _template;
 
         public BookTests(LoginServiceFixture fixture)
         {
             _fixture = fixture;
-            _template = _fixture.Store.Load().AppConfig.BookDataFilePathTemplate;
-            _fixture.Store.Change(d => d.AppConfig.BookDataFilePathTemplate = Path.Combine(_folder, "{0}.db"));
             _fixture.PointClientAtStandIn();
+            AppConfig config = AppConfigManager.Instance.AppConfig;
+            config.BookDataFilePathTemplate = Path.Combine(_folder, "Book", "{0}.db");
+            config.UserHistoryDataFilePathTemplate = Path.Combine(_folder, "UserHistory", "{0}.db");
+            config.DictionaryDataFilePath = Path.Combine(_folder, "Dictionary.db");
         }
 
         public void Dispose()
         {
-            _fixture.Store.Change(d => d.AppConfig.BookDataFilePathTemplate = _template);
             if (Directory.Exists(_folder))
             {
                 Directory.Delete(_folder, true);
@@ -41,6 +44,7 @@ namespace KingOfWordMemory.Tests
         {
             LoginServiceClient client = AppConfigManager.Instance.GetLoginServiceClient();
             AppConfigManager.Instance.UserId = client.Login(new LoginParameter { Username = username, Password = username }).UserId;
+            AppConfigManager.Instance.UserName = username;
             BookDb bookDb = client.GetBookDb(bookIdentity);
             client.AutoClose();
 
@@ -84,6 +88,34 @@ namespace KingOfWordMemory.Tests
             // demo has no taste, bought or free book: nothing of BOOK-0001 opens
             Assert.Empty(biz.GetFreeTrySeeWords());
             Assert.False(biz.CheckFlashCanAccess("apple"));
+        }
+
+        [SqliteFact]
+        public void PlanOfAUnit_MarksTheUnitAndLeadsToItsBook()
+        {
+            BookBiz biz = SignInAndDownload("test", "BOOK-0001");
+            AppConfig config = AppConfigManager.Instance.AppConfig;
+            string history = string.Format(config.UserHistoryDataFilePathTemplate, "test");
+            DbSchemaHelper.EnsureDbFile(typeof(UserHistoryModel), history);
+            using (var db = new UserHistoryModel(biz.GetSQLiteEntityConnectionString(typeof(UserHistoryModel).FullName, history, null)))
+            {
+                db.Add(new Plan { PlanIdentity = "p1", BookIdentity = "BOOK-0001", UnitId = 1 });
+                db.SaveChanges();
+            }
+
+            DbSchemaHelper.EnsureDbFile(typeof(DictionaryModel), config.DictionaryDataFilePath);
+            using (var db = new DictionaryModel(biz.GetSQLiteEntityConnectionString(typeof(DictionaryModel).FullName, config.DictionaryDataFilePath, null)))
+            {
+                db.Add(new KingOfWordMemory.Domain.Dictionary.Book { BookIdentity = "BOOK-0001", Name = "Primary English 1" });
+                db.SaveChanges();
+            }
+
+            UnitEx unit = biz.GetUnits("BOOK-0001", true, false).Single();
+            Assert.True(unit.IsAlreadyAddToPlan);
+            Assert.False(unit.IsAddColEnabled);
+            Assert.Equal("Primary English 1", biz.GetBookInfoByPlanIdentity("p1"));
+            Assert.True(biz.CheckWordExistBookByWordNameAndPlanIdentity("apple", "p1"));
+            Assert.False(biz.CheckWordExistBookByWordNameAndPlanIdentity("apple", "p2"));
         }
     }
 }

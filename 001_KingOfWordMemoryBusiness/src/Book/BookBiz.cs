@@ -358,12 +358,17 @@ namespace KingOfWordMemory.Business.Book
             // 已购买或免费使用的词书中的单词可以访问，其余只有免费体验的单词可以访问
             IEnumerable<string> bookIdentitys = (UserInfo.UserBoughtBooks ?? new List<UserBoughtBook>()).Select(x => x.BookIdentity)
                 .Concat((UserInfo.UserFreeUseBooks ?? new List<UserFreeUseBook>()).Select(x => x.BookIdentity));
-            if (bookIdentitys.Any(x => CheckWordExistBookByWordNameAndBookIdentity(wordName, x)))
+            string bookIdentity = BookIdentity;
+            bool canAccess = bookIdentitys.Any(x => CheckWordExistBookByWordNameAndBookIdentity(wordName, x))
+                || GetFreeTrySeeWords().Any(x => x.WordName == wordName);
+
+            // 恢复调用前选定的词书
+            if (bookIdentity != null)
             {
-                return true;
+                SetDb(bookIdentity);
             }
 
-            return GetFreeTrySeeWords().Any(x => x.WordName == wordName);
+            return canAccess;
         }
 
         /// <summary>

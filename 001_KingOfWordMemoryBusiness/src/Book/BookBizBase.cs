@@ -103,7 +103,7 @@ namespace KingOfWordMemory.Business.Book
         /// <summary>
         /// 词书数据库文件的路径（AppConfig.BookDataFilePathTemplate，每本词书一个文件）
         /// </summary>
-        protected string GetBookDbFilePath(string bookIdentity)
+        private string GetBookDbFilePath(string bookIdentity)
         {
             return string.Format(AppConfig.BookDataFilePathTemplate, bookIdentity);
         }
