@@ -274,7 +274,7 @@ namespace KingOfWordMemory.Tests
             _biz.AddWordToPlan("apple", plan.PlanIdentity);
             _biz.AddWordToPlan("banana", plan.PlanIdentity);
             Dictionary<string, string> identitys = _biz.GetEvaluationWords(new[] { plan.PlanIdentity }).ToDictionary(w => w.WordName, w => w.WordBaseIdentity);
-            Assert.Equal(new[] { "banana" }, Call<List<string>>(_biz, "GetRecentlyUsedWords", 1));
+            Assert.Equal(new[] { "banana" }, _biz.GetRecentlyUsedWords(1));
 
             _biz.AddWordToForeverWord("apple", identitys["apple"]);
             _biz.AddWordToForeverWord("apple", identitys["apple"]);
