@@ -9,6 +9,10 @@ using KingOfWordMemory.Domain.Enum;
 using Convert = System.Convert;
 using KingOfWordMemory.Business.LoginServiceReference;
 using KingOfWordMemory.Domain.UserHistory;
+using KingOfWordMemory.Common.Core;
+using Plan = KingOfWordMemory.Domain.UserHistory.Plan;
+using PlanEachTimesLearing = KingOfWordMemory.Domain.UserHistory.PlanEachTimesLearing;
+using WordBase = KingOfWordMemory.Domain.UserHistory.WordBase;
 
 namespace KingOfWordMemory.Business.UserHistory {
     /// <summary>
@@ -128,7 +132,7 @@ namespace KingOfWordMemory.Business.UserHistory {
         }
 
         private bool IsPlanExist(string bookIdentitiy, long unitId) {
-            return ParePlans.Where(o => o.BookIdentity == bookIdentitiy).Where(o => o.UnitIdentity == unitId)
+            return ParePlans.Where(o => o.BookIdentity == bookIdentitiy).Where(o => o.UnitId == unitId)
                 .ToList().Count > 0;
         }
 
@@ -174,7 +178,9 @@ namespace KingOfWordMemory.Business.UserHistory {
         }
 
         private List<DateTime> BuildDates(DateTime displayDate) {
-            return new List<DateTime>();
+            //1.当前月份的每一天
+            var first = new DateTime(displayDate.Year, displayDate.Month, 1);
+            return Enumerable.Range(0, DateTime.DaysInMonth(first.Year, first.Month)).Select(o => first.AddDays(o)).ToList();
         }
 
         /// <summary>
@@ -213,7 +219,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
             //填充用户当前学习数据
             var values = (from nbli in NowDayLearnedItems
-                where nbli.LearnDate == DateTime.Now.Date
+                where nbli.LearnDate.Date == DateTime.Now.Date
                 group nbli by new { WordName = nbli.WordName }
                 into g
                 select new {
@@ -236,7 +242,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                     IsHard = WordBases.Where(x => x.WordName == p.WordName).First().MemoryValue < 1
                 }).ToList();
 
-            result.NowDayLearnedCount = NowDayLearnedItems.Where(x => x.LearnDate == DateTime.Now.Date).Count();
+            result.NowDayLearnedCount = NowDayLearnedItems.Where(x => x.LearnDate.Date == DateTime.Now.Date).Count();
 
             var results = new List<Plan>();
 
@@ -282,7 +288,7 @@ namespace KingOfWordMemory.Business.UserHistory {
         private int GetRemainNewWord(string planIdentity) {
             var plan = ParePlans.Where(o => o.Identity == planIdentity).FirstOrDefault();
             if (plan != null && plan.TotalLearnedWordCount >= 0) {
-                return 0;
+                return (int)plan.Remain;
             }
             else {
                 return 0;
@@ -328,8 +334,9 @@ namespace KingOfWordMemory.Business.UserHistory {
                 // previous plan loses IsCurrent.
                 if (currentPlan.Identity != planNew.Identity) {
                     currentPlan.IsCurrent = false;
+                    UpdatePlan(currentPlan);
                 }
-                // Only the new plan is passed to UpdatePlan.
+                // Both changed plans are passed to UpdatePlan.
                 UpdatePlan(planNew);
                 Log(new Exception($"plan: {planNew.PlanName}状态修改为 {planStatus}"));
             }
@@ -347,6 +354,18 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 删除一个指定的计划
         /// </summary>
         public void DeletePlan(string planIdentity) {
+            using (new DaoRunner()) {
+                var plan = Plans.Where(o => o.Identity == planIdentity).FirstOrDefault();
+                if (plan == null)
+                    return;
+
+                //计划的单词、每天的安排和明细一并删除
+                PlanWordBaseXrefs.Where(o => o.PlanIdentity == planIdentity).ToList().ForEach(o => UhDb.Delete(o));
+                PlanEachDays.Where(o => o.PlanIdentity == planIdentity).ToList().ForEach(o => UhDb.Delete(o));
+                PlanEachTimesLearings.Where(o => o.PlanIdentity == planIdentity).ToList().ForEach(o => UhDb.Delete(o));
+                UhDb.Delete(plan);
+                Complete();
+            }
         }
 
         /// <summary>
@@ -356,7 +375,8 @@ namespace KingOfWordMemory.Business.UserHistory {
             using (new DaoRunner()) {
                 //1.检测当前计划下，当前日期是否已经分配
                 PlanEachDay planEachDay = null;
-                var planEachDays = new List<PlanEachDay>();
+                var planEachDays = PlanEachDays.Where(o => string.IsNullOrEmpty(planIdentity) || o.PlanIdentity == planIdentity)
+                    .Where(o => o.Year == date.Year && o.Month == date.Month && o.Day == date.Day).ToList();
 
                 //如果已经包含了的，则取第一条记录
                 if (planEachDays.Count != 0) {
@@ -373,7 +393,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
 
             //3.构建自己的对象
-            foreach (var planTd in new List<PlanTd>()) {
+            foreach (var planTd in GetPlanTds(planIdentity, planEachTimesLearingBatchIdentity)) {
                 var line = new WordLine();
                 line.PlanIdentity = planIdentity;
                 line.WordName = planTd.WordBase.WordName;
@@ -420,6 +440,13 @@ namespace KingOfWordMemory.Business.UserHistory {
                     wordB.Result.LearnTime = GetLearnTime(currentWordLine.LearnTime);
                 });
 
+                //2.更新计划明细结果
+                var planLine = GetPlanEachTimesLearing(currentWordLine.PlanTdIdentity);
+                if (planLine != null) {
+                    planLine.Status = (long)currentWordLine.Status;
+                    planLine.ErrorTimes += currentWordLine.Status == EPlanLineStatus.Error ? 1 : 0;
+                }
+
                 //添加用户历史学习单词库
                 UpdateUserLearnedWord(wordB.Result.WordName);
 
@@ -443,6 +470,23 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 该表用于历史查询使用
         /// </summary>
         private void UpdateUserLearnedWord(string wordName) {
+            var word = WordBases.Where(o => o.WordName == wordName).FirstOrDefault();
+            if (word == null)
+                return;
+
+            Add(new WordBaseLearnHistory {
+                WordBaseLearnHistoryIdentity = Guid.NewGuid().ToString(),
+                WordBaseIdentity = word.Identity,
+                EFactor = word.EFactor,
+                CreateDate = DateTime.Now,
+                LearnTime = word.LearnTime
+            });
+
+            //同时记入服务器上用户学过的单词
+            GetLoginServiceClient().Using(client => {
+                client.UpdateUserLearnedWord(new UserLearnedWordParameter { UserId = AppConfigManager.Instance.UserId, WordName = wordName });
+                client.AutoClose();
+            });
         }
 
         /// <summary>
@@ -463,8 +507,8 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 获取计划明细结果
         /// </summary>
         public PlanResultTransfer GetPlanItems() {
-            // This overload always throws. Use the dated overload.
-            throw new InvalidOperationException("AAA");
+            // 今天的明细结果
+            return GetPlanResultItems(DateTime.Now);
         }
 
         /// <summary>
@@ -475,10 +519,10 @@ namespace KingOfWordMemory.Business.UserHistory {
 
 
             //1. 先从Plan中查找
-            var planWordLines = new List<WordLine>();
+            var planWordLines = GetPlanWordLines(Plans.Select(o => o.Identity));
 
             //2. 从最近学习的Book表中查找
-            var wordLines = new List<WordLine>();
+            var wordLines = GetLearnedWordLines(null);
 
 
             // Plan words come before book words. Duplicates are skipped, and the list stops at
@@ -501,10 +545,11 @@ namespace KingOfWordMemory.Business.UserHistory {
         public List<EvaluationWord> GetEvaluationWords(string[] planIdentitys) {
             using (new DaoRunner()) {
                 //1. 先从Plan中查找
-                var planWordLines = new List<WordLine>();
+                var planWordLines = GetPlanWordLines(planIdentitys);
 
-                //2. 从最近学习的Book表中查找
-                var wordLines = new List<WordLine>();
+                //2. 从最近学习的Book表中查找（这些计划的书中学过、不在计划里的单词）
+                var bookIdentitys = Plans.Where(o => planIdentitys.Contains(o.Identity)).Select(o => o.BookIdentity).ToList();
+                var wordLines = GetLearnedWordLines(bookIdentitys).Where(o => planWordLines.All(x => x.WordName != o.WordName)).ToList();
 
 
                 //3.合并更新
@@ -539,14 +584,21 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 获取单词的信息
         /// </summary>
         public string GetPlanInfo(string planIdentity) {
-            return null;
+            var plan = GetPlan(planIdentity);
+            if (plan == null)
+                return null;
+
+            return string.Format("{0}：{1} 至 {2}，共 {3} 词，已学 {4} 词，剩余 {5} 词", plan.PlanName,
+                plan.DateStart.ToFullStringWithoutTime(), plan.DateEnd.ToFullStringWithoutTime(),
+                plan.TotalWordCount, plan.TotalLearnedWordCount, GetRemainNewWord(planIdentity));
         }
 
         /// <summary>
         /// 获取最近的学习Plan数据
         /// </summary>
         public string GetLastLearnPlanIdentity() {
-            return string.Empty;
+            var plan = Plans.OrderByDescending(o => o.LastStudyTime).FirstOrDefault();
+            return plan != null ? plan.Identity : string.Empty;
         }
 
 
@@ -565,7 +617,7 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// </summary>
         public int GetAlreadyLearnedTodayWordCount() {
             using (new DaoRunner()) {
-                return 0;
+                return NowDayLearnedItems.Where(o => o.LearnDate.Date == DateTime.Now.Date).Select(o => o.WordName).Distinct().Count();
             }
         }
 
@@ -574,6 +626,28 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// </summary>
         public void ProcessBookLearnedWordCount() {
             using (new DaoRunner()) {
+                //1.每个计划中学过（学习次数大于 0）的单词
+                var learned = PlanWordBaseXrefs.Where(o => o.Plan != null && o.WordBase != null && o.WordBase.LearnedCount > 0).ToList();
+                foreach (var plan in Plans) {
+                    var planLearned = learned.Where(o => o.PlanIdentity == plan.Identity).ToList();
+                    planLearned.ForEach(o => o.IsLearned = true);
+                    plan.TotalLearnedWordCount = planLearned.Count;
+                    plan.Remain = Math.Max(0, plan.TotalWordCount - planLearned.Count);
+                    var lastDateTime = planLearned.Max(o => o.WordBase.LastDateTime);
+                    if (lastDateTime > plan.LastStudyTime)
+                        plan.LastStudyTime = lastDateTime.Value;
+                }
+                Complete();
+
+                //2.每本书学过的单词数报给服务器
+                var books = learned.GroupBy(o => o.Plan.BookIdentity).Select(g => new UpdateBookLearnStatus {
+                    BookIdentity = g.Key,
+                    LearnedWordCount = g.Select(o => o.WordBaseIdentity).Distinct().Count()
+                }).ToList();
+                GetLoginServiceClient().Using(client => {
+                    client.UpdateBookLearnStatus(new UpdateBookLearnStatusParameter { UserId = AppConfigManager.Instance.UserId, UpdateBookLearnStatus = books });
+                    client.AutoClose();
+                });
             }
         }
 
@@ -582,7 +656,7 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// </summary>
         public bool CheckIsWordAlreadyAddToPlan(string wordName) {
             using (new DaoRunner()) {
-                return false;
+                return PlanWordBaseXrefs.Any(o => o.WordBase != null && o.WordBase.WordName == wordName);
             }
         }
 
@@ -606,6 +680,49 @@ namespace KingOfWordMemory.Business.UserHistory {
                 var plan = Plans.Where(x => x.Identity == planIdentity).FirstOrDefault();
                 if (null == plan)
                     return;
+
+                //2.单词库中的单词（没有时加入），已在计划中的不再加入
+                var wordBase = FindWord(wordName).Result;
+                if (PlanWordBaseXrefs.Any(x => x.PlanIdentity == plan.Identity && x.WordBaseIdentity == wordBase.Identity))
+                    return;
+
+                Add(new PlanWordBaseXref {
+                    PlanWordBaseXrefIdentity = Guid.NewGuid().ToString(),
+                    PlanIdentity = plan.Identity,
+                    WordBaseIdentity = wordBase.Identity,
+                    IsActive = true,
+                    AddTime = DateTime.Now
+                });
+
+                //3.排入计划当天（计划尚未开始时为开始那天）的批次
+                var date = plan.DateStart > DateTime.Now.Date ? plan.DateStart : DateTime.Now.Date;
+                var planEachDay = PlanEachDays.Where(x => x.PlanIdentity == plan.Identity && x.Year == date.Year && x.Month == date.Month && x.Day == date.Day).FirstOrDefault();
+                if (planEachDay == null) {
+                    planEachDay = new PlanEachDay {
+                        Identity = Guid.NewGuid().ToString(),
+                        PlanIdentity = plan.Identity,
+                        Year = date.Year,
+                        Month = date.Month,
+                        Day = date.Day,
+                        BatchCount = 1,
+                        PlanEachTimesLearingBatchIdentity = Guid.NewGuid().ToString(),
+                        AddTime = DateTime.Now
+                    };
+                    Add(planEachDay);
+                }
+
+                Add(new PlanEachTimesLearing {
+                    Identity = Guid.NewGuid().ToString(),
+                    PlanEachDayBatchIdentity = planEachDay.PlanEachTimesLearingBatchIdentity,
+                    PlanEachDayIdentity = planEachDay.Identity,
+                    PlanIdentity = plan.Identity,
+                    WordBaseIdentity = wordBase.Identity,
+                    OrderNumber = PlanEachTimesLearings.Count(x => x.PlanEachDayBatchIdentity == planEachDay.PlanEachTimesLearingBatchIdentity) + 1,
+                    BatchId = planEachDay.BatchCount,
+                    Status = (long)EPlanLineStatus.NotLearn,
+                    AddTime = DateTime.Now
+                });
+                Complete();
             }
         }
 
@@ -620,7 +737,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                 if (!CheckIsAlreadyHasWordInForeverWord(wordBaseIdentity)) {
                     //添加SmartEvaluationResult
                     var wordBase = Find<WordBase>(wordBaseIdentity).Result;
-                    var item = new PlanTd();
+                    var item = new SmartEvaluationResult();
                     //从当前今天开始增加到计划中，默认为普通单词，且哪个不高亮显示
                     item.ELastErrorType = ELastErrorType.Hard;
                     item.Identity = Guid.NewGuid().ToString();
@@ -643,7 +760,19 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// </summary>
         public List<WordLine> GetSmartEvaluationResultWordLines() {
             using (new DaoRunner()) {
-                return null;
+                return (from r in SmartEvaluationResults
+                        where r.IsActive && r.WordBase != null
+                        orderby r.AddTime
+                        select new WordLine {
+                            PlanTdIdentity = r.Identity,
+                            WordName = r.WordBase.WordName,
+                            Translation = r.WordBase.Translation,
+                            Uk = r.WordBase.Uk,
+                            Usa = r.WordBase.Usa,
+                            LeaningMode = GetLearningMode(r.ELastErrorType),
+                            Status = EPlanLineStatus.NotLearn,
+                            ShowStatus = EPlanShowStatus.ShouldLearn
+                        }).ToList();
             }
         }
 
@@ -652,6 +781,21 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// </summary>
         public void UpdateSmartEvaluationResult(string wordBaseIdentity) {
             using (new DaoRunner()) {
+                var wordBase = Find<WordBase>(wordBaseIdentity).Result;
+                if (wordBase == null)
+                    return;
+
+                //1.单词成为难词
+                wordBase.ELastErrorType = ELastErrorType.Hard;
+
+                //2.计划明细中尚未完成的，重新学习
+                PlanEachTimesLearings.Where(o => o.WordBaseIdentity == wordBaseIdentity && o.Status != (long)EPlanLineStatus.Finished)
+                    .ToList().ForEach(o => o.Status = (long)EPlanLineStatus.NotLearn);
+
+                //3.测评结果已修正
+                SmartEvaluationResults.Where(o => o.WordBaseIdentity == wordBaseIdentity)
+                    .ToList().ForEach(o => o.Status = (long)ESmartEvaluationResultStatus.Success);
+                Complete();
             }
         }
 
@@ -660,7 +804,8 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// </summary>
         public bool CheckErrorSmartEvaluationResult() {
             using (new DaoRunner()) {
-                return false;
+                //加入后尚未修正（UpdateSmartEvaluationResult）的结果
+                return SmartEvaluationResults.Any(o => o.Status != (long)ESmartEvaluationResultStatus.Success);
             }
         }
 
@@ -669,7 +814,7 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// </summary>
         public bool CheckHasPlan() {
             using (new DaoRunner()) {
-                return true;
+                return CheckAlreadyHasPlan();
             }
         }
 
@@ -710,6 +855,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                                 AddTime = DateTime.Now
                             };
                             addedSmPlanDayLearns.Add(fromPlanDay);
+                            Add(fromPlanDay);
                         }
 
 
@@ -726,6 +872,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                                 AddTime = DateTime.Now
                             };
                             addedSmPlanBatchLearns.Add(fromPlanBatch);
+                            Add(fromPlanBatch);
                         } else {
                             fromPlanBatch.BatchId += 1;
                             addedSmPlanBatchLearns.Where(x => x.PlanEachDayIdentity == fromPlanDay.Identity).FirstOrDefault().BatchId = fromPlanBatch.BatchId;
@@ -749,7 +896,7 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 清除Book计划
         /// </summary>
         internal void ClearBookPlanByBookIdentity(string bookIdentity) {
-            
+            Plans.Where(o => o.BookIdentity == bookIdentity).ToList().ForEach(o => DeletePlan(o.Identity));
         }
 
         /// <summary>
@@ -871,7 +1018,25 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 获取单词学习历史
         /// </summary>
         public ObservableCollection<WordLearnHistory> GetWordLearnHistorys(DateTime dateTime, PlanGroupItem planGroupItem) {
-            return new ObservableCollection<WordLearnHistory>();
+            //计划中的单词在这一天的学习记录
+            var planIdentity = planGroupItem.PlanItem.Identity;
+            var planWords = PlanWordBaseXrefs.Where(o => o.PlanIdentity == planIdentity && o.WordBase != null).Select(o => o.WordBase).Distinct().ToList();
+            return new ObservableCollection<WordLearnHistory>(
+                from h in Local(UhDb.WordBaseLearnHistories)
+                join w in planWords on h.WordBaseIdentity equals w.Identity
+                where h.CreateDate.Date == dateTime.Date
+                orderby h.CreateDate
+                select new WordLearnHistory {
+                    PlanIdentity = planIdentity,
+                    WordBaseIdentity = w.Identity,
+                    WordName = w.WordName,
+                    Translation = w.Translation,
+                    Uk = w.Uk,
+                    Usa = w.Usa,
+                    LearnDate = h.CreateDate,
+                    LearnTime = h.LearnTime,
+                    EFactor = h.EFactor
+                });
         }
 
         /// <summary>
@@ -920,7 +1085,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                                   MemoryValue = w.MemoryValue,
                                   LearnTime = w.LearnTime,
                                   LastDateTime = w.LastDateTime
-                              }).ToList().Where(w => w.PlanBackUpIdentity != selectedPlan.PlanItem.PlanBackUpIdentity)
+                              }).ToList().Where(w => w.PlanBackUpIdentity == null || w.PlanBackUpIdentity != selectedPlan.PlanItem.PlanBackUpIdentity)
                                   .ToList();
 
             // Groups are keyed only by day number, so equal day numbers from different months
@@ -939,7 +1104,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
             //5.已经学习天数
             result.LearnedDayCount =
-                PlanEachDays.Where(o => o.PlanIdentity == selectedPlan.PlanItem.Identity && o.AddTime <= DateTime.Now.Date).Max(o => o.Day).ToString();
+                (PlanEachDays.Where(o => o.PlanIdentity == selectedPlan.PlanItem.Identity && o.AddTime <= DateTime.Now.Date).Max(o => (long?)o.Day) ?? 0).ToString();
 
             var items = wordBaseExInRage.OrderBy(o => o.key).ToList().AsQueryable().Select(x => new PlanMemoryLevelHistory {
                 LearnedDays = x.key.ToString(),
@@ -957,11 +1122,11 @@ namespace KingOfWordMemory.Business.UserHistory {
 
             var itemTemp = (from ll in items2 select new { x = ll.key.ToString(), y1 = ll.chunks.Sum(o => o.LearnCount) }).OrderBy(ll => ll.x).ToList();
 
-            // DateTime.Now.Date minus Now.Date.AddDays(n) is -n days, so the bucket is (int)((1 +
-            // n/100) * 5). For n = 20 that is (int)(1.2 * 5) = 6. For n = 0 it is 5.
+            // Now.Date.AddDays(n) minus DateTime.Now.Date is n days, so the bucket is (int)((1 -
+            // n/100) * 5). For n = 20 that is (int)(0.8 * 5) = 4. For n = 0 it is 5.
             var fd = from ll in itemTemp
                      group ll by
-                         (int)((1 - ((float)(DateTime.Now.Date - DateTime.Now.Date.AddDays(long.Parse(ll.x.ToString()))).TotalDays / 100)) * 5) into g
+                         (int)((1 - ((float)(DateTime.Now.Date.AddDays(long.Parse(ll.x.ToString())) - DateTime.Now.Date).TotalDays / 100)) * 5) into g
                      select new PlanMemoryLevelHistory {
                          LearnedDays = g.Key.ToString(),
                          Total = g.Sum(o => o.y1)
@@ -972,6 +1137,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
             var items3 = wordBaseExInRage.ToList().AsQueryable().Select(x => new {
                 x.key,
+                x.g,
                 t = x.g.Sum(o => o.LearnTime),
                 LearnedCounts =
                     x.g.GroupBy((o) => int.Parse(new Time(o.LastDateTime, new DateTime(2015, 8, 31), DateWhat.Day).RenderResult).ToString()).Select(
@@ -982,7 +1148,7 @@ namespace KingOfWordMemory.Business.UserHistory {
             var fd2 = from gg in items3
                       let params3 =
                           from ka in gg.LearnedCounts
-                          group ka by (int)((1 - ((float)(DateTime.Now.Date - DateTime.Now.Date.AddDays(long.Parse(ka.LearnedCount.ToString()))).TotalDays / 100)) * 5) into g
+                          group ka by (int)((1 - ((float)(DateTime.Now.Date.AddDays(long.Parse(ka.LearnedCount.ToString())) - DateTime.Now.Date).TotalDays / 100)) * 5) into g
                           select new PlanMemoryLevelHistory {
                               LearnedDays = g.Key.ToString(),
                               LearnedCounts = g.Sum(o => o.LearnCount)
@@ -1050,7 +1216,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                                   MemoryValue = w.MemoryValue,
                                   LearnTime = w.LearnTime,
                                   LastDateTime = w.LastDateTime
-                              }).ToList().Where(w => w.PlanBackUpIdentity != ParePlans.First().PlanBackUpIdentity)
+                              }).ToList().Where(w => w.PlanBackUpIdentity == null || w.PlanBackUpIdentity != ParePlans.Select(o => o.PlanBackUpIdentity).FirstOrDefault())
                                   .ToList();
 
             // There is no plan filter here, so every word is paired with every day record of every
@@ -1084,8 +1250,8 @@ namespace KingOfWordMemory.Business.UserHistory {
 
             var itemTemp = (from ll in items2 select new { x = ll.key.ToString(), y1 = ll.chunks.Sum(o => o.LearnCount) }).OrderBy(ll => ll.x).ToList();
 
-            // The subtraction here is the reverse of the plan chart, so the bucket is (int)((1 -
-            // n/100) * 5). For n = 20 that is 4, and n = 100 gives 0.
+            // As in the plan chart, the bucket is (int)((1 - n/100) * 5). For n = 20 that is 4, and
+            // n = 100 gives 0.
             var fd = from ll in itemTemp
                      group ll by
                          (int)((1 - ((float)(DateTime.Now.Date.AddDays(long.Parse(ll.x)).Date - DateTime.Now.Date).TotalDays / 100)) * 5) into g
@@ -1099,6 +1265,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
             var items3 = wordBaseExInRage.ToList().AsQueryable().Select(x => new {
                 x.key,
+                x.g,
                 t = x.g.Sum(o => o.LearnTime),
                 LearnedCounts =
                     x.g.GroupBy((o) => int.Parse(new Time(o.LastDateTime, new DateTime(2015, 8, 31), DateWhat.Day).RenderResult).ToString()).Select(
@@ -1109,7 +1276,7 @@ namespace KingOfWordMemory.Business.UserHistory {
             var fd2 = from gg in items3
                       let params3 =
                           from ka in gg.LearnedCounts
-                          group ka by (int)((1 - ((float)(DateTime.Now.Date - DateTime.Now.Date.AddDays(long.Parse(ka.LearnedCount.ToString()))).TotalDays / 100)) * 5) into g
+                          group ka by (int)((1 - ((float)(DateTime.Now.Date.AddDays(long.Parse(ka.LearnedCount.ToString())) - DateTime.Now.Date).TotalDays / 100)) * 5) into g
                           select new PlanMemoryLevelHistory {
                               LearnedDays = g.Key.ToString(),
                               LearnedCounts = g.Sum(o => o.LearnCount)
@@ -1136,7 +1303,7 @@ namespace KingOfWordMemory.Business.UserHistory {
             var result = new MemoryLevelResult();
 
             //1.计划名称
-            result.PlanName = Books.Where(ixx => ixx.Identity == selectedPlan.PlanItem.BookIdentity).First().BookName;
+            result.PlanName = Books.Where(ixx => ixx.Identity == selectedPlan.PlanItem.BookIdentity).Select(ixx => ixx.BookName).FirstOrDefault();
             result.BookName = result.PlanName;
             //2.学习计划
             result.LearnTimes = selectedPlan.PlanItem.PlanMode.ToDescription();
@@ -1151,7 +1318,7 @@ namespace KingOfWordMemory.Business.UserHistory {
             // Only cross-references whose add date equals the plan-link date are kept. One entry
             // per date is taken from the first match.
             var wordBaseExInRage = (from wlx in WordBaseXrefs
-                                    from planEach in FunctionHelper.PlanEachDays
+                                    from planEach in PlanEachDays
                                     from w in WordBases
                                     from w1 in PlanWordBaseXrefs
                                     where planEach.PlanIdentity == selectedPlan.PlanItem.Identity
@@ -1170,10 +1337,10 @@ namespace KingOfWordMemory.Business.UserHistory {
                                         g.First().wlx
                                     }).ToList();
 
-            // Uses the latest learned date as the cut-off. First throws when no dates matched.
-            result.LearnedDayCount = FunctionHelper.PlanEachDays.Where(o => o.PlanIdentity == selectedPlan.PlanItem.Identity && o.AddTime <= wordBaseExInRage.OrderByDescending(
+            // Uses the latest learned date as the cut-off. With no dates matched the count is 0.
+            result.LearnedDayCount = (PlanEachDays.Where(o => o.PlanIdentity == selectedPlan.PlanItem.Identity && o.AddTime <= wordBaseExInRage.OrderByDescending(
                     (oo) => oo.key)
-                .First().wlx.AddTime).Max(o => o.Day).ToString();
+                .Select(oo => (DateTime?)oo.wlx.AddTime).FirstOrDefault()).Max(o => (long?)o.Day) ?? 0).ToString();
 
 
             var items = wordBaseExInRage.OrderBy(o => o.key).ToList().AsQueryable().Select(x => new PlanMemoryLevelHistory {
@@ -1226,8 +1393,8 @@ namespace KingOfWordMemory.Business.UserHistory {
                       group w by w.Identity
                 into s
                       select new {
-                          LearnedCount = s.Key,
-                          LearnCount = s.First().LastDateTime
+                          LearnedCount = s.First().LastDateTime,
+                          LearnCount = s.Key
                       }).OrderBy(ll => ll.LearnedCount).GroupBy(o => o.LearnedCount).Select(ll => new { LearnedCount = ll.Key, LearnCount = ll.Count() })
             }).ToList();
 
@@ -1298,8 +1465,8 @@ namespace KingOfWordMemory.Business.UserHistory {
                       group w by w.Identity
                 into s
                       select new {
-                          LearnedCount = s.Key,
-                          t = s.First().LastDateTime
+                          LearnedCount = s.First().LastDateTime,
+                          t = s.Key
                       }).OrderBy(ll1 => ll1.LearnedCount).GroupBy(o => o.LearnedCount).Select(
                     (ll) =>
                      new {
@@ -1311,7 +1478,7 @@ namespace KingOfWordMemory.Business.UserHistory {
             var chunkItems2 = from g in items3
                               let y = from zx in g.LearnedCounts
                                       group zx by
-                                          (int)((1 - ((float)(DateTime.Now.Date - DateTime.Now.Date.AddDays(long.Parse(zx.LearnedCount.ToString()))).TotalDays / 100)) * 5) into g1
+                                          (int)((1 - ((float)(DateTime.Now.Date.AddDays(long.Parse(zx.LearnedCount.ToString())) - DateTime.Now.Date).TotalDays / 100)) * 5) into g1
                                       select new PlanMemoryLevelHistory {
                                           LearnedDays = g1.Key.ToString(),
                                           LearnedCounts = g1.Sum(o => o.LearnCount),
@@ -1336,6 +1503,25 @@ namespace KingOfWordMemory.Business.UserHistory {
         public MemoryLevelResult GetWordMemoryLevelHistorys(string wordName) {
             var result = new MemoryLevelResult();
 
+            //单词的每一次学习：记忆值（EFactor）与学习时间
+            var word = WordBases.Where(o => o.WordName == wordName).FirstOrDefault();
+            var historys = Local(UhDb.WordBaseLearnHistories).Where(o => word != null && o.WordBaseIdentity == word.Identity).OrderBy(o => o.CreateDate).ToList();
+
+            result.PlanName = wordName;
+            result.CreateDate = historys.Select(o => o.CreateDate.ToFullStringWithoutTime()).FirstOrDefault() ?? string.Empty;
+            result.TotalDayCount = historys.Count.ToString();
+            result.LearnedDayCount = historys.Select(o => o.CreateDate.Date).Distinct().Count().ToString();
+
+            var items = historys.Select((o, i) => new PlanMemoryLevelHistory {
+                LearnedDays = (i + 1).ToString(),
+                Date = o.CreateDate.ToFullStringWithoutTime(),
+                CreateDate = o.CreateDate,
+                F = o.EFactor,
+                LearnTime = (int)(o.LearnTime / 1000)
+            }).ToList();
+
+            result.PlanMemoryLevelItems = FixMemoryLevelLine(new ObservableCollection<PlanMemoryLevelHistory>(items));
+            result.PlanPunchLevelItems = FixLearnTimeLine(new ObservableCollection<PlanMemoryLevelHistory>(items));
             return result;
         }
 
@@ -1345,9 +1531,9 @@ namespace KingOfWordMemory.Business.UserHistory {
         private ObservableCollection<PlanMemoryLevelHistory> FixMemoryLevelLine(ObservableCollection<PlanMemoryLevelHistory> memoryLevelItems) {
             var results = new ObservableCollection<PlanMemoryLevelHistory>();
 
-            // Ordering is by the LearnedDays string, so "10" sorts before "2". The first item for
+            // Ordering is by the LearnedDays number, so 2 sorts before 10. The first item for
             // each LearnedDays value wins and later duplicates are dropped.
-            foreach (var item in memoryLevelItems.OrderBy(o => o.LearnedDays)) {
+            foreach (var item in memoryLevelItems.OrderBy(o => long.Parse(o.LearnedDays))) {
                 if (!results.Select(x => x.LearnedDays).Contains(item.LearnedDays)) results.Add(item);
             }
             var index = 0;
@@ -1364,14 +1550,37 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 修学习时间的折现图
         /// </summary>
         private ObservableCollection<PlanMemoryLevelHistory> FixLearnTimeLine(ObservableCollection<PlanMemoryLevelHistory> learnTimeItems) {
-            return learnTimeItems;
+            // Points of the same date and LearnedDays become one (Total, LearnedCounts and LearnTime
+            // added). They are ordered by date (a shorter date text first, so day numbers go 2
+            // before 10) and then by the LearnedDays number.
+            var results = learnTimeItems.GroupBy(o => new { o.Date, o.LearnedDays }).Select(g => {
+                var item = g.First();
+                item.Total = g.Sum(o => o.Total);
+                item.LearnedCounts = g.Sum(o => o.LearnedCounts);
+                item.LearnTime = g.Sum(o => o.LearnTime);
+                return item;
+            }).OrderBy(o => (o.Date ?? string.Empty).Length).ThenBy(o => o.Date).ThenBy(o => long.Parse(o.LearnedDays));
+            return new ObservableCollection<PlanMemoryLevelHistory>(results);
         }
 
         /// <summary>
         /// 获取某计划下的单词
         /// </summary>
         public List<WordLine> GetWordLines(List<WordLearnHistory> list) {
-            return null;
+            //每个单词一行
+            return list.GroupBy(o => o.WordName).Select(g => g.First()).Select(o => {
+                var word = WordBases.Where(x => x.WordName == o.WordName).FirstOrDefault();
+                return new WordLine {
+                    PlanIdentity = o.PlanIdentity,
+                    WordName = o.WordName,
+                    Translation = o.Translation,
+                    Uk = o.Uk,
+                    Usa = o.Usa,
+                    LeaningMode = word != null ? GetLearningMode(word.ELastErrorType) : ELearningMode.None,
+                    Status = EPlanLineStatus.NotLearn,
+                    ShowStatus = EPlanShowStatus.ShouldLearn
+                };
+            }).ToList();
         }
         #endregion
 
@@ -1380,6 +1589,11 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 清空不在学习范围内的永久单词项
         /// </summary>
         public void ClearOldEvaluationWordStatus() {
+            //不在任何进行中（未取消、未完成）计划里的单词
+            var planWords = PlanWordBaseXrefs.Where(o => o.Plan != null && o.Plan.Status != EPlanStatus.Cancel && o.Plan.Status != EPlanStatus.Finished)
+                .Select(o => o.WordBaseIdentity).ToList();
+            ForeverWords.Where(o => !planWords.Contains(o.WordBaseIdentity)).ToList().ForEach(o => UhDb.Delete(o));
+            Complete();
         }
 
 
@@ -1387,6 +1601,19 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 增加词库到永久词库中
         /// </summary>
         public void AddWordToForeverWord(string wordName, string wordBaseIdentity) {
+            if (CheckIsAlreadyHasWordInForeverWord(wordBaseIdentity))
+                return;
+
+            //移除过的重新启用
+            var foreverWord = ForeverWords.Where(o => o.WordBaseIdentity == wordBaseIdentity).FirstOrDefault();
+            if (foreverWord == null) {
+                foreverWord = new ForeverWord { WordBaseIdentity = wordBaseIdentity, WordName = wordName };
+                Add(foreverWord);
+            }
+
+            foreverWord.IsActive = true;
+            foreverWord.AddTime = DateTime.Now;
+            Complete();
         }
 
 
@@ -1394,7 +1621,7 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 检测永久词库中是否已经有指定的单词
         /// </summary>
         private bool CheckIsAlreadyHasWordInForeverWord(string wordBaseIdentity) {
-            return false;
+            return ForeverWords.Any(o => o.IsActive && o.WordBaseIdentity == wordBaseIdentity);
         }
 
         /// <summary>
@@ -1406,7 +1633,7 @@ namespace KingOfWordMemory.Business.UserHistory {
             // With none, an inactive placeholder built from the first WordBase is returned, so the
             // list is never empty. This needs at least one WordBase to exist.
             if (results.Count == 0) {
-                var foreverWord = new PlanTd();
+                var foreverWord = new ForeverWord();
                 foreverWord.IsActive = false;
                 foreverWord.WordBase = WordBases.FirstOrDefault();
                 foreverWord.ELastErrorType = ELastErrorType.Hard;
@@ -1422,6 +1649,8 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 从永久单词列表中移除
         /// </summary>
         public void RemoveWordFromForeverWord(string wordBaseIdentitty) {
+            ForeverWords.Where(o => o.WordBaseIdentity == wordBaseIdentitty).ToList().ForEach(o => o.IsActive = false);
+            Complete();
         }
         #endregion
         #endregion
