@@ -17,7 +17,7 @@ namespace KingOfWordMemory.Common.Core
         public const int WM_COPYDATA = 0x004A;
 
         [DllImport("user32.dll", EntryPoint = "SendMessage", CharSet = CharSet.Auto, SetLastError = true)]
-        public static extern IntPtr SendMessage(IntPtr hWnd, int Msg, IntPtr wParam, ref CopyDataStruct lParam);
+        public static extern IntPtr SendMessage(IntPtr hWnd, int Msg, IntPtr wParam, CopyDataStruct lParam);
 
         /// <summary>
         /// Returns IntPtr.Zero when nothing matches. A null argument matches any class or title.

@@ -109,7 +109,7 @@ namespace KingOfWordMemory.Common.Core
 
             // SendMessage returns only after the other instance's hook has run the action.
             // ShowWindow is repeated afterwards because the action may change the window state.
-            NativeMethod.SendMessage(handle, NativeMethod.WM_COPYDATA, IntPtr.Zero, ref cds);
+            NativeMethod.SendMessage(handle, NativeMethod.WM_COPYDATA, IntPtr.Zero, cds);
 
             //如果目标窗口最小化则放大
             NativeMethod.ShowWindow(handle, WS_SHOWNORMAL);
