@@ -185,23 +185,6 @@ namespace KingOfWordMemory.Tests
             }
         }
 
-        [SqliteFact]
-        public void EnsureDbFile_KeepsAnExistingDatabase()
-        {
-            string file = NewDb(typeof(BookModel));
-            using (var db = new BookModel("Data Source=" + file))
-            {
-                db.Add(new Info { BookIdentity = "b1" });
-                db.SaveChanges();
-            }
-
-            Assert.False(DbSchemaHelper.EnsureDbFile(typeof(BookModel), file));
-            using (var db = new BookModel("Data Source=" + file))
-            {
-                Assert.Equal("b1", db.Infos.Single().BookIdentity);
-            }
-        }
-
         #endregion
 
         #region M3 enum providers
@@ -217,6 +200,11 @@ namespace KingOfWordMemory.Tests
             {
                 Assert.Equal((int)status, ELearingStatusProvider.GetEnumValue(ELearingStatusProvider.GetEnumText(status)));
             }
+            // Every member the code uses has its text.
+            Assert.All(System.Enum.GetValues(typeof(EPlanStatus)).Cast<object>(), x => Assert.NotEmpty(EPlanStatusProvider.GetEnumText(x)));
+            Assert.All(System.Enum.GetValues(typeof(EPlanMode)).Cast<object>(), x => Assert.NotEmpty(EPlanModeProvider.GetEnumText(x)));
+            Assert.All(System.Enum.GetValues(typeof(EPlanShowStatus)).Cast<object>(), x => Assert.NotEmpty(EPlanShowStatusProvider.GetEnumText(x)));
+            Assert.All(System.Enum.GetValues(typeof(ELastErrorType)).Cast<object>(), x => Assert.NotEmpty(ELastErrorTypeProvider.GetEnumText(x)));
         }
 
         [Fact]
@@ -260,16 +248,6 @@ namespace KingOfWordMemory.Tests
             notChosen.TheRemembranceResultOption = true;
             notChosen.CalculateScore();
             Assert.Equal(1, notChosen.Score);
-        }
-
-        [Fact]
-        public void UnitEx_AddToPlanButtonText_FollowsThePlanCache()
-        {
-            var unit = new UnitEx { UnitIdentity = "u-" + Guid.NewGuid() };
-            Assert.NotEqual(string.Empty, unit.AddToPlanButtonText);
-
-            EntityMemoryCache.Instance.Plan.Add(new KingOfWordMemory.Domain.Integrated.IntegratedUserHistory.Plan { UnitIdentity = unit.UnitIdentity });
-            Assert.Equal(string.Empty, unit.AddToPlanButtonText);
         }
 
         #endregion

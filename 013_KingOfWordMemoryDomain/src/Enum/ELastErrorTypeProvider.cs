@@ -18,6 +18,8 @@ namespace KingOfWordMemory.Domain.Enum
             { ELastErrorType.ListenAudioLearning, "听音学习" },
             { ELastErrorType.LookWordLearning, "看词学习" },
             { ELastErrorType.LookTranslationLearning, "看释义学习" },
+            { ELastErrorType.Hard, "难词" },
+            { ELastErrorType.NotHard, "非难词" },
         };
 
         #region 扩展方法

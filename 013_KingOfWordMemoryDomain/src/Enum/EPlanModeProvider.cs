@@ -17,6 +17,8 @@ namespace KingOfWordMemory.Domain.Enum
         {
             { EPlanMode.Normal, "普通" },
             { EPlanMode.Important, "重要" },
+            { EPlanMode.EliteIntensiveReview, "开学计划" },
+            { EPlanMode.RiseToStartIntensiveReview, "升学冲刺" },
         };
 
         #region 扩展方法

@@ -19,6 +19,8 @@ namespace KingOfWordMemory.Domain.Enum
             { EPlanShowStatus.Important, "重要" },
             { EPlanShowStatus.Stoped, "已停止" },
             { EPlanShowStatus.Expired, "已过期" },
+            { EPlanShowStatus.ShouldLearn, "应当学习" },
+            { EPlanShowStatus.Finished, "已完成" },
         };
 
         #region 扩展方法

@@ -17,6 +17,9 @@ namespace KingOfWordMemory.Domain.Enum
         {
             { EPlanStatus.Running, "进行中" },
             { EPlanStatus.Stoped, "已停止" },
+            { EPlanStatus.NotStartYet, "未开始" },
+            { EPlanStatus.Cancel, "已取消" },
+            { EPlanStatus.Finished, "已完成" },
         };
 
         #region 扩展方法

@@ -113,8 +113,8 @@ namespace KingOfWordMemory.Domain.Enum
     }
 
     /// <summary>
-    /// Stoped and Expired have no match in EPlanMode, so a cast between the two enums holds only
-    /// for 1 and 2.
+    /// EPlanMode's 3 and 4 are other plans (EliteIntensiveReview, RiseToStartIntensiveReview), not
+    /// Stoped and Expired, so a cast between the two enums keeps its meaning only for 1 and 2.
     /// </summary>
     public enum EPlanShowStatus
     {
