@@ -105,9 +105,9 @@ namespace KingOfWordMemory.ImageSearcher
         public string Search_KeyWord
         {
             get { return _Search_KeyWord; }
-            // Newlines become spaces and carriage returns are dropped because the keyword is later
-            // used as a folder name. A null keyword throws here.
-            private set { _Search_KeyWord = value.Replace("\n", " ").Replace("\r", ""); }
+            // Newlines and carriage returns are dropped because the keyword is later used as a folder
+            // name, the one the image viewer looks in. A null keyword throws here.
+            private set { _Search_KeyWord = value.Replace("\n", "").Replace("\r", ""); }
         }
         public event Action<string> StatusChanged;
 

@@ -31,7 +31,7 @@ namespace KingOfWordMemory.Tests
                 var urls = new[] { server.Url("a.jpg"), server.Url("b.jpg") };
                 DownLoadImage(NewSearcher(dir, "apple\r\n", urls));
 
-                var wordDir = Path.Combine(dir, "apple ");
+                var wordDir = Path.Combine(dir, "apple");
                 Assert.Equal(2, Directory.GetFiles(wordDir).Length);
                 foreach (var url in urls)
                 {
