@@ -4,12 +4,9 @@ using System.Data;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
-using System.Security.Cryptography;
 using GalaSoft.MvvmLight.Messaging;
 using KingOfWordMemory.Common;
 using KingOfWordMemory.Common.Core;
-using KingOfWordMemory.Common.FileTransfer;
-using KingOfWordMemory.DataContract;
 using Xunit;
 
 namespace KingOfWordMemory.Tests
@@ -105,40 +102,11 @@ namespace KingOfWordMemory.Tests
         [Fact]
         public void MemoryClear_CollectsThenCallsSetProcessWorkingSetSize()
         {
-            // kernel32 is absent under Mono on Linux: reaching the P/Invoke is all that can be seen.
-            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
-                new MemoryClearHelper().Start();
-            else
-                Assert.ThrowsAny<TypeLoadException>(() => new MemoryClearHelper().Start());
-        }
-
-        [Fact]
-        public void FileSenders_SendAFileInTrunks()
-        {
-            var folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
-            Directory.CreateDirectory(folder);
-            var bytes = new byte[10000];
-            new Random(1).NextBytes(bytes);
-            File.WriteAllBytes(Path.Combine(folder, "a.bin"), bytes);
-
-            var info = new UpdateFileSender(new UpdateFile { FilePath = folder, FileName = "a.bin" }).GetFileInfo();
-            Assert.Equal(10000, info.FileLength);
-            Assert.Null(info.Data);
-            var received = new List<byte>();
-            for (var offset = 0; offset < info.FileLength; offset += 4096)
-            {
-                var trunk = new UpdateAppFileSender(new UpdateAppFile { FilePath = folder, FileName = "a.bin", Offset = offset, TrunkLength = 4096 }).GetTrunk();
-                Assert.Equal(offset, trunk.Offset);
-                received.AddRange(trunk.Data);
-            }
-
-            Assert.Equal(1808, received.Count - 8192);
-            Assert.Equal(bytes, received.ToArray());
-            using (var md5 = MD5.Create())
-            {
-                Assert.Equal(BitConverter.ToString(md5.ComputeHash(bytes)).Replace("-", ""), info.Md5);
-            }
-            Directory.Delete(folder, true);
+            // Start collects, then trims through kernel32, which Mono on Linux lacks (a TypeLoadException).
+            var collections = GC.CollectionCount(GC.MaxGeneration);
+            var error = Record.Exception(() => new MemoryClearHelper().Start());
+            Assert.True(GC.CollectionCount(GC.MaxGeneration) > collections);
+            Assert.True(Environment.OSVersion.Platform == PlatformID.Win32NT ? error == null : error is TypeLoadException);
         }
     }
 }

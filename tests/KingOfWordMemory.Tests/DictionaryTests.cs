@@ -42,7 +42,7 @@ namespace KingOfWordMemory.Tests
             DbSchemaHelper.EnsureDbFile(typeof(DictionaryModel), config.DictionaryDataFilePath);
             var builder = new EntityConnectionStringBuilder
             {
-                Metadata = "res://*/KingOfWordMemory.Domain.Dictionary.DictionaryModel.csdl|res://*/KingOfWordMemory.Domain.Dictionary.DictionaryModel.ssdl|res://*/KingOfWordMemory.Domain.Dictionary.DictionaryModel.msl",
+                Metadata = "res://KingOfWordMemory.Domain/KingOfWordMemory.Domain.Dictionary.DictionaryModel.csdl|res://KingOfWordMemory.Domain/KingOfWordMemory.Domain.Dictionary.DictionaryModel.ssdl|res://KingOfWordMemory.Domain/KingOfWordMemory.Domain.Dictionary.DictionaryModel.msl",
                 Provider = SQLiteDbConfiguration.ProviderInvariantName,
                 ProviderConnectionString = "Data Source=" + config.DictionaryDataFilePath
             };

@@ -22,12 +22,21 @@ namespace KingOfWordMemory.Tests
         public IntegratedTests(LoginServiceFixture fixture)
         {
             string template = Path.Combine(fixture.DataFolder, "IntegratedUserHistory", "{0}.db");
-            fixture.Store.Change(d => d.AppConfig.IntegratedUserHistoryDataFilePathTemplate = template);
-            fixture.PointClientAtStandIn();
-            typeof(AppIntegratedConfigManager).GetField("_Instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            string original = fixture.Store.Load().AppConfig.IntegratedUserHistoryDataFilePathTemplate;
+            try
+            {
+                fixture.Store.Change(d => d.AppConfig.IntegratedUserHistoryDataFilePathTemplate = template);
+                fixture.PointClientAtStandIn();
+                typeof(AppIntegratedConfigManager).GetField("_Instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
 
-            _bookBiz = new BizContext().IuhBC.BookBiz;
-            _bookBiz.SetDb("test" + System.Guid.NewGuid().ToString("N"));
+                _bookBiz = new BizContext().IuhBC.BookBiz;
+                _bookBiz.SetDb("test" + System.Guid.NewGuid().ToString("N"));
+            }
+            finally
+            {
+                // The client has taken the template (SetDb); the shared data gets its own back.
+                fixture.Store.Change(d => d.AppConfig.IntegratedUserHistoryDataFilePathTemplate = original);
+            }
         }
 
         [SqliteFact]
