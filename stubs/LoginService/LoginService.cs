@@ -1,8 +1,8 @@
 // Stand-in for the login service (ILoginService at http://127.0.0.3:8733/ApiProviderService and the
 // other coded addresses), which cannot be had: a small WCF server on 127.0.0.1 that does the work
 // on its own data file (LoginServiceData.json). It is a sign-in and billing service: sign-in accepts
-// the users in the data; every purchase, recharge and exchange answers unpaid. Only an edit of the
-// data file (by hand or by a test's own call) marks a user paid or gives a book. Operations that no
+// the users in the data; every purchase, recharge and exchange answers unpaid. Only a test's own call
+// (LoginServiceStore.Change in the tests) sets a user paid or gives a book. Operations that no
 // job of the client needs throw NotSupportedException.
 using System;
 using System.Collections.Generic;
