@@ -68,7 +68,8 @@ namespace KingOfWordMemory.Tests
             Assert.Equal("Unit 1 2U", biz.GetUnitInfo(1));
             Assert.Equal(Convert.FromBase64String("iVBORw0KGgpjb3Zlcg=="), biz.GetBookImageBytes());
             Assert.Equal(new[] { "apple", "banana" }, biz.GetFreeTrySeeWords().Select(w => w.WordName));
-            Assert.True(biz.CheckFlashCanAccess("apple"));
+            // Trial words are not a bought full-version book: flash stays closed.
+            Assert.False(biz.CheckFlashCanAccess("apple"));
             Assert.True(biz.CheckWordExistBookByWordNameAndBookIdentity("banana", "BOOK-0001"));
             Assert.False(biz.CheckWordExistBookByWordNameAndBookIdentity("cat", "BOOK-0001"));
             Assert.False(biz.CheckWordExistBookByWordNameAndBookIdentity("cat", "BOOK-0002"));

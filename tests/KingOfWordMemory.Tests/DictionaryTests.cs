@@ -11,6 +11,7 @@ using KingOfWordMemory.DataContract;
 using KingOfWordMemory.Domain.Core;
 using KingOfWordMemory.Domain.Dictionary;
 using KingOfWordMemory.Domain.Entity;
+using KingOfWordMemory.Domain.UserHistory;
 using Xunit;
 using DictionaryBook = KingOfWordMemory.Domain.Dictionary.Book;
 
@@ -38,6 +39,7 @@ namespace KingOfWordMemory.Tests
             config.AudioFolderPathTemplate = Path.Combine(_folder, "Audio", "{0}");
             config.CustomAudioFolderPathTemplate = Path.Combine(_folder, "CustomAudio", "{0}");
             config.UserHistoryFolderPath = Path.Combine(_folder, "UserHistory");
+            config.UserHistoryDataFilePathTemplate = Path.Combine(_folder, "UserHistory", "{0}.db");
 
             DbSchemaHelper.EnsureDbFile(typeof(DictionaryModel), config.DictionaryDataFilePath);
             var builder = new EntityConnectionStringBuilder
@@ -162,6 +164,15 @@ namespace KingOfWordMemory.Tests
             List<string> options = _biz.GenerateWordTranslationOptions("pear").Select(o => o.Text).ToList();
             Assert.NotEmpty(options);
             Assert.Subset(new HashSet<string> { "apple", "banana", "cat" }, new HashSet<string>(options));
+            // The largest memory-log id moves the options on by one word.
+            string file = AppConfigManager.Instance.AppConfig.DictionaryDataFilePath;
+            using (var db = new DictionaryModel(_biz.GetSQLiteEntityConnectionString(typeof(DictionaryModel).FullName, file, null)))
+            {
+                db.MemoryLogs.Add(new MemoryLog { MemoryLogId = 1, WordKeyGuid = "k1" });
+                db.SaveChanges();
+            }
+
+            Assert.NotEqual(options, _biz.GenerateWordTranslationOptions("pear").Select(o => o.Text).ToList());
 
             // Lookup is exact: "Apple" is not "apple".
             var error = Assert.Throws<MQuestException>(() => _biz.GetWord("Apple"));
@@ -194,11 +205,24 @@ namespace KingOfWordMemory.Tests
         }
 
         [SqliteFact]
-        public void RecentlyUsedWords_ComeNewestFirstFromTheHistory()
+        public void RecentlyUsedWords_ComeNewestFirstFromTheUsersHistory()
         {
-            Directory.CreateDirectory(UserSettings.UserFolder);
-            File.WriteAllLines(Path.Combine(UserSettings.UserFolder, "History.txt"), new[] { "cat", "apple", "pear" });
+            string file = string.Format(AppConfigManager.Instance.AppConfig.UserHistoryDataFilePathTemplate, AppConfigManager.Instance.UserInfo.Username);
+            DbSchemaHelper.EnsureDbFile(typeof(UserHistoryModel), file);
+            using (var db = new UserHistoryModel(_biz.GetSQLiteEntityConnectionString(typeof(UserHistoryModel).FullName, file, null)))
+            {
+                db.Add(new Plan { PlanIdentity = "p1" });
+                string[] names = { "cat", "apple", "pear" };
+                for (int i = 0; i < names.Length; i++)
+                {
+                    db.Add(new WordBase { WordBaseIdentity = "w" + i, WordName = names[i] });
+                    db.Add(new PlanWordBaseXref { PlanWordBaseXrefIdentity = "x" + i, PlanIdentity = "p1", WordBaseIdentity = "w" + i, AddTime = DateTime.Today.AddMinutes(i) });
+                }
 
+                db.SaveChanges();
+            }
+
+            // pear is not in the dictionary.
             Assert.Equal(new[] { "apple", "cat" }, _biz.GetRecentlyUsedWords().Select(w => w.WordName));
         }
     }

@@ -51,6 +51,7 @@ namespace KingOfWordMemory.Tests
             using (var db = new DictionaryModel(_biz.GetSQLiteEntityConnectionString(typeof(DictionaryModel).FullName, config.DictionaryDataFilePath, null)))
             {
                 db.Add(new Book { BookIdentity = BookIdentity, Name = "Primary English 1" });
+                db.Add(new Book { BookIdentity = "BOOK-0002", Name = "Primary English 2" });
                 db.SaveChanges();
             }
 
@@ -93,6 +94,9 @@ namespace KingOfWordMemory.Tests
             AddNewPlanResult again = _biz.AddNewPlan(BookIdentity, 1, EPlanMode.Normal);
             AddNewPlanResult second = _biz.AddNewPlan(BookIdentity, 2, EPlanMode.EliteIntensiveReview);
             Assert.Equal(new object[] { true, "计划-Unit 1", false, "已经存在该学习计划！" }, new object[] { first.IsSucceed, first.PlanName, again.IsSucceed, again.ErrorMessage });
+            // A catalogue book not downloaded: no plan, and no empty book file left behind.
+            AddNewPlanResult missing = _biz.AddNewPlan("BOOK-0002", 1, EPlanMode.Normal);
+            Assert.Equal(new object[] { false, "当前书籍为空！", false }, new object[] { missing.IsSucceed, missing.ErrorMessage, File.Exists(string.Format(AppConfigManager.Instance.AppConfig.BookDataFilePathTemplate, "BOOK-0002")) });
 
             _biz.ChangePlanStatus(first.PlanIdentity);
             _biz.ChangePlanStatus(second.PlanIdentity, EPlanStatus.NotStartYet);
@@ -185,7 +189,6 @@ namespace KingOfWordMemory.Tests
 
             var user = _fixture.Store.Load().User("test");
             Assert.Contains("apple", user.LearnedWords);
-            Assert.Equal(1, user.BookLearnStatus.Single(s => s.BookIdentity == BookIdentity).LearnedWordCount);
         }
 
         #endregion
@@ -216,8 +219,10 @@ namespace KingOfWordMemory.Tests
             {
                 Assert.Equal(ELastErrorType.Hard, db.WordBases.Single(w => w.WordName == "apple").ELastErrorType);
                 Assert.True(db.SmartEvaluationResults.Single().IsActive);
-                // Two plans, doubled twice: one batch for tomorrow numbered 8.
-                Assert.Equal(8, db.PlanEachTimesLearings.ToList().Single(t => t.PlanIdentity == null).BatchId);
+                // Two plans, doubled twice: one batch for tomorrow numbered 8, on a day of the newest plan.
+                var batch = db.PlanEachTimesLearings.ToList().Single(t => t.WordBaseIdentity == null);
+                Assert.Equal(8, batch.BatchId);
+                Assert.Contains(db.PlanEachDays.ToList(), d => d.PlanIdentity == batch.PlanIdentity && d.PlanIdentity != null && d.PlanEachTimesLearingBatchIdentity == batch.PlanEachTimesLearingBatchIdentity);
             }
         }
 

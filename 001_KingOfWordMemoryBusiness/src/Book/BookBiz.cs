@@ -355,20 +355,8 @@ namespace KingOfWordMemory.Business.Book
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal bool CheckFlashCanAccess(string wordName)
         {
-            // 已购买或免费使用的词书中的单词可以访问，其余只有免费体验的单词可以访问
-            IEnumerable<string> bookIdentitys = (UserInfo.UserBoughtBooks ?? new List<UserBoughtBook>()).Select(x => x.BookIdentity)
-                .Concat((UserInfo.UserFreeUseBooks ?? new List<UserFreeUseBook>()).Select(x => x.BookIdentity));
-            string bookIdentity = BookIdentity;
-            bool canAccess = bookIdentitys.Any(x => CheckWordExistBookByWordNameAndBookIdentity(wordName, x))
-                || GetFreeTrySeeWords().Any(x => x.WordName == wordName);
-
-            // 恢复调用前选定的词书
-            if (bookIdentity != null)
-            {
-                SetDb(bookIdentity);
-            }
-
-            return canAccess;
+            // 与 DictionaryBiz.CheckFlashCanAccess 同一规则：单词在用户已购的完整版（非基础版）词书中
+            return BizIoc.GetInstance<Dictionary.DictionaryBiz>().CheckFlashCanAccess(wordName);
         }
 
         /// <summary>
@@ -460,11 +448,8 @@ namespace KingOfWordMemory.Business.Book
             string bookIdentity = BookIdentity;
             (UserInfo.TasteBooks ?? new List<TasteBook>()).ForEach(handler.HandleTasteBook);
 
-            // 恢复调用前选定的词书
-            if (bookIdentity != null)
-            {
-                SetDb(bookIdentity);
-            }
+            // 恢复调用前选定的词书；调用前没有选定时 SetDb(null) 找不到词书库，回到没有选定
+            SetDb(bookIdentity);
 
             return handler.Words;
         }

@@ -1,13 +1,17 @@
 using System;
 using System.Collections.Generic;
+using System.Data.SQLite;
 using System.IO;
 using System.Linq;
+using KingOfWordMemory.Business;
+using KingOfWordMemory.Business.Core;
+using KingOfWordMemory.Business.UserHistory;
 
 namespace KingOfWordMemory.Core
 {
     /// <summary>
-    /// 用户文件夹（UserSettings.UserFolder）中的文件：查词历史 History.txt（每行一个词，最新的在最后）、
-    /// 记忆日志 MemoryLog.txt（每行一个数）、例句说明 Sample.txt
+    /// 用户的文件：学习历史库中最近用过的单词（UserHistoryBiz）、词典库中的记忆日志（MemoryLog 表）、
+    /// 用户文件夹（UserSettings.UserFolder）中的例句说明 Sample.txt
     /// </summary>
     public static class UserFileManager
     {
@@ -17,36 +21,31 @@ namespace KingOfWordMemory.Core
         }
 
         /// <summary>
-        /// 查词历史：(行号, 单词)，按查询的先后
+        /// 登录用户的学习历史中最近被使用的单词（UserHistoryBiz.GetRecentlyUsedWords）：(序号, 单词)，最近的在最后
         /// </summary>
         public static List<KeyValuePair<int, string>> UserHistory
         {
             get
             {
-                string file = GetFile("History.txt");
-                if (!File.Exists(file))
-                {
-                    return new List<KeyValuePair<int, string>>();
-                }
-
-                return File.ReadAllLines(file).Select((x, i) => new KeyValuePair<int, string>(i, x.Trim()))
-                    .Where(x => x.Value.Length > 0).ToList();
+                UserHistoryBiz userHistoryBiz = BizIoc.GetInstance<UserHistoryBiz>();
+                userHistoryBiz.SetDb(AppConfigManager.Instance.UserInfo.Username);
+                List<string> words = userHistoryBiz.GetRecentlyUsedWords(int.MaxValue);
+                words.Reverse();
+                return words.Select((x, i) => new KeyValuePair<int, string>(i, x)).ToList();
             }
         }
 
         /// <summary>
-        /// 记忆日志中最大的数；没有日志时为 0
+        /// 记忆日志（词典库的 MemoryLog 表）中最大的编号；没有日志时为 0
         /// </summary>
         public static long GetMemoryLogInMax()
         {
-            string file = GetFile("MemoryLog.txt");
-            if (!File.Exists(file))
+            using (var connection = new SQLiteConnection(SystemWordDB.GetConnString()))
+            using (var command = new SQLiteCommand("SELECT IFNULL(MAX(MemoryLogId), 0) FROM MemoryLog", connection))
             {
-                return 0;
+                connection.Open();
+                return (long)command.ExecuteScalar();
             }
-
-            long value;
-            return File.ReadAllLines(file).Select(x => long.TryParse(x.Trim(), out value) ? value : 0).DefaultIfEmpty(0).Max();
         }
 
         /// <summary>

@@ -583,8 +583,8 @@ namespace KingOfWordMemory.Business.Dictionary
             // The index is the word's hash with the sign bit cleared plus the largest memory-log
             // value, modulo sum, so it lies in 0..sum-1 and stays the same for the same word until
             // that maximum changes. Example: a hash part of 17 and a log maximum of 5 with sum 10
-            // gives (17 + 5) % 10 = 2. The sum is taken in long so it cannot overflow. A sum of zero
-            // throws DivideByZeroException.
+            // gives (17 + 5) % 10 = 2. The sum is taken in long so it cannot overflow. A dictionary
+            // without words gives no options, so the index is never taken modulo zero.
             var r = DictionarySqliteHelper.GenerateWordTranslationOptions((min, max, sum) => (int)(
                     ((wordName.GetHashCode() & 0x7fffffff) + UserFileManager.GetMemoryLogInMax()) % sum)
             );

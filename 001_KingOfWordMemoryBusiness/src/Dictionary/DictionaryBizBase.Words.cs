@@ -10,6 +10,7 @@ using KingOfWordMemory.Domain.Book;
 using KingOfWordMemory.Domain.Dictionary;
 using KingOfWordMemory.Domain.Entity;
 using DictionaryBook = KingOfWordMemory.Domain.Dictionary.Book;
+using BookBiz = KingOfWordMemory.Business.Book.BookBiz;
 
 namespace KingOfWordMemory.Business.Dictionary
 {
@@ -118,29 +119,14 @@ namespace KingOfWordMemory.Business.Dictionary
         }
 
         /// <summary>
-        /// 单词是否在用户已购的某本词书中（只看 match 成立的词书），词书的单词取自本机的词书数据库
+        /// 单词是否在用户已购的某本词书中（只看 match 成立的词书），词书的单词取自本机的词书数据库（BookBiz）
         /// </summary>
         protected bool IsWordInBoughtBook(string wordName, Func<DictionaryBook, bool> match)
         {
             List<string> bought = GlobalContext.Session.User.BoughtBookGuidCollection;
-            foreach (DictionaryBook book in efContainer.BookSet.Where(x => bought.Contains(x.BookIdentity) && match(x)))
-            {
-                string file = string.Format(AppConfig.BookDataFilePathTemplate, book.BookIdentity);
-                if (!File.Exists(file))
-                {
-                    continue;
-                }
-
-                using (BookModel bookDb = new BookModel("data source=" + file))
-                {
-                    if (bookDb.UnitWords.Any(x => x.WordName == wordName))
-                    {
-                        return true;
-                    }
-                }
-            }
-
-            return false;
+            BookBiz bookBiz = BizIoc.GetInstance<BookBiz>();
+            return efContainer.BookSet.Where(x => bought.Contains(x.BookIdentity) && match(x))
+                .Any(x => bookBiz.CheckWordExistBookByWordNameAndBookIdentity(wordName, x.BookIdentity));
         }
     }
 

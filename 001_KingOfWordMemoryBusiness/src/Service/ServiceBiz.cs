@@ -70,9 +70,11 @@ namespace KingOfWordMemory.Business.Service
         /// <param name="unitId"></param>
         public void DownloadUnitResource(string bookIdentitiy, int unitId)
         {
-            // 单元的单词取自本地的词书数据库，单词的发音、动画地址取自本地词典
+            // 单元的单词取自本地的词书数据库（未下载时没有可下载的），单词的发音、动画地址取自本地词典
             List<string> wordNames;
-            using (BookModel bookDb = new BookModel(WordDBInfo.GetConnString(string.Format(AppConfig.BookDataFilePathTemplate, bookIdentitiy))))
+            string bookFile = string.Format(AppConfig.BookDataFilePathTemplate, bookIdentitiy);
+            if (!System.IO.File.Exists(bookFile)) return;
+            using (BookModel bookDb = new BookModel(WordDBInfo.GetConnString(bookFile)))
             {
                 wordNames = bookDb.UnitWords.Where(e => e.UnitId == unitId).OrderBy(e => e.OrderNumber).Select(e => e.WordName).ToList();
             }

@@ -4,24 +4,23 @@ using System.Data.Entity;
 namespace KingOfWordMemory.Business.UserHistory
 {
     /// <summary>
-    /// 一次用户历史数据操作的范围：Complete 提交当前用户历史库（UserHistoryBizBase.SetDb 所设）中的改动
+    /// 一次用户历史数据操作的范围：Complete 提交构造时给的用户历史库（UserHistoryBizBase.UhDb）中的改动
     /// </summary>
     public class DaoRunner : IDisposable
     {
-        /// <summary>
-        /// 当前用户的历史库
-        /// </summary>
-        internal static DbContext CurrentDb { get; set; }
-
         private readonly DbContext _Db;
 
         public DaoRunner()
         {
-            _Db = CurrentDb;
+        }
+
+        public DaoRunner(DbContext db)
+        {
+            _Db = db;
         }
 
         /// <summary>
-        /// 提交
+        /// 提交（没有给库时没有可提交的）
         /// </summary>
         public void Complete()
         {

@@ -232,11 +232,12 @@ namespace KingOfWordMemory.Business.UserHistory
         }
 
         /// <summary>
-        /// 书目中的书，并选它为当前的书（GetUnit 在它的单元中查找）；不在书目中时为 null
+        /// 书目中的书，并选它为当前的书（GetUnit 在它的单元中查找）；不在书目中或词书库未下载时为 null
         /// </summary>
         private BookItem GetCurrentBook(string bookIdentity)
         {
             _CurrentBookIdentity = bookIdentity;
+            if (!System.IO.File.Exists(string.Format(AppConfig.BookDataFilePathTemplate, bookIdentity))) return null;
             return GetBookItemList().FirstOrDefault(o => o.Identity == bookIdentity);
         }
 

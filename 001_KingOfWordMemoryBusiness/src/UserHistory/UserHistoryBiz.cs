@@ -638,16 +638,6 @@ namespace KingOfWordMemory.Business.UserHistory {
                         plan.LastStudyTime = lastDateTime.Value;
                 }
                 Complete();
-
-                //2.每本书学过的单词数报给服务器
-                var books = learned.GroupBy(o => o.Plan.BookIdentity).Select(g => new UpdateBookLearnStatus {
-                    BookIdentity = g.Key,
-                    LearnedWordCount = g.Select(o => o.WordBaseIdentity).Distinct().Count()
-                }).ToList();
-                GetLoginServiceClient().Using(client => {
-                    client.UpdateBookLearnStatus(new UpdateBookLearnStatusParameter { UserId = AppConfigManager.Instance.UserId, UpdateBookLearnStatus = books });
-                    client.AutoClose();
-                });
             }
         }
 
@@ -744,6 +734,8 @@ namespace KingOfWordMemory.Business.UserHistory {
                     item.WordBase = wordBase;
                     item.IsActive = true;
                     item.AddTime = DateTime.Now;
+                    //尚未修正，UpdateSmartEvaluationResult 修正后为成功
+                    item.Status = (long)ESmartEvaluationResultStatus.Error;
 
                     AddOrUpdate(item);
                     Complete();
@@ -824,7 +816,7 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// </summary>
         public void GenerateTryPlans() {
             using (new DaoRunner()) {
-                using (var df = new DaoRunner()) {
+                using (var df = new DaoRunner(UhDb)) {
                     //生成新的学习数据
                     var from = DateTime.Now.AddDays(1);
                     // Takes the 100 newest plans and then doubles the list twice, so 100 entries
@@ -849,6 +841,8 @@ namespace KingOfWordMemory.Business.UserHistory {
                         if (fromPlanDay == null) {
                             fromPlanDay = new PlanEachDay {
                                 Identity = Guid.NewGuid().ToString(),
+                                PlanIdentity = fromLine.Identity,
+                                PlanEachTimesLearingBatchIdentity = batchIdentity,
                                 Year = @from.Year,
                                 Month = from.Month,
                                 Day = from.Day,
@@ -867,6 +861,8 @@ namespace KingOfWordMemory.Business.UserHistory {
                         if (fromPlanBatch == null) {
                             fromPlanBatch = new PlanEachTimesLearing {
                                 Identity = batchIdentity,
+                                PlanIdentity = fromLine.Identity,
+                                PlanEachDayBatchIdentity = batchIdentity,
                                 PlanEachDayIdentity = fromPlanDay.Identity,
                                 BatchId = 1,
                                 AddTime = DateTime.Now
@@ -1085,7 +1081,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                                   MemoryValue = w.MemoryValue,
                                   LearnTime = w.LearnTime,
                                   LastDateTime = w.LastDateTime
-                              }).ToList().Where(w => w.PlanBackUpIdentity == null || w.PlanBackUpIdentity != selectedPlan.PlanItem.PlanBackUpIdentity)
+                              }).ToList().Where(w => (w.PlanBackUpIdentity == selectedPlan.PlanItem.PlanBackUpIdentity && selectedPlan.PlanItem.PlanMode == EPlanMode.RiseToStartIntensiveReview) == false)
                                   .ToList();
 
             // Groups are keyed only by day number, so equal day numbers from different months

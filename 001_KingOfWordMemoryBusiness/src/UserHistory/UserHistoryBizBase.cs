@@ -71,7 +71,6 @@ namespace KingOfWordMemory.Business.UserHistory
             _LoadedSets.Clear();
             _UhDb = new UserHistoryModel(GetSQLiteEntityConnectionString(typeof(UserHistoryModel).FullName, _UhDbFilePath, GetConnPassword(_UhDbFilePath)));
             _UhSqliteHelper = new SqliteHelper("Data Source=" + _UhDbFilePath);
-            DaoRunner.CurrentDb = _UhDb;
         }
 
         /// <summary>

@@ -26,6 +26,7 @@ namespace KingOfWordMemory.Business.Application
         public override void RefreshDb()
         {
             string connString = AppDbLayerUtils.GetConnectionString_ApplicationModel();
+            if (_AppDb != null) _AppDb.Dispose();
             _AppDb = new ApplicationModel(connString);
         }
 

@@ -30,7 +30,7 @@ namespace KingOfWordMemory.Business.Core
         /// 连接串带 Password= 即打不开，所以为 false：数据库以明文存放，连接串不带密码，ChangeDbPassword 不改密码；
         /// 密码仍按规则算出（GetPassword、GetConnPassword）。换用能加密的 SQLite 时设为 true。
         /// </summary>
-        public static readonly bool UseDbPassword = false;
+        internal static readonly bool UseDbPassword = false;
 
         public BizBase()
         {
