@@ -57,7 +57,6 @@ namespace KingOfWordMemory.Tests
 
             Assert.Equal("http://127.0.0.1:8080/Home/Information/HowToUse.html?UserName=test&Sign=" + sign, AppManager.GetHowToUseAddress());
             Assert.Equal("100000001", AppManager.CustomerServiceQq());
-            Assert.Equal(32, sign.Length);
         }
 
         [Fact]

@@ -542,11 +542,7 @@ namespace KingOfWordMemory.Business.Book
                 return null;
             }
 
-            string file = AppConfig.DictionaryDataFilePath;
-            using (DictionaryModel db = new DictionaryModel(GetSQLiteEntityConnectionString(typeof(DictionaryModel).FullName, file, GetConnPassword(file))))
-            {
-                return db.Books.FirstOrDefault(x => x.BookIdentity == plan.BookIdentity);
-            }
+            return BizIoc.GetInstance<Dictionary.DictionaryBiz>().GetBook(plan.BookIdentity);
         }
 
         /// <summary>

@@ -2,7 +2,6 @@ using KingOfWordMemory.Business.Core;
 using KingOfWordMemory.Common.Core;
 using KingOfWordMemory.Domain.Book;
 using KingOfWordMemory.Domain.Core;
-using System.Data.SQLite;
 using System.IO;
 using System.Runtime.CompilerServices;
 
@@ -111,7 +110,7 @@ namespace KingOfWordMemory.Business.Book
         private void OpenDb(string file)
         {
             CloseDb();
-            string connectionString = new SQLiteConnectionStringBuilder { DataSource = file }.ConnectionString;
+            string connectionString = WordDBInfo.GetConnString(file);
             _BookDb = new BookModel(connectionString);
             _BookSqliteHelper = new SqliteHelper(connectionString);
         }

@@ -6,7 +6,6 @@ using LoginServiceClient = KingOfWordMemory.Business.LoginServiceReference.Login
 using KingOfWordMemory.Common;
 using KingOfWordMemory.Core;
 using KingOfWordMemory.DataContract;
-using KingOfWordMemory.Domain.Book;
 using KingOfWordMemory.Domain.Dictionary;
 using KingOfWordMemory.Domain.Entity;
 using DictionaryBook = KingOfWordMemory.Domain.Dictionary.Book;

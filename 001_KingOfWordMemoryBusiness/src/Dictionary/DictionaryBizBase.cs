@@ -95,7 +95,7 @@ namespace KingOfWordMemory.Business.Dictionary
             }
 
             _DictionaryDb = new DictionaryModel(GetSQLiteEntityConnectionString(typeof(DictionaryModel).FullName, file, GetConnPassword(file)));
-            _DictionarySqliteHelper = new SqliteHelper("data source=" + file);
+            _DictionarySqliteHelper = new SqliteHelper(SystemWordDB.GetConnString());
             _efContainer = new DictionaryEfContainer(_DictionaryDb);
         }
 

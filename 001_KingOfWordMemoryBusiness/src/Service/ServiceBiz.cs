@@ -19,7 +19,6 @@ using KingOfWordMemory.Domain.UserHistory;
 using KingOfWordMemory.Business.UserHistory;
 using KingOfWordMemory.Business.Core;
 using KingOfWordMemory.Business.LoginServiceReference;
-using KingOfWordMemory.Domain.Book;
 using Word = KingOfWordMemory.Domain.Dictionary.Word;
 
 namespace KingOfWordMemory.Business.Service
@@ -71,13 +70,9 @@ namespace KingOfWordMemory.Business.Service
         public void DownloadUnitResource(string bookIdentitiy, int unitId)
         {
             // 单元的单词取自本地的词书数据库（未下载时没有可下载的），单词的发音、动画地址取自本地词典
-            List<string> wordNames;
-            string bookFile = string.Format(AppConfig.BookDataFilePathTemplate, bookIdentitiy);
-            if (!System.IO.File.Exists(bookFile)) return;
-            using (BookModel bookDb = new BookModel(WordDBInfo.GetConnString(bookFile)))
-            {
-                wordNames = bookDb.UnitWords.Where(e => e.UnitId == unitId).OrderBy(e => e.OrderNumber).Select(e => e.WordName).ToList();
-            }
+            Book.BookBiz bookBiz = BizIoc.GetInstance<Book.BookBiz>();
+            if (!bookBiz.SetDb(bookIdentitiy)) return;
+            List<string> wordNames = bookBiz.GetUnitWords(unitId).Select(e => e.WordName).ToList();
 
             List<Word> words;
             string dictionaryFile = AppConfig.DictionaryDataFilePath;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
-using KingOfWordMemory.Domain.Core;
+using KingOfWordMemory.Business.Core;
 using KingOfWordMemory.Domain.Dictionary;
 using KingOfWordMemory.Domain.Entity;
 using KingOfWordMemory.Domain.Enum;
@@ -247,7 +247,7 @@ namespace KingOfWordMemory.Business.UserHistory
         private DaoResult<UnitItem> GetUnit(long unitId)
         {
             string file = string.Format(AppConfig.BookDataFilePathTemplate, _CurrentBookIdentity);
-            using (var db = new BookModel("Data Source=" + file))
+            using (var db = new BookModel(WordDBInfo.GetConnString(file)))
             {
                 return new DaoResult<UnitItem>(db.Units.Where(o => o.UnitId == unitId)
                     .Select(o => new UnitItem { UnitId = o.UnitId, UnitIdentity = o.UnitIdentity, UnitName = o.Name, WordCount = o.WordCount })

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using KingOfWordMemory.Business;
+using KingOfWordMemory.Business.Core;
 using KingOfWordMemory.Domain.Core;
 using KingOfWordMemory.Domain.UserHistory;
 using KingOfWordMemory.Common.Core;
@@ -70,7 +71,7 @@ namespace KingOfWordMemory.Business.UserHistory
 
             _LoadedSets.Clear();
             _UhDb = new UserHistoryModel(GetSQLiteEntityConnectionString(typeof(UserHistoryModel).FullName, _UhDbFilePath, GetConnPassword(_UhDbFilePath)));
-            _UhSqliteHelper = new SqliteHelper("Data Source=" + _UhDbFilePath);
+            _UhSqliteHelper = new SqliteHelper(WordDBInfo.GetConnString(_UhDbFilePath));
         }
 
         /// <summary>

@@ -1,5 +1,5 @@
-using System.Data.SQLite;
 using System.Runtime.CompilerServices;
+using KingOfWordMemory.Business.Core;
 using KingOfWordMemory.Common.Core;
 using KingOfWordMemory.Core;
 using KingOfWordMemory.DataContract;
@@ -68,7 +68,7 @@ namespace KingOfWordMemory.Business.UserHistory
         {
             string file = string.Format(AppIntegratedConfig.IntegratedUserHistoryDataFilePathTemplate, username);
             DbSchemaHelper.EnsureDbFile(typeof(IntegratedUserHistoryEntities), file);
-            string connectionString = new SQLiteConnectionStringBuilder { DataSource = file }.ConnectionString;
+            string connectionString = WordDBInfo.GetConnString(file);
 
             if (_IUhDb != null)
             {
