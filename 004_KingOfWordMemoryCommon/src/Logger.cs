@@ -1,6 +1,5 @@
 namespace KingOfWordMemory.Common
 {
-    using System;
     using KingOfWordMemory.Common.Core;
 
     /// <summary>
@@ -47,20 +46,13 @@ namespace KingOfWordMemory.Common
     }
 
     /// <summary>
-    /// 日志事件：记下日志，并通知订阅者（界面据 showToUser 把 messageKey 所指的消息显示给用户）
+    /// 日志事件：记下日志（messageKey 为消息的键）
     /// </summary>
     public class EventLogger
     {
-        public event Action<LogType, string, bool> Logged;
-
         public void DoLog(LogType type, string messageKey, bool showToUser)
         {
             LogHelper.AddLog("[" + type + "] " + messageKey);
-            Action<LogType, string, bool> logged = Logged;
-            if (logged != null)
-            {
-                logged(type, messageKey, showToUser);
-            }
         }
     }
 }

@@ -17,8 +17,6 @@ namespace KingOfWordMemory.DataContract
     /// </summary>
     public partial class UserBoughtWord
     {
-        /// <summary>PassFlag：正常</summary>
-        public const int PassFlagNormal = 0;
         /// <summary>PassFlag：尚未通过验证</summary>
         public const int PassFlagCaptcha = 1;
         /// <summary>PassFlag：200107，本词已停用</summary>

@@ -45,12 +45,6 @@ namespace KingOfWordMemory.Stubs
             return new LoginResult { Result = ELoginResult.Success, UserId = user.Info.UserId, AuthenticationKey = Guid.NewGuid().ToString("N") };
         }
 
-        public LoginCheckResult LoginCheck(LoginParameter loginParameter)
-        {
-            UserData user = _store.Load().User(loginParameter.Username);
-            return new LoginCheckResult { Result = user != null && user.Password == loginParameter.Password };
-        }
-
         public UserInfo GetUserInfo(int userId)
         {
             LoginServiceData data = _store.Load();
@@ -70,11 +64,6 @@ namespace KingOfWordMemory.Stubs
             return (_store.Load().User(userId)?.Info.UserBoughtBooks ?? new List<UserBoughtBook>()).ToArray();
         }
 
-        public UserFreeUseBook[] GetUserFreeUseBooks(int userId)
-        {
-            return (_store.Load().User(userId)?.Info.UserFreeUseBooks ?? new List<UserFreeUseBook>()).ToArray();
-        }
-
         public RankInfo GetRankInfo(string username)
         {
             List<UserData> users = _store.Load().Users;
@@ -91,22 +80,6 @@ namespace KingOfWordMemory.Stubs
                 RunMemoryTimes = user.RunMemoryTimes,
                 UserRank = 1 + users.Count(u => u.RunMemoryTimes > user.RunMemoryTimes)
             };
-        }
-
-        public UpdateBookLearnStatusResult UpdateBookLearnStatus(UpdateBookLearnStatusParameter para)
-        {
-            bool found = false;
-            _store.Change(d =>
-            {
-                UserData user = d.User(para.UserId);
-                found = user != null;
-                if (found)
-                {
-                    user.BookLearnStatus.RemoveAll(s => para.UpdateBookLearnStatus.Any(p => p.BookIdentity == s.BookIdentity));
-                    user.BookLearnStatus.AddRange(para.UpdateBookLearnStatus);
-                }
-            });
-            return new UpdateBookLearnStatusResult { Result = found };
         }
 
         public UpdateUserLearnedWordResult UpdateUserLearnedWord(UserLearnedWordParameter para)
@@ -176,11 +149,6 @@ namespace KingOfWordMemory.Stubs
             return new ServerAppInfosResult { AppInfos = _store.Load().ServerAppInfos };
         }
 
-        public ServerAppInfoResult GetServerAppInfo(string appIdentity)
-        {
-            return new ServerAppInfoResult { AppInfo = _store.Load().ServerAppInfos.FirstOrDefault(a => a.RegistryKey == appIdentity || a.AppName == appIdentity) };
-        }
-
         #endregion
 
         #region updates and update files
@@ -193,11 +161,6 @@ namespace KingOfWordMemory.Stubs
         public UpdateAppInfo GetUpdateAppInfo()
         {
             return _store.Load().UpdateAppInfo;
-        }
-
-        public UpdateStatusInfo GetUpdateStatusInfo()
-        {
-            return _store.Load().UpdateStatusInfo;
         }
 
         public FileTrunk DownloadFile(UpdateFile updateFile)
@@ -238,49 +201,9 @@ namespace KingOfWordMemory.Stubs
 
         #region books and words
 
-        public BookVersionInfo[] GetBookVersionInfos()
-        {
-            return _store.Load().Books.Select(b => new BookVersionInfo { BookIdentity = b.Info.BookIdentity, Version = b.Info.Version }).ToArray();
-        }
-
-        /// <summary>
-        /// The books the client lacks or holds in an older version.
-        /// </summary>
-        public BookUpdateInfo[] GetBookUpdateInfos(BookVersionInfo[] bookVersionInfos)
-        {
-            return _store.Load().Books.Select(b => b.Info)
-                .Where(b => !bookVersionInfos.Any(v => v.BookIdentity == b.BookIdentity && v.Version >= b.Version)).ToArray();
-        }
-
-        public WordVersionGlobalInfo GetWordVersionGlobalInfo()
-        {
-            List<WordData> words = _store.Load().Words;
-            return new WordVersionGlobalInfo { WordId = words.Select(w => w.Info.WordId).DefaultIfEmpty().Max(), WordCount = words.Count };
-        }
-
-        public WordVersionInfo[] GetWordVersionInfos(WordVersionGlobalInfo wordVersionGlobalInfo)
-        {
-            return _store.Load().Words.Select(w => new WordVersionInfo { WordId = w.Info.WordId, Version = w.Info.Version }).ToArray();
-        }
-
-        /// <summary>
-        /// The words the client lacks or holds in an older version.
-        /// </summary>
-        public WordUpdateInfo[] GetWordUpdateInfos(WordVersionInfo[] versionInfos)
-        {
-            return _store.Load().Words.Select(w => w.Info)
-                .Where(w => !versionInfos.Any(v => v.WordId == w.WordId && v.Version >= w.Version)).ToArray();
-        }
-
         public BookDb GetBookDb(string bookIdentity)
         {
             return _store.Load().Book(bookIdentity)?.BookDb;
-        }
-
-        public BookPriceInfo GetBookPriceInfo(string bookIdentity)
-        {
-            BookData book = _store.Load().Book(bookIdentity);
-            return book == null ? null : GetPrice(book);
         }
 
         public BookPriceInfo[] GetBookPriceInfos()
@@ -293,11 +216,6 @@ namespace KingOfWordMemory.Stubs
             BookPriceInfo price = book.Price ?? new BookPriceInfo();
             price.BookIdentity = book.Info.BookIdentity;
             return price;
-        }
-
-        public TasteBook[] GetTasteBooks()
-        {
-            return _store.Load().Books.Where(b => b.IsTaste).Select(b => new TasteBook { BookIdentity = b.Info.BookIdentity }).ToArray();
         }
 
         public FlashResult DownloadFlash(string wordName)
@@ -381,6 +299,18 @@ namespace KingOfWordMemory.Stubs
         #region not needed by any job
 
         public WordEx[] MaxDataTest() { throw new NotSupportedException(); }
+        public LoginCheckResult LoginCheck(LoginParameter loginParameter) { throw new NotSupportedException(); }
+        public UserFreeUseBook[] GetUserFreeUseBooks(int userId) { throw new NotSupportedException(); }
+        public UpdateBookLearnStatusResult UpdateBookLearnStatus(UpdateBookLearnStatusParameter para) { throw new NotSupportedException(); }
+        public ServerAppInfoResult GetServerAppInfo(string appIdentity) { throw new NotSupportedException(); }
+        public UpdateStatusInfo GetUpdateStatusInfo() { throw new NotSupportedException(); }
+        public BookVersionInfo[] GetBookVersionInfos() { throw new NotSupportedException(); }
+        public BookUpdateInfo[] GetBookUpdateInfos(BookVersionInfo[] bookVersionInfos) { throw new NotSupportedException(); }
+        public WordVersionGlobalInfo GetWordVersionGlobalInfo() { throw new NotSupportedException(); }
+        public WordVersionInfo[] GetWordVersionInfos(WordVersionGlobalInfo wordVersionGlobalInfo) { throw new NotSupportedException(); }
+        public WordUpdateInfo[] GetWordUpdateInfos(WordVersionInfo[] versionInfos) { throw new NotSupportedException(); }
+        public BookPriceInfo GetBookPriceInfo(string bookIdentity) { throw new NotSupportedException(); }
+        public TasteBook[] GetTasteBooks() { throw new NotSupportedException(); }
         public BookCategoryXrefVersionInfo[] GetBookCategoryXrefVersionInfos() { throw new NotSupportedException(); }
         public BookSupportOrganizationVersionInfo[] GetBookSupportOrganizationVersionInfos() { throw new NotSupportedException(); }
         public CategoryVersionInfo[] GetCategoryVersionInfos() { throw new NotSupportedException(); }

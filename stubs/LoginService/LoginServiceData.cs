@@ -32,8 +32,6 @@ namespace KingOfWordMemory.Stubs
 
         public UpdateAppInfo UpdateAppInfo { get; set; }
 
-        public UpdateStatusInfo UpdateStatusInfo { get; set; }
-
         public List<UserDynamic> UserDynamics { get; set; } = new List<UserDynamic>();
 
         public List<ServerAppInfo> ServerAppInfos { get; set; } = new List<ServerAppInfo>();
@@ -83,22 +81,18 @@ namespace KingOfWordMemory.Stubs
 
         public long RunMemoryTimes { get; set; }
 
-        public List<UpdateBookLearnStatus> BookLearnStatus { get; set; } = new List<UpdateBookLearnStatus>();
-
         public List<string> LearnedWords { get; set; } = new List<string>();
     }
 
     /// <summary>
-    /// A book: its update info (identity, name, version), price, whether it is a taste book, and its
-    /// BookDb (units, unit words, images).
+    /// A book: its update info (identity, name, version), price and its BookDb (units, unit words,
+    /// images).
     /// </summary>
     public class BookData
     {
         public BookUpdateInfo Info { get; set; }
 
         public BookPriceInfo Price { get; set; }
-
-        public bool IsTaste { get; set; }
 
         public BookDb BookDb { get; set; }
     }

@@ -7,7 +7,6 @@ using KingOfWordMemory.Domain.Application;
 using KingOfWordMemory.Domain.Book;
 using KingOfWordMemory.Domain.Core;
 using KingOfWordMemory.Domain.Dictionary;
-using KingOfWordMemory.Domain.Entity;
 using KingOfWordMemory.Domain.Enum;
 using KingOfWordMemory.Domain.Integrated.Entity;
 using KingOfWordMemory.Domain.Integrated.IntegratedUserHistory;
