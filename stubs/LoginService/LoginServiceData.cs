@@ -1,3 +1,5 @@
+// Stand-in data for the login service (see LoginService.cs): the contracts it answers, read from its
+// data file, and the store that reads and changes them; paid state lives only in the store's process.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -70,8 +72,9 @@ namespace KingOfWordMemory.Stubs
     }
 
     /// <summary>
-    /// A user: password, the UserInfo the service answers (IsPaymentUser is only set by editing the
-    /// data), the times the user ran memory (rank) and what the client reported as learned.
+    /// A user: password, the UserInfo the service answers (its paid state, IsPaymentUser, bought books
+    /// and words and the service time, is not taken from the data file: see LoginServiceStore), the
+    /// times the user ran memory (rank) and what the client reported as learned.
     /// </summary>
     public class UserData
     {
@@ -112,7 +115,9 @@ namespace KingOfWordMemory.Stubs
     }
 
     /// <summary>
-    /// Reads the data file on every call, so an edit of the file (by hand or by a test) counts at once.
+    /// Reads the data file on every call, so an edit of the file (by hand or by a test) counts at once,
+    /// except the users' paid state: whatever the file says, a user is unpaid, with no bought books or
+    /// words and no service time, until Change in this process sets them.
     /// </summary>
     public class LoginServiceStore
     {
@@ -122,6 +127,8 @@ namespace KingOfWordMemory.Stubs
             NullValueHandling = NullValueHandling.Ignore,
             Converters = { new StringEnumConverter(), new VersionConverter() }
         };
+
+        private readonly Dictionary<int, UserInfo> _paid = new Dictionary<int, UserInfo>();
 
         public LoginServiceStore(string dataFile)
         {
@@ -139,7 +146,9 @@ namespace KingOfWordMemory.Stubs
         {
             lock (this)
             {
-                return JsonConvert.DeserializeObject<LoginServiceData>(File.ReadAllText(DataFile), Settings);
+                LoginServiceData data = JsonConvert.DeserializeObject<LoginServiceData>(File.ReadAllText(DataFile), Settings);
+                data.Users.ForEach(u => SetPaid(u.Info, _paid.TryGetValue(u.Info.UserId, out UserInfo paid) ? paid : new UserInfo()));
+                return data;
             }
         }
 
@@ -152,8 +161,17 @@ namespace KingOfWordMemory.Stubs
             {
                 LoginServiceData data = Load();
                 change(data);
+                data.Users.ForEach(u => SetPaid(_paid[u.Info.UserId] = new UserInfo(), u.Info));
                 File.WriteAllText(DataFile, JsonConvert.SerializeObject(data, Settings));
             }
+        }
+
+        private static void SetPaid(UserInfo to, UserInfo from)
+        {
+            to.IsPaymentUser = from.IsPaymentUser;
+            to.UserBoughtBooks = (from.UserBoughtBooks ?? new List<UserBoughtBook>()).ToList();
+            to.UserBoughtWords = (from.UserBoughtWords ?? new List<UserBoughtWord>()).ToList();
+            to.ServiceExpirationTime = from.ServiceExpirationTime;
         }
     }
 }

@@ -1,3 +1,5 @@
+// Host of the login service stand-in (see LoginService.cs) and its integrated service: used by
+// Program.cs and by the tests, which start it in their own process over their own store.
 using System.ServiceModel;
 using KingOfWordMemory.Business.IntegratedClient.IntegratedServiceReference;
 using KingOfWordMemory.Business.LoginServiceReference;
@@ -23,12 +25,12 @@ namespace KingOfWordMemory.Stubs
         }
 
         /// <summary>
-        /// Opens the service (and the integrated service) on the port over the data file; Close() the host to stop it.
+        /// Opens the service (and the integrated service) on the port over the store (its data file and paid state); Close() the host to stop it.
         /// </summary>
-        public static ServiceHost Start(int port, string dataFile)
+        public static ServiceHost Start(int port, LoginServiceStore store)
         {
             string address = GetAddress(port);
-            var host = new ServiceHost(new LoginService(new LoginServiceStore(dataFile), address));
+            var host = new ServiceHost(new LoginService(store, address));
             host.AddServiceEndpoint(typeof(ILoginService), new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue }, address);
             host.AddServiceEndpoint(typeof(IIntegratedService), new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue }, GetIntegratedAddress(port));
             host.Open();

@@ -14,7 +14,7 @@ namespace KingOfWordMemory.Stubs
         {
             int port = args.Length > 0 ? int.Parse(args[0]) : 8733;
             string dataFile = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LoginServiceData", "LoginServiceData.json");
-            LoginServiceHost.Start(port, dataFile);
+            LoginServiceHost.Start(port, new LoginServiceStore(dataFile));
             Console.WriteLine("LoginService stand-in on {0} (data {1})", LoginServiceHost.GetAddress(port), dataFile);
             Thread.Sleep(Timeout.Infinite);
         }

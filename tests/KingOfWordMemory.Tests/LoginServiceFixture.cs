@@ -37,7 +37,7 @@ namespace KingOfWordMemory.Tests
             listener.Stop();
 
             Store = new LoginServiceStore(Path.Combine(DataFolder, "LoginServiceData.json"));
-            _host = LoginServiceHost.Start(port, Store.DataFile);
+            _host = LoginServiceHost.Start(port, Store);
             Address = LoginServiceHost.GetAddress(port);
             PointClientAtStandIn();
         }
