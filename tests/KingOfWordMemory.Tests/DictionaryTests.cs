@@ -97,6 +97,23 @@ namespace KingOfWordMemory.Tests
         }
 
         [SqliteFact]
+        public void Category_IsOneEntryThoughItHoldsSeveralBooks()
+        {
+            Assert.Equal(new[] { "c1", "c2" }, _biz.GetCategorysForDdl().Select(c => c.CategoryIdentity));
+            Assert.Equal("Primary", _biz.GetCategory("c1").Name);
+        }
+
+        [SqliteFact]
+        public void EmptyColumns_GiveEmptyTexts()
+        {
+            // b3 has no description, banana no sentences, apple no picture.
+            Assert.Equal("", _biz.GetBookInfoSummary("b3"));
+            Assert.Equal(new[] { "n. 香蕉" }, _biz.GetWordExamples("banana").Select(e => e.Context));
+            _biz.GetAudioPath("apple");
+            Assert.StartsWith(UserSettings.CustomBasePicPath, _biz.GetCustomAudioPath("apple"));
+        }
+
+        [SqliteFact]
         public void BoughtBooks_FollowTheUsersRecord()
         {
             Assert.Empty(_biz.GetUserBoughtBooks());
@@ -162,8 +179,8 @@ namespace KingOfWordMemory.Tests
         public void UnknownWord_ThrowsWithTranslationOptions()
         {
             List<string> options = _biz.GenerateWordTranslationOptions("pear").Select(o => o.Text).ToList();
-            Assert.NotEmpty(options);
-            Assert.Subset(new HashSet<string> { "apple", "banana", "cat" }, new HashSet<string>(options));
+            // All three words of the dictionary, wherever the options start.
+            Assert.Equal(new HashSet<string> { "apple", "banana", "cat" }, new HashSet<string>(options));
             // The largest memory-log id moves the options on by one word.
             string file = AppConfigManager.Instance.AppConfig.DictionaryDataFilePath;
             using (var db = new DictionaryModel(_biz.GetSQLiteEntityConnectionString(typeof(DictionaryModel).FullName, file, null)))
@@ -172,7 +189,8 @@ namespace KingOfWordMemory.Tests
                 db.SaveChanges();
             }
 
-            Assert.NotEqual(options, _biz.GenerateWordTranslationOptions("pear").Select(o => o.Text).ToList());
+            List<string> moved = _biz.GenerateWordTranslationOptions("pear").Select(o => o.Text).ToList();
+            Assert.Equal(new object[] { false, 3 }, new object[] { moved.SequenceEqual(options), moved.Count });
 
             // Lookup is exact: "Apple" is not "apple".
             var error = Assert.Throws<MQuestException>(() => _biz.GetWord("Apple"));

@@ -6,6 +6,7 @@ using System.Reflection;
 using KingOfWordMemory.Business;
 using KingOfWordMemory.Business.Service;
 using KingOfWordMemory.Business.UserHistory;
+using KingOfWordMemory.Core;
 using KingOfWordMemory.DataContract;
 using KingOfWordMemory.Domain.Core;
 using KingOfWordMemory.Domain.Dictionary;
@@ -52,8 +53,11 @@ namespace KingOfWordMemory.Tests
             {
                 db.Add(new Book { BookIdentity = BookIdentity, Name = "Primary English 1" });
                 db.Add(new Book { BookIdentity = "BOOK-0002", Name = "Primary English 2" });
+                db.Add(new Word { WordId = 1, WordName = "apple", Translation = "n. 苹果", PhoneticSymbols = "ˈæpl" });
                 db.SaveChanges();
             }
+
+            GlobalContext.DictionaryBiz.RefreshDb();
 
             string bookFile = string.Format(config.BookDataFilePathTemplate, BookIdentity);
             DbSchemaHelper.EnsureDbFile(typeof(BookModel), bookFile);
@@ -189,6 +193,20 @@ namespace KingOfWordMemory.Tests
 
             var user = _fixture.Store.Load().User("test");
             Assert.Contains("apple", user.LearnedWords);
+        }
+
+        [SqliteFact]
+        public void PlanWords_CarryTheDictionarysTranslationAndPhonetics()
+        {
+            AddNewPlanResult plan = _biz.AddNewPlan(BookIdentity, 1, EPlanMode.Normal);
+            _biz.AddWordToPlan("apple", plan.PlanIdentity);
+            WordLine line = _biz.GetWordLines(plan.PlanIdentity, DateTime.Today).Single();
+            EvaluationWord word = _biz.GetEvaluationWords(new[] { plan.PlanIdentity }).Single();
+            _biz.AddWordToForeverWord("apple", word.WordBaseIdentity);
+
+            Assert.Equal(new[] { "n. 苹果", "ˈæpl", "ˈæpl" }, new[] { line.Translation, line.Uk, line.Usa });
+            Assert.Equal(new[] { "n. 苹果", "ˈæpl", "ˈæpl" }, new[] { word.Translation, word.UkPron, word.UsaPron });
+            Assert.Equal("n. 苹果", _biz.GetForeverWordItems().Single().Message);
         }
 
         #endregion

@@ -68,7 +68,7 @@ namespace KingOfWordMemory.Business.Dictionary
         public ObservableCollection<Category> GetCategorysForDdl()
         {
             Logger.WriteInfo("准备获取所有的目录");
-            var res = GetCategorys();
+            var res = GetCategorys().GroupBy(x => x.CategoryIdentity).Select(x => x.First()).ToList();
             Logger.WriteInfo("已获取所有的目录", string.Format("共：{0} 条", res.Count));
             return res.ToObservableCollection();
         }

@@ -17,8 +17,8 @@ namespace KingOfWordMemory.Business.Dictionary
         public const int WordTranslationOptionCount = 4;
 
         /// <summary>
-        /// 从词典中（按 WordId 排列）第 getIndex(最小 WordId, 最大 WordId, 单词数) 个词起取出几个词作为选项；
-        /// 词典没有单词时没有选项
+        /// 从词典中（按 WordId 排列）第 getIndex(最小 WordId, 最大 WordId, 单词数) 个词起取出几个词作为选项，
+        /// 到了最后一个词再从第一个词接着取；词典没有单词时没有选项
         /// </summary>
         public static List<WordTranslationOption> GenerateWordTranslationOptions(this SqliteHelper helper, Func<int, int, int, int> getIndex)
         {
@@ -41,7 +41,7 @@ namespace KingOfWordMemory.Business.Dictionary
                     return options;
                 }
 
-                using (var command = new SQLiteCommand("SELECT WordName FROM Word ORDER BY WordId LIMIT @take OFFSET @skip", connection))
+                using (var command = new SQLiteCommand("SELECT WordName FROM Word ORDER BY WordId < (SELECT WordId FROM Word ORDER BY WordId LIMIT 1 OFFSET @skip), WordId LIMIT @take", connection))
                 {
                     command.Parameters.AddWithValue("@take", WordTranslationOptionCount);
                     command.Parameters.AddWithValue("@skip", getIndex(min, max, sum));

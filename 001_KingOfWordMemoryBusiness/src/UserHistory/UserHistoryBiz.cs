@@ -98,6 +98,12 @@ namespace KingOfWordMemory.Business.UserHistory {
             var word = new WordBase();
             word.Identity = Guid.NewGuid().ToString();
             word.WordName = wordName;
+            // 译文和音标取自词典中的这个词（词典只有一种音标，英式美式都用它）；词典没有这个词时为空
+            var dictionaryWord = KingOfWordMemory.Core.GlobalContext.DictionaryBiz.GetWordsByWordNames(new[] { wordName }).FirstOrDefault();
+            if (dictionaryWord != null) {
+                word.Translation = dictionaryWord.Translation;
+                word.Uk = word.Usa = dictionaryWord.PhoneticSymbols;
+            }
             // A new word starts with EFactor 2.5 and a next interval of 1 regardless of the
             // eFactor argument.
             word.EFactor = 2.5m;
