@@ -165,8 +165,8 @@ namespace KingOfWordMemory.ImageSearcher
                 return;
 
             }
-            // imageTasks is never cleared, so a second call queues the earlier tasks again
-            // alongside the new ones.
+            // imageTasks is never cleared, but RunTaskNow skips its finished tasks; the new tasks for
+            // earlier addresses find their files already there, so nothing is fetched twice.
             ImageUrls.ForEach(s => imageTasks.Add(new ImageTask() { ImageUrl = s, WaitCallBack = DownLoadImage }));
             ThreadPoolWorker.RunTaskNow(imageTasks);
         }

@@ -189,10 +189,12 @@ namespace KingOfWordMemory.Tests
         #region M3 enum providers
 
         [Fact]
-        public void EnumProviders_TextAndValueRoundTrip()
+        public void EnumProviders_TextOrNameAndValueRoundTrip()
         {
             Assert.Equal("重要", EPlanModeProvider.GetEnumText(EPlanMode.Important));
             Assert.Equal((int)EPlanMode.Important, EPlanModeProvider.GetEnumValue("重要"));
+            // A member name maps to its value too, an alias (InProgress = Running) included.
+            Assert.Equal((int)EPlanStatus.Running, EPlanStatusProvider.GetEnumValue("InProgress"));
             // Stored entities keep statuses as long; the text comes from the same table.
             Assert.Equal((int)EPlanStatus.Stoped, EPlanStatusProvider.GetEnumValue(EPlanStatusProvider.GetEnumText(2L)));
             foreach (ELearingStatus status in System.Enum.GetValues(typeof(ELearingStatus)))

@@ -63,7 +63,7 @@ namespace KingOfWordMemory.Tests
         }
 
         [SqliteFact]
-        public void BookBiz_FiltersBooksByNameAndGradeAndDeletesABookWithItsUnits()
+        public void BookBiz_FiltersBooksByNameUnitNameAndGradeAndDeletesABookWithItsUnits()
         {
             _bookBiz.AddBook(new Book { Name = "English A", ItgGradeName = "七年级" });
             _bookBiz.AddBook(new Book { Name = "English B", ItgGradeName = "八年级" });
@@ -72,6 +72,7 @@ namespace KingOfWordMemory.Tests
             BookEx book = _bookBiz.GetBooks(new BookQueryParameter { Name = "English", BookGrade = "八年级" }).Single();
             Assert.Equal("English B", book.Name);
             _bookBiz.AddUnit(book.BookIdentity, "Unit 1");
+            Assert.Equal("English B", _bookBiz.GetBooks(new BookQueryParameter { Name = "Unit 1" }).Single().Name);
             _bookBiz.DeleteBookByBookIdentity(book.BookIdentity);
 
             Assert.Equal(new[] { "Chinese", "English A" }, _bookBiz.GetBooks(new BookQueryParameter()).Select(b => b.Name).OrderBy(n => n));

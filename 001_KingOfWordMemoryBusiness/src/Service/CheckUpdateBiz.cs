@@ -87,9 +87,10 @@ namespace KingOfWordMemory.Business.Service
         }
 
         /// <summary>
-        /// 每次下载的块大小
+        /// 每次下载的块大小：登录客户端的 BasicHttpBinding 用默认配额（MaxArrayLength 16384，
+        /// MaxReceivedMessageSize 65536），块及其 base64 须在其内
         /// </summary>
-        private const int UpdateAppTrunkLength = 64 * 1024;
+        private const int UpdateAppTrunkLength = 16 * 1024;
 
         private string GetLocalFile(UpdateAppFile updateAppFile)
         {

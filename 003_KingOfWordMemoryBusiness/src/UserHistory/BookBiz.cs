@@ -38,7 +38,8 @@ namespace KingOfWordMemory.Business.UserHistory
 
             if (!string.IsNullOrEmpty(bookQueryParameter.Name))
             {
-                books = books.Where(p => p.Name.Contains(bookQueryParameter.Name));
+                books = books.Where(p => p.Name.Contains(bookQueryParameter.Name)
+                    || IUhDb.Units.Any(u => u.BookIdentity == p.BookIdentity && u.UnitName.Contains(bookQueryParameter.Name)));
             }
 
             if (!string.IsNullOrEmpty(bookQueryParameter.BookGrade))

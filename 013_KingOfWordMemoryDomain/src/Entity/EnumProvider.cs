@@ -14,7 +14,7 @@ namespace KingOfWordMemory.Domain.Entity
         {
             foreach (KeyValuePair<TEnum, string> item in texts)
             {
-                if (item.Value == text || item.Key.ToString() == text)
+                if (item.Value == text || System.Array.IndexOf(System.Enum.GetNames(typeof(TEnum)), text) >= 0 && item.Key.Equals(System.Enum.Parse(typeof(TEnum), text)))
                 {
                     return System.Convert.ToInt32(item.Key);
                 }
