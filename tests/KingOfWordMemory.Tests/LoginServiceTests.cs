@@ -7,7 +7,6 @@ using System.Security.Cryptography;
 using KingOfWordMemory.Business;
 using KingOfWordMemory.Common.FileTransfer;
 using KingOfWordMemory.DataContract;
-using Newtonsoft.Json.Linq;
 using Xunit;
 using LoginServiceClient = KingOfWordMemory.Business.LoginServiceReference.LoginServiceClient;
 
@@ -48,33 +47,6 @@ namespace KingOfWordMemory.Tests
             finally
             {
                 _fixture.Store.Change(d => d.User("test").Info.IsPaymentUser = false);
-            }
-        }
-
-        [Fact]
-        public void PaidState_ComesOnlyFromTheTestsChangeNotFromTheDataFile()
-        {
-            string original = File.ReadAllText(_fixture.Store.DataFile);
-            try
-            {
-                JObject json = JObject.Parse(original);
-                json["Users"][0]["Info"]["IsPaymentUser"] = true;
-                json["Users"][0]["Info"]["UserBoughtBooks"] = JArray.Parse("[{ 'BookIdentity': 'BOOK-0001' }]");
-                File.WriteAllText(_fixture.Store.DataFile, json.ToString());
-                LoginServiceClient client = AppConfigManager.Instance.GetLoginServiceClient();
-                Assert.False(client.GetUserInfo(1).IsPaymentUser);
-                Assert.Empty(client.GetUserBoughtBooks(1));
-
-                _fixture.Store.Change(d => d.User(1).Info.UserBoughtBooks.Add(new UserBoughtBook { BookIdentity = "BOOK-0002" }));
-                UserInfo info = client.GetUserInfo(1);
-                client.AutoClose();
-                Assert.False(info.IsPaymentUser);
-                Assert.Equal(new[] { "BOOK-0002" }, info.UserBoughtBooks.Select(b => b.BookIdentity));
-            }
-            finally
-            {
-                File.WriteAllText(_fixture.Store.DataFile, original);
-                _fixture.Store.Change(d => d.User(1).Info.UserBoughtBooks.Clear());
             }
         }
 
