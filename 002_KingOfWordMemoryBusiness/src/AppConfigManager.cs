@@ -125,7 +125,16 @@ namespace KingOfWordMemory.Business
         private AppConfig GetAppConfig()
         {
             LoginServiceClient client = GetLoginServiceClient();
-            AppConfig _AppConfig = client.GetAppConfig();
+            AppConfig _AppConfig;
+            try
+            {
+                _AppConfig = client.GetAppConfig();
+            }
+            catch
+            {
+                client.Abort();
+                throw;
+            }
 
             if (client.State != CommunicationState.Closed)
             {

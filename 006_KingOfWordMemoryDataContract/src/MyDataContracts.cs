@@ -88,6 +88,7 @@ namespace KingOfWordMemory.DataContract
     [DataContract]
     public class UserBook
     {
+        [DataMember]
         public string BookIdentity { get; set; }
     }
 

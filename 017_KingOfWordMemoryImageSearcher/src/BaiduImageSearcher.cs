@@ -26,10 +26,10 @@ namespace KingOfWordMemory.ImageSearcher
         ThreadPoolWorker ThreadPoolWorker;
         List<string> ImageUrls;
         /// <summary>
-        /// Static, so every instance shares this flag; the DocumentCompleted handler raises it and
-        /// the timer tick consumes it.
+        /// Each instance has its own flag; the DocumentCompleted handler raises it and the timer
+        /// tick consumes it.
         /// </summary>
-        static Boolean IsProcessingHtml = false;
+        Boolean IsProcessingHtml = false;
         string DownLoadDir;
         List<IThreadPoolTask> imageTasks;
 
@@ -112,24 +112,26 @@ namespace KingOfWordMemory.ImageSearcher
         public event Action<string> StatusChanged;
 
         /// <summary>
-        /// Reads the div collection on the UI thread, then walks it on a pool thread and starts
+        /// Reads the divs' markup on the UI thread, then walks it on a pool thread and starts
         /// downloading once the walk ends.
         /// </summary>
         private void ProcessingHtml()
         {
             HtmlElementCollection ElementCollection = WebBrowser.Document.GetElementsByTagName("div");
+            List<string> OuterHtmls = new List<string>();
+            foreach (HtmlElement div in ElementCollection) OuterHtmls.Add(div.OuterHtml);
             ThreadPool.QueueUserWorkItem(new WaitCallback(t =>
             {
-                if (StatusChanged != null) StatusChanged("获取到的Div个数 : " + ElementCollection.Count);
+                if (StatusChanged != null) StatusChanged("获取到的Div个数 : " + OuterHtmls.Count);
                 if (StatusChanged != null) StatusChanged("正在获取有可能是大图的Div.. ");
-                foreach (HtmlElement div in ElementCollection)
+                foreach (string OuterHtml in OuterHtmls)
                 {
                     if (StatusChanged != null) StatusChanged("正在处理Div  ...正在抓图数 : " + ImageUrls.Count);
-                    if (div.OuterHtml != null && div.OuterHtml != "")
+                    if (OuterHtml != null && OuterHtml != "")
                     {
-                        if (div.OuterHtml.Trim().ToLower().IndexOf("bdimg") > -1)
+                        if (OuterHtml.Trim().ToLower().IndexOf("bdimg") > -1)
                         {
-                            string Html = div.OuterHtml;
+                            string Html = OuterHtml;
                             // Takes the text between the first and second '=' of the div's markup
                             // as the address; a div without '=' is skipped.
                             string[] Parts = Html.Split('=');
@@ -138,7 +140,7 @@ namespace KingOfWordMemory.ImageSearcher
                             string ImageUrl = Img.Trim().Replace("\"", "");
                             // Protocol-relative addresses are skipped rather than given a scheme.
                             if (ImageUrl.StartsWith("//")) continue;
-                            ImageUrls.Add(ImageUrl);
+                            lock (ImageUrls) ImageUrls.Add(ImageUrl);
                         }
                     }
                 }
@@ -165,10 +167,14 @@ namespace KingOfWordMemory.ImageSearcher
                 return;
 
             }
-            // imageTasks is never cleared, but RunTaskNow skips its finished tasks; the new tasks for
-            // earlier addresses find their files already there, so nothing is fetched twice.
-            ImageUrls.ForEach(s => imageTasks.Add(new ImageTask() { ImageUrl = s, WaitCallBack = DownLoadImage }));
-            ThreadPoolWorker.RunTaskNow(imageTasks);
+            // The walk (pool thread) and the check limit (UI thread) both come here: one at a time,
+            // each address is queued once and RunTaskNow skips the tasks already finished.
+            lock (ImageUrls)
+            {
+                ImageUrls.ForEach(s => imageTasks.Add(new ImageTask() { ImageUrl = s, WaitCallBack = DownLoadImage }));
+                ImageUrls.Clear();
+                ThreadPoolWorker.RunTaskNow(imageTasks);
+            }
         }
         /// <summary>
         /// Runs per task on a worker. The file name is the hash of the address, so the same address

@@ -4,10 +4,12 @@ using System.Data;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
+using System.ServiceModel;
 using GalaSoft.MvvmLight.Messaging;
 using KingOfWordMemory.Common;
 using KingOfWordMemory.Common.Core;
 using Xunit;
+using LoginServiceClient = KingOfWordMemory.Business.LoginServiceReference.LoginServiceClient;
 
 namespace KingOfWordMemory.Tests
 {
@@ -70,6 +72,21 @@ namespace KingOfWordMemory.Tests
             messenger.Close(typeof(CommonTests));
 
             Assert.Equal(new[] { "named Refresh", "typed Refresh", "named Refresh", "typed Refresh", "para 7", "close" }, got);
+        }
+
+        [Fact]
+        public void WcfUsing_ClosesTheClientAfterWorkAndAbortsItAfterAFailure()
+        {
+            // Nothing listens on port 1 of this machine.
+            var address = new EndpointAddress("http://127.0.0.1:1/ApiProviderService");
+            var opened = new LoginServiceClient(new BasicHttpBinding(), address);
+            Assert.True(opened.Using(c => c.Open()).Result);
+            Assert.Equal(CommunicationState.Closed, opened.State);
+
+            var failed = new LoginServiceClient(new BasicHttpBinding(), address);
+            WcfRunResult result = failed.Using(c => c.GetAppConfig());
+            Assert.IsType<EndpointNotFoundException>(result.Exception);
+            Assert.Equal(CommunicationState.Closed, failed.State);
         }
 
         private class Row

@@ -53,8 +53,27 @@ namespace KingOfWordMemory.Tests
                 Assert.Empty(Directory.GetFiles(Path.Combine(dir, "pear")));
 
                 server.Fail = false;
-                DownLoadImage(searcher);
+                DownLoadImage(NewSearcher(dir, "pear", url));
                 Assert.Equal(Jpeg, File.ReadAllBytes(Path.Combine(dir, "pear", BaiduImageSearcher.Md5(url) + ".jpg")));
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void DownLoadImage_CalledAgainWhileDownloading_FetchesEachAddressOnce()
+        {
+            // The walk of the page and the check limit both start the download, on two threads.
+            using (var server = new ImageServer { Delay = 500 })
+            {
+                var dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+                var searcher = NewSearcher(dir, "plum", server.Url("a.jpg"), server.Url("b.jpg"));
+                var other = new Thread(() => DownLoadImage(searcher));
+                other.Start();
+                DownLoadImage(searcher);
+                other.Join();
+
+                Assert.Equal(2, server.Requests);
+                Assert.Equal(2, Directory.GetFiles(Path.Combine(dir, "plum")).Length);
                 Directory.Delete(dir, true);
             }
         }
@@ -85,13 +104,16 @@ namespace KingOfWordMemory.Tests
         }
 
         /// <summary>
-        /// Serves Jpeg for every address on 127.0.0.1 and a free port, or 500 while Fail is set.
+        /// Serves Jpeg for every address on 127.0.0.1 and a free port, or 500 while Fail is set,
+        /// after Delay milliseconds, one request at a time; Requests counts them.
         /// </summary>
         sealed class ImageServer : IDisposable
         {
             readonly HttpListener listener = new HttpListener();
             readonly string prefix;
             public volatile bool Fail;
+            public int Delay;
+            public int Requests;
 
             public ImageServer()
             {
@@ -116,6 +138,8 @@ namespace KingOfWordMemory.Tests
                     HttpListenerContext context;
                     try { context = listener.GetContext(); }
                     catch (Exception) { return; }
+                    Interlocked.Increment(ref Requests);
+                    Thread.Sleep(Delay);
                     if (Fail) context.Response.StatusCode = 500;
                     else context.Response.OutputStream.Write(Jpeg, 0, Jpeg.Length);
                     context.Response.Close();

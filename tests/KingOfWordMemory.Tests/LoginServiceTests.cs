@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using KingOfWordMemory.Business;
 using KingOfWordMemory.Common.FileTransfer;
@@ -100,6 +101,13 @@ namespace KingOfWordMemory.Tests
 
             Assert.Equal(new[] { EUserDynamicType.Text, EUserDynamicType.SpreadLink }, dynamics.UserDynamics.Select(d => d.UserDynamicType).ToArray());
             Assert.Equal("wrong", _fixture.Store.Load().ErrorReports.Last().ErrorReportItems.Single().Reason);
+
+            // As the binding writes it, a book's identity arrives.
+            var serializer = new DataContractSerializer(typeof(UserBook));
+            var stream = new MemoryStream();
+            serializer.WriteObject(stream, new UserBook { BookIdentity = "BOOK-0001" });
+            stream.Position = 0;
+            Assert.Equal("BOOK-0001", ((UserBook)serializer.ReadObject(stream)).BookIdentity);
         }
     }
 }

@@ -293,6 +293,9 @@ namespace KingOfWordMemory.Tests
         [SqliteFact]
         public void ForeverWords_AreAddedOnceListedAndRemoved()
         {
+            // A new user has no word yet: the list holds only the placeholder, without a word.
+            Assert.Null(Assert.Single(_biz.GetForeverWordItems()).WordName);
+
             AddNewPlanResult plan = _biz.AddNewPlan(BookIdentity, 1, EPlanMode.Normal);
             _biz.AddWordToPlan("apple", plan.PlanIdentity);
             _biz.AddWordToPlan("banana", plan.PlanIdentity);

@@ -1339,10 +1339,11 @@ namespace KingOfWordMemory.Business.UserHistory {
                                         g.First().wlx
                                     }).ToList();
 
-            // Uses the latest learned date as the cut-off. With no dates matched the count is 0.
-            result.LearnedDayCount = (PlanEachDays.Where(o => o.PlanIdentity == selectedPlan.PlanItem.Identity && o.AddTime <= wordBaseExInRage.OrderByDescending(
+            // Uses the latest learned date as the cut-off, found once. With no dates matched the count is 0.
+            DateTime? lastLearnedTime = wordBaseExInRage.OrderByDescending(
                     (oo) => oo.key)
-                .Select(oo => (DateTime?)oo.wlx.AddTime).FirstOrDefault()).Max(o => (long?)o.Day) ?? 0).ToString();
+                .Select(oo => (DateTime?)oo.wlx.AddTime).FirstOrDefault();
+            result.LearnedDayCount = (PlanEachDays.Where(o => o.PlanIdentity == selectedPlan.PlanItem.Identity && o.AddTime <= lastLearnedTime).Max(o => (long?)o.Day) ?? 0).ToString();
 
 
             var items = wordBaseExInRage.OrderBy(o => o.key).ToList().AsQueryable().Select(x => new PlanMemoryLevelHistory {
@@ -1633,7 +1634,7 @@ namespace KingOfWordMemory.Business.UserHistory {
             var results = ForeverWords.Where(o => o.IsActive).OrderByDescending(o => o.AddTime).ToList();
 
             // With none, an inactive placeholder built from the first WordBase is returned, so the
-            // list is never empty. This needs at least one WordBase to exist.
+            // list is never empty. With no WordBase either, the placeholder has no word.
             if (results.Count == 0) {
                 var foreverWord = new ForeverWord();
                 foreverWord.IsActive = false;
@@ -1643,7 +1644,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                 results.Add(foreverWord);
             }
 
-            return results.Select(x => new ForeverWord { WordName = x.WordBase.WordName, Message = x.WordBase.Translation }).ToList();
+            return results.Select(x => new ForeverWord { WordName = x.WordBase?.WordName, Message = x.WordBase?.Translation }).ToList();
         }
 
 

@@ -88,8 +88,8 @@ namespace KingOfWordMemory.Common.Core
             catch(Exception e)
             {
                 LogHelper.AddLog(e.Message);
-                // A failure is logged and returns 0, the same as a statement that matched no rows.
-                return 0;
+                // A failure is logged and reaches the caller, so it is not taken for no rows.
+                throw;
             }
 		}
 	}

@@ -7,7 +7,7 @@ namespace KingOfWordMemory.Common.Core
     {
         /// <summary>
         /// Never throws: any exception from work is caught and returned, so callers must check
-        /// Result.
+        /// Result. The client is closed after work, or aborted when work or the close fails.
         /// </summary>
         public static WcfRunResult Using<T>(this T client, Action<T> work) where T : ICommunicationObject
         {
@@ -15,10 +15,12 @@ namespace KingOfWordMemory.Common.Core
             try
             {
                 work(client);
+                client.Close();
                 wcfRunResult.Result = true;
             }
             catch (Exception ex)
             {
+                client.Abort();
                 wcfRunResult.Result = false;
                 wcfRunResult.Exception = ex;
             }

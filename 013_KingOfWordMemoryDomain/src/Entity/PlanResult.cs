@@ -110,11 +110,12 @@ namespace KingOfWordMemory.Domain.Entity
                 //Init relevant display
                 switch (value)
                 {
-                    // Expired sets only the icon and row background. The three button brushes keep
-                    // whatever values they had before, or null if no state was ever set.
                     case EPlanShowStatus.Expired:
                         this.PlanIcon = ExpiredIcon;
                         this.LearnPlanBackground = ExpiredBrush;
+                        this.PlanActionButtonBorderColor = ExpiredBorderBrush;
+                        this.PlanActionButtonBackground = ExpiredBackgroundBrush;
+                        this.PlanActionButtonHighLightBackground = ExpiredHighLightBackgroundBrush;
                         break;
                     case EPlanShowStatus.Important:
                         this.PlanIcon = ImportantIcon;

@@ -187,12 +187,13 @@ namespace KingOfWordMemory.ImageSearcher.View
                         return;
                     }
                     // The browser is removed and disposed before the result is sent, so no later
-                    // document events reach it.
+                    // document events reach it; the image's address is read before that.
+                    string imagePath = img.GetAttribute("src");
                     LayoutRoot.Children.Clear();
                     imgBrower.Dispose();
                     Messenger.Default.Send<BaiduImageSearcherResult>(new BaiduImageSearcherResult()
                     {
-                        ImagePath = img.GetAttribute("src"),
+                        ImagePath = imagePath,
                         Word = SearchKeyWord
                     });
                 }));

@@ -147,9 +147,9 @@ namespace RuntimeSupport.Resolution
 									// processes share one copy.
 									string tempDirectory = Path.Combine(Path.GetTempPath (), resourceName);
 									string tempFile = Path.Combine(tempDirectory, name + RuntimeSupport.Core.RuntimeCore.GetString(114));
-									// An existing file is reused without being rewritten or
-									// compared against the embedded bytes.
-									if (!File.Exists(tempFile))
+									// An existing file is reused only when it holds the embedded
+									// bytes; any other file there is overwritten with them.
+									if (!File.Exists(tempFile) || !System.Linq.Enumerable.SequenceEqual(File.ReadAllBytes(tempFile), data))
 									{
 										Directory.CreateDirectory(Path.GetDirectoryName (tempFile));
 										System.IO.FileStream file = new FileStream (tempFile, FileMode.Create, FileAccess.Write);
