@@ -1,5 +1,5 @@
 // Stand-in for the Telerik OpenAccess ORM (not served): the settings objects the OpenAccess data
-// layer (009 Domain.Book, 011 Domain.Dictionary, 014 Domain.UserHistory) builds for its contexts.
+// layer (Domain.Book, Domain.Dictionary, Domain.UserHistory) builds for its contexts.
 // The in-memory stand-in keeps them as given; it has no database backend to apply them to.
 namespace Telerik.OpenAccess
 {

@@ -19,7 +19,7 @@ using Xunit;
 namespace KingOfWordMemory.Tests
 {
     /// <summary>
-    /// Business core (002 with 001/003's BizBase): portal links, installed apps, sound effects, login
+    /// Business core (the managers, Core.BizBase and BizBase): portal links, installed apps, sound effects, login
     /// history, database passwords and connections, client info and log, the context tree (B2-B8).
     /// The stand-in serves the AppConfig; its database paths are pointed at a folder of the test's own.
     /// </summary>

@@ -11,7 +11,7 @@ using UserHistory = OpenAccess::KingOfWordMemory.Domain.UserHistory;
 namespace KingOfWordMemory.Tests
 {
     /// <summary>
-    /// M2: the OpenAccess contexts (009, 011, 014) over the in-memory stand-in. Each context gets its
+    /// M2: the OpenAccess contexts (Domain.Book, Domain.Dictionary, Domain.UserHistory) over the in-memory stand-in. Each context gets its
     /// own connection string, so each test has its own database.
     /// </summary>
     public class OpenAccessTests
