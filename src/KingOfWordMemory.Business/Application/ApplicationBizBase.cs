@@ -15,7 +15,7 @@ namespace KingOfWordMemory.Business.Application
             {
                 if (_AppDb == null)
                 {
-                    SS.WriteLine("AppDb不应该为null");
+                    TraceOutput.WriteLine("AppDb不应该为null");
                     _AppDb = new ApplicationModel(AppDbLayerUtils.GetConnectionString_ApplicationModel());
                 }
 
