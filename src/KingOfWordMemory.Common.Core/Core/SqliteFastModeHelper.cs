@@ -82,8 +82,7 @@ namespace KingOfWordMemory.Common.Core
                 if (conn.State != ConnectionState.Open)
                     conn.Open();
                 PrepareCommand(cmd, conn, null, SQLString, cmdParms);
-                int rows = cmd.ExecuteNonQuery();
-                return rows;
+                return cmd.ExecuteNonQuery();
             }
             catch(Exception e)
             {
