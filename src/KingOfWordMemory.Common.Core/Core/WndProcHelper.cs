@@ -78,7 +78,7 @@ namespace KingOfWordMemory.Common.Core
         {
             // The value 1 restores a minimized or maximized window to its normal size and
             // position.
-            const int WS_SHOWNORMAL = 1;
+            const int SW_SHOWNORMAL = 1;
 
             // 找到已运行的程序实例
             var instance = RuningInstance();
@@ -94,7 +94,7 @@ namespace KingOfWordMemory.Common.Core
             IntPtr handle = instance.MainWindowHandle;
 
             //如果最小化则放大
-            NativeMethod.ShowWindow(handle, WS_SHOWNORMAL);
+            NativeMethod.ShowWindow(handle, SW_SHOWNORMAL);
 
             //将消息名转换为字节
             var data = Encoding.Default.GetBytes(cmd);
@@ -112,7 +112,7 @@ namespace KingOfWordMemory.Common.Core
             NativeMethod.SendMessage(handle, NativeMethod.WM_COPYDATA, IntPtr.Zero, cds);
 
             //如果目标窗口最小化则放大
-            NativeMethod.ShowWindow(handle, WS_SHOWNORMAL);
+            NativeMethod.ShowWindow(handle, SW_SHOWNORMAL);
 
             //如果目标窗口被其他程序遮罩则激活
             NativeMethod.SetForegroundWindow(handle);
