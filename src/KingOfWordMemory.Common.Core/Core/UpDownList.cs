@@ -68,7 +68,7 @@ namespace KingOfWordMemory.Common.Core
         }
         public T[] Random(int count = 1)
         {
-            List<int> re = new List<int>();
+            List<int> indexes = new List<int>();
             var random = new Random();
             // Capping at Count keeps the loop finite; with count 5 and 3 items, all 3 are
             // returned.
@@ -76,12 +76,12 @@ namespace KingOfWordMemory.Common.Core
             Action<int> other = null;
             other = x =>
             {
-                if (re.Count() < count)
+                if (indexes.Count() < count)
                 {
-                    var ne = random.Next(Count);
-                    if (!re.Contains(ne))
+                    var index = random.Next(Count);
+                    if (!indexes.Contains(index))
                     {
-                        re.Add(ne);
+                        indexes.Add(index);
                     }
                     // Recurses on duplicate draws too, so stack depth grows with the number of
                     // retries.
@@ -90,7 +90,7 @@ namespace KingOfWordMemory.Common.Core
             };
             other(0);
             // Items come back in list order, not draw order.
-            return this.Where((d, dd) => re.Contains(dd)).ToArray();
+            return this.Where((item, i) => indexes.Contains(i)).ToArray();
         }
         public int CurrentIndex()
         {
