@@ -185,7 +185,7 @@ namespace KingOfWordMemory.ImageSearcher
             var task = state as ImageTask;
             if (task == null) return;
             var imgUrl = task.ImageUrl;
-            string imgPath = Path.Combine(DownLoadDir + Search_KeyWord, Md5(imgUrl) + ".jpg");
+            string imgPath = Path.Combine(DownLoadDir + Search_KeyWord, Sha256(imgUrl) + ".jpg");
             if (DownLoadImage(imgUrl, imgPath) == false)
             {
                 task.IsSuccess = false;
@@ -278,18 +278,18 @@ namespace KingOfWordMemory.ImageSearcher
             }
         }
         /// <summary>
-        /// Despite the name this produces SHA-256: 32 bytes give 64 lowercase hex characters. On
-        /// any failure the input string comes back unchanged.
+        /// The SHA-256 hash in lowercase hex: 32 bytes give 64 characters. On any failure the
+        /// input string comes back unchanged.
         /// </summary>
-        public static string Md5(string str)
+        public static string Sha256(string str)
         {
             #region
             try
             {
-                var cly = new SHA256CryptoServiceProvider();
+                var sha256 = new SHA256CryptoServiceProvider();
                 var s = new StringBuilder(64);
                 byte[] hashValue =
-                    cly.ComputeHash(Encoding.UTF8.GetBytes(str));
+                    sha256.ComputeHash(Encoding.UTF8.GetBytes(str));
                 foreach (byte b in hashValue)
                 {
                     // Pads to two digits, so 0x0a is written as "0a" and not "a".

@@ -35,7 +35,7 @@ namespace KingOfWordMemory.Tests
                 Assert.Equal(2, Directory.GetFiles(wordDir).Length);
                 foreach (var url in urls)
                 {
-                    Assert.Equal(Jpeg, File.ReadAllBytes(Path.Combine(wordDir, BaiduImageSearcher.Md5(url) + ".jpg")));
+                    Assert.Equal(Jpeg, File.ReadAllBytes(Path.Combine(wordDir, BaiduImageSearcher.Sha256(url) + ".jpg")));
                 }
                 Directory.Delete(dir, true);
             }
@@ -54,7 +54,7 @@ namespace KingOfWordMemory.Tests
 
                 server.Fail = false;
                 DownLoadImage(NewSearcher(dir, "pear", url));
-                Assert.Equal(Jpeg, File.ReadAllBytes(Path.Combine(dir, "pear", BaiduImageSearcher.Md5(url) + ".jpg")));
+                Assert.Equal(Jpeg, File.ReadAllBytes(Path.Combine(dir, "pear", BaiduImageSearcher.Sha256(url) + ".jpg")));
                 Directory.Delete(dir, true);
             }
         }
