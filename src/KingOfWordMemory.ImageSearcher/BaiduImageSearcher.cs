@@ -131,10 +131,9 @@ namespace KingOfWordMemory.ImageSearcher
                     {
                         if (OuterHtml.Trim().ToLower().IndexOf("bdimg") > -1)
                         {
-                            string Html = OuterHtml;
                             // Takes the text between the first and second '=' of the div's markup
                             // as the address; a div without '=' is skipped.
-                            string[] Parts = Html.Split('=');
+                            string[] Parts = OuterHtml.Split('=');
                             if (Parts.Length < 2) continue;
                             string Img = Parts[1].Replace(">", "");
                             string ImageUrl = Img.Trim().Replace("\"", "");
@@ -264,9 +263,7 @@ namespace KingOfWordMemory.ImageSearcher
             {
                 ms = new MemoryStream();
                 Bitmap.Save(ms, System.Drawing.Imaging.ImageFormat.Bmp);
-                byte[] byteImage = new Byte[ms.Length];
-                byteImage = ms.ToArray();
-                return byteImage;
+                return ms.ToArray();
             }
             catch (ArgumentNullException ex)
             {
