@@ -15,9 +15,9 @@ namespace KingOfWordMemory.ImageSearcher.View
     {
         #region 字段
         /// <summary>
-        /// SearchUrlFormat holds the finished first URL, not a format string.
+        /// KeyWordSearchUrl is the search page address followed by the keyword, the first URL opened.
         /// </summary>
-        string SearchKeyWord, SearchUrl, SearchUrlFormat;
+        string SearchKeyWord, SearchUrl, KeyWordSearchUrl;
         ExtendedWebBrowser imgBrower;
         ImageViewerViewModel viewModel;
         #endregion
@@ -63,7 +63,7 @@ namespace KingOfWordMemory.ImageSearcher.View
             SearchKeyWord = word;
 
             SearchUrl = Config.SearchPhotoUrl;
-            SearchUrlFormat = string.Format("{0}{1}", SearchUrl, SearchKeyWord);
+            KeyWordSearchUrl = string.Format("{0}{1}", SearchUrl, SearchKeyWord);
             #endregion
 
             #region 视图模型与消息
@@ -88,7 +88,7 @@ namespace KingOfWordMemory.ImageSearcher.View
             imgBrower.NewWindow += imgBrower_NewWindow;
             #endregion
             windowsFormsHost.Child = imgBrower;
-            imgBrower.Navigate(SearchUrlFormat);
+            imgBrower.Navigate(KeyWordSearchUrl);
             #endregion
             // The window stays hidden while the browser works; results are delivered through
             // Messenger.
@@ -123,7 +123,7 @@ namespace KingOfWordMemory.ImageSearcher.View
         void imgBrower_DocumentCompleted(object sender, System.Windows.Forms.WebBrowserDocumentCompletedEventArgs e)
         {
             if (imgBrower.Url == null) return;
-            if (imgBrower.Url.ToString() == SearchUrlFormat)
+            if (imgBrower.Url.ToString() == KeyWordSearchUrl)
             {
                 this.Dispatcher.Invoke(new Action(() =>
                 {
