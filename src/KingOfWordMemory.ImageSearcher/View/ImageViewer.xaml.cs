@@ -172,7 +172,6 @@ namespace KingOfWordMemory.ImageSearcher.View
             {
                 this.Dispatcher.Invoke(new Action(() =>
                 {
-                    string title = imgBrower.Document.Title;
                     // Final step: when the page has no BdImage with a src, the page script
                     // GetImgSrc returns the next URL and the chain waits for that document.
                     System.Windows.Forms.HtmlElement img = imgBrower.Document.All["BdImage"];
@@ -181,8 +180,8 @@ namespace KingOfWordMemory.ImageSearcher.View
                         if (imgBrower.Url != null)
                         {
                             string url = imgBrower.Url.ToString();
-                            var url2 = (string)imgBrower.Document.InvokeScript("GetImgSrc", new object[] { url });
-                            imgBrower.Url = new Uri(url2);
+                            var nextUrl = (string)imgBrower.Document.InvokeScript("GetImgSrc", new object[] { url });
+                            imgBrower.Url = new Uri(nextUrl);
                         }
                         return;
                     }
