@@ -80,7 +80,7 @@ namespace KingOfWordMemory.ImageCapture
             canvas.Children.Add(selection);
             caputreGrid = new Grid
             {
-                Background = screenImage != null ? (Brush)new ImageBrush(ToBitmapSource(screenImage)) : Brushes.Black
+                Background = screenImage != null ? new ImageBrush(ToBitmapSource(screenImage)) : Brushes.Black
             };
             caputreGrid.Children.Add(new Image { Source = image, Stretch = Stretch.None });
             caputreGrid.Children.Add(canvas);
