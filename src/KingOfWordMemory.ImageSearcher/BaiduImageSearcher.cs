@@ -131,10 +131,9 @@ namespace KingOfWordMemory.ImageSearcher
                     {
                         if (OuterHtml.Trim().ToLower().IndexOf("bdimg") > -1)
                         {
-                            string Html = OuterHtml;
                             // Takes the text between the first and second '=' of the div's markup
                             // as the address; a div without '=' is skipped.
-                            string[] Parts = Html.Split('=');
+                            string[] Parts = OuterHtml.Split('=');
                             if (Parts.Length < 2) continue;
                             string Img = Parts[1].Replace(">", "");
                             string ImageUrl = Img.Trim().Replace("\"", "");
@@ -185,7 +184,7 @@ namespace KingOfWordMemory.ImageSearcher
             var task = state as ImageTask;
             if (task == null) return;
             var imgUrl = task.ImageUrl;
-            string imgPath = Path.Combine(DownLoadDir + Search_KeyWord, Md5(imgUrl) + ".jpg");
+            string imgPath = Path.Combine(DownLoadDir + Search_KeyWord, Sha256(imgUrl) + ".jpg");
             if (DownLoadImage(imgUrl, imgPath) == false)
             {
                 task.IsSuccess = false;
@@ -264,9 +263,7 @@ namespace KingOfWordMemory.ImageSearcher
             {
                 ms = new MemoryStream();
                 Bitmap.Save(ms, System.Drawing.Imaging.ImageFormat.Bmp);
-                byte[] byteImage = new Byte[ms.Length];
-                byteImage = ms.ToArray();
-                return byteImage;
+                return ms.ToArray();
             }
             catch (ArgumentNullException ex)
             {
@@ -278,18 +275,18 @@ namespace KingOfWordMemory.ImageSearcher
             }
         }
         /// <summary>
-        /// Despite the name this produces SHA-256: 32 bytes give 64 lowercase hex characters. On
-        /// any failure the input string comes back unchanged.
+        /// The SHA-256 hash in lowercase hex: 32 bytes give 64 characters. On any failure the
+        /// input string comes back unchanged.
         /// </summary>
-        public static string Md5(string str)
+        public static string Sha256(string str)
         {
             #region
             try
             {
-                var cly = new SHA256CryptoServiceProvider();
+                var sha256 = new SHA256CryptoServiceProvider();
                 var s = new StringBuilder(64);
                 byte[] hashValue =
-                    cly.ComputeHash(Encoding.UTF8.GetBytes(str));
+                    sha256.ComputeHash(Encoding.UTF8.GetBytes(str));
                 foreach (byte b in hashValue)
                 {
                     // Pads to two digits, so 0x0a is written as "0a" and not "a".

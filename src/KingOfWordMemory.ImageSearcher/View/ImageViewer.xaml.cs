@@ -15,9 +15,9 @@ namespace KingOfWordMemory.ImageSearcher.View
     {
         #region 字段
         /// <summary>
-        /// SearchUrlFormat holds the finished first URL, not a format string.
+        /// KeyWordSearchUrl is the search page address followed by the keyword, the first URL opened.
         /// </summary>
-        string SearchKeyWord, SearchUrl, SearchUrlFormat;
+        string SearchKeyWord, SearchUrl, KeyWordSearchUrl;
         ExtendedWebBrowser imgBrower;
         ImageViewerViewModel viewModel;
         #endregion
@@ -63,7 +63,7 @@ namespace KingOfWordMemory.ImageSearcher.View
             SearchKeyWord = word;
 
             SearchUrl = Config.SearchPhotoUrl;
-            SearchUrlFormat = string.Format("{0}{1}", SearchUrl, SearchKeyWord);
+            KeyWordSearchUrl = string.Format("{0}{1}", SearchUrl, SearchKeyWord);
             #endregion
 
             #region 视图模型与消息
@@ -88,7 +88,7 @@ namespace KingOfWordMemory.ImageSearcher.View
             imgBrower.NewWindow += imgBrower_NewWindow;
             #endregion
             windowsFormsHost.Child = imgBrower;
-            imgBrower.Navigate(SearchUrlFormat);
+            imgBrower.Navigate(KeyWordSearchUrl);
             #endregion
             // The window stays hidden while the browser works; results are delivered through
             // Messenger.
@@ -123,7 +123,7 @@ namespace KingOfWordMemory.ImageSearcher.View
         void imgBrower_DocumentCompleted(object sender, System.Windows.Forms.WebBrowserDocumentCompletedEventArgs e)
         {
             if (imgBrower.Url == null) return;
-            if (imgBrower.Url.ToString() == SearchUrlFormat)
+            if (imgBrower.Url.ToString() == KeyWordSearchUrl)
             {
                 this.Dispatcher.Invoke(new Action(() =>
                 {
@@ -172,7 +172,6 @@ namespace KingOfWordMemory.ImageSearcher.View
             {
                 this.Dispatcher.Invoke(new Action(() =>
                 {
-                    string title = imgBrower.Document.Title;
                     // Final step: when the page has no BdImage with a src, the page script
                     // GetImgSrc returns the next URL and the chain waits for that document.
                     System.Windows.Forms.HtmlElement img = imgBrower.Document.All["BdImage"];
@@ -181,8 +180,8 @@ namespace KingOfWordMemory.ImageSearcher.View
                         if (imgBrower.Url != null)
                         {
                             string url = imgBrower.Url.ToString();
-                            var url2 = (string)imgBrower.Document.InvokeScript("GetImgSrc", new object[] { url });
-                            imgBrower.Url = new Uri(url2);
+                            var nextUrl = (string)imgBrower.Document.InvokeScript("GetImgSrc", new object[] { url });
+                            imgBrower.Url = new Uri(nextUrl);
                         }
                         return;
                     }
