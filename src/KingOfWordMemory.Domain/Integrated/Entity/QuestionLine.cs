@@ -115,7 +115,7 @@ namespace KingOfWordMemory.Domain.Integrated.Entity
                 case ELearingStatus.NotLearn:
                     {
                         //如果是新单词的话，第一次认识会加上对应的成绩分数
-                        switch ((ELearingStatus)this.Status)
+                        switch (this.Status)
                         {
                             // Score is set to 1 rather than added, so it is 1 after scoring
                             // whatever it held before. Example: Score 5 becomes 1.
