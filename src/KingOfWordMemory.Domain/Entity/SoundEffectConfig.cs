@@ -1,8 +1,7 @@
 namespace KingOfWordMemory.Domain.Entity
 {
     /// <summary>
-    /// 音效配置（随 AppConfig.SoundEffectsConfig 从服务器来；原在 Business 的 AppSoundEffectManager.cs 中，
-    /// AppConfig 在本程序集，故移到这里）
+    /// 音效配置（随 AppConfig.SoundEffectsConfig 从服务器来）
     /// </summary>
     public class SoundEffectConfig
     {
