@@ -125,10 +125,10 @@ namespace KingOfWordMemory.Business
         private AppConfig GetAppConfig()
         {
             LoginServiceClient client = GetLoginServiceClient();
-            AppConfig _AppConfig;
+            AppConfig appConfig;
             try
             {
-                _AppConfig = client.GetAppConfig();
+                appConfig = client.GetAppConfig();
             }
             catch
             {
@@ -141,7 +141,7 @@ namespace KingOfWordMemory.Business
                 client.Close();
             }
 
-            return _AppConfig;
+            return appConfig;
         }
 
         private UserInfo _UserInfo;

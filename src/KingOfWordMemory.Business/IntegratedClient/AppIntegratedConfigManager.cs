@@ -43,10 +43,10 @@ namespace KingOfWordMemory.Business.IntegratedClient
                 // first entry in the mapped WcfServices list.
                 if (_IntegratedServiceAddress == null)
                 {
-                    var ss = ConfigurationManager.AppSettings["IntegratedServiceAddress"];
-                    if (!string.IsNullOrEmpty(ss))
+                    var configuredAddress = ConfigurationManager.AppSettings["IntegratedServiceAddress"];
+                    if (!string.IsNullOrEmpty(configuredAddress))
                     {
-                        _IntegratedServiceAddress = ss;
+                        _IntegratedServiceAddress = configuredAddress;
                     }
                     else
                     {
