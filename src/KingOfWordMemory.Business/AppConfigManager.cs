@@ -87,8 +87,7 @@ namespace KingOfWordMemory.Business
 
             BasicHttpBinding binding = new BasicHttpBinding();
             EndpointAddress address = new EndpointAddress(LoginServiceAddress);
-            LoginServiceClient client = new LoginServiceClient(binding, address);
-            return client;
+            return new LoginServiceClient(binding, address);
         }
 
         private void UpdateApiProviderAddress()

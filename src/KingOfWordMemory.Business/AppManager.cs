@@ -41,8 +41,7 @@ namespace KingOfWordMemory.Business
         {
             string siteAddress = GetHomeSiteAddress();
             string ssoString = GetSsoString();
-            string url = siteAddress + $@"/Information/HowToUse.html?{ssoString}";
-            return url;
+            return siteAddress + $@"/Information/HowToUse.html?{ssoString}";
         }
 
         private static string GetSsoString()
@@ -56,8 +55,7 @@ namespace KingOfWordMemory.Business
 
             string orginString = userInfo.Username + AppSecurityManager.GetDateString_yyyyMMdd() + userInfo.Email;
             string md5 = orginString.GetMd5_32_Compatible();
-            string sso = $@"UserName={Uri.EscapeDataString(userInfo.Username ?? string.Empty)}&Sign={md5}";
-            return sso;
+            return $@"UserName={Uri.EscapeDataString(userInfo.Username ?? string.Empty)}&Sign={md5}";
         }
 
         public static void ContactCustomerServiceQq()
@@ -76,8 +74,7 @@ namespace KingOfWordMemory.Business
 
         private static string GetHomeSiteAddress()
         {
-            string siteAddress = GetHomeSite();
-            return siteAddress;
+            return GetHomeSite();
         }
 
         public static void HowToUse()
@@ -94,8 +91,7 @@ namespace KingOfWordMemory.Business
         {
             string siteAddress = GetHomeSiteAddress();
             string ssoString = GetSsoString();
-            string url = siteAddress + $@"/Information/HowToEarnMemoryCoin.html?{ssoString}";
-            return url;
+            return siteAddress + $@"/Information/HowToEarnMemoryCoin.html?{ssoString}";
         }
 
         public static void HowToExchangeBookByMemoryCoin()
@@ -107,8 +103,7 @@ namespace KingOfWordMemory.Business
         {
             string siteAddress = GetHomeSiteAddress();
             string ssoString = GetSsoString();
-            string url = siteAddress + $@"/Information/HowToExchangeBookByMemoryCoin.html?{ssoString}";
-            return url;
+            return siteAddress + $@"/Information/HowToExchangeBookByMemoryCoin.html?{ssoString}";
         }
 
         public static void OneKeyShareToEarnMemoryCoin()
@@ -120,8 +115,7 @@ namespace KingOfWordMemory.Business
         {
             string siteAddress = GetHomeSiteAddress();
             string ssoString = GetSsoString();
-            string url = siteAddress + $@"/Information/OneKeyShareToEarnMemoryCoin.html?{ssoString}";
-            return url;
+            return siteAddress + $@"/Information/OneKeyShareToEarnMemoryCoin.html?{ssoString}";
         }
 
         public static void Register()
@@ -153,8 +147,7 @@ namespace KingOfWordMemory.Business
         {
             string siteAddress = GetHomeSiteAddress();
             string ssoString = GetSsoString();
-            string url = siteAddress + $@"/Information/FreeBookingBook.html?{ssoString}";
-            return url;
+            return siteAddress + $@"/Information/FreeBookingBook.html?{ssoString}";
         }
 
         public static void StartUpdateApp()

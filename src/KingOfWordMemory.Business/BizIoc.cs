@@ -8,9 +8,7 @@ namespace KingOfWordMemory.Business
     {
         public static T GetInstance<T>()
         {
-            Type type = typeof(T);
-            T biz = (T)Activator.CreateInstance(type);
-            return biz;
+            return (T)Activator.CreateInstance(typeof(T));
         }
     }
 }

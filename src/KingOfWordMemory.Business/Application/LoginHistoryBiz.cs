@@ -56,14 +56,12 @@ namespace KingOfWordMemory.Business.Application
         // 尽量不做变动。自动id应该自增长。不会有重复。
         private int GetLoginHistoryMaxId()
         {
-            int id = AppDb.LoginHistories.Max(e => (int?)e.LoginHistoryId) ?? 0;
-            return id;
+            return AppDb.LoginHistories.Max(e => (int?)e.LoginHistoryId) ?? 0;
         }
 
         private int GetUnitResourceDownloadLogMaxId()
         {
-            int id = AppDb.UnitResourceDownloadLogs.Max(e => (int?)e.Id) ?? 0;
-            return id;
+            return AppDb.UnitResourceDownloadLogs.Max(e => (int?)e.Id) ?? 0;
         }
 
         public void UpdateUnitResourceDownloadLog(int unitId)
@@ -83,8 +81,7 @@ namespace KingOfWordMemory.Business.Application
 
         private Object GetUnitResourceDownloadLog(int unitId)
         {
-            var unit = AppDb.UnitResourceDownloadLogs.FirstOrDefault(e => e.UnitId == unitId);
-            return unit;
+            return AppDb.UnitResourceDownloadLogs.FirstOrDefault(e => e.UnitId == unitId);
         }
 
         public bool IsUnitRecourceDownload(int unitId)

@@ -101,8 +101,7 @@ namespace KingOfWordMemory.Business.Core
             }
 
             string fullName = Path.GetFullPath(file);
-            string password = WordDBInfo.GetWordDbPassword(fullName);
-            return password;
+            return WordDBInfo.GetWordDbPassword(fullName);
         }
 
         public string GetPassword_Old(string file)
@@ -168,8 +167,7 @@ namespace KingOfWordMemory.Business.Core
 
                 // 加密
                 string seed = stringBuilder.ToString();
-                string password = Md5_32_Old(seed);
-                return password;
+                return Md5_32_Old(seed);
             }
             catch (Exception ex)
             {
