@@ -87,8 +87,7 @@ namespace KingOfWordMemory.Business
 
             BasicHttpBinding binding = new BasicHttpBinding();
             EndpointAddress address = new EndpointAddress(LoginServiceAddress);
-            LoginServiceClient client = new LoginServiceClient(binding, address);
-            return client;
+            return new LoginServiceClient(binding, address);
         }
 
         private void UpdateApiProviderAddress()
@@ -125,10 +124,10 @@ namespace KingOfWordMemory.Business
         private AppConfig GetAppConfig()
         {
             LoginServiceClient client = GetLoginServiceClient();
-            AppConfig _AppConfig;
+            AppConfig appConfig;
             try
             {
-                _AppConfig = client.GetAppConfig();
+                appConfig = client.GetAppConfig();
             }
             catch
             {
@@ -141,7 +140,7 @@ namespace KingOfWordMemory.Business
                 client.Close();
             }
 
-            return _AppConfig;
+            return appConfig;
         }
 
         private UserInfo _UserInfo;
