@@ -24,7 +24,7 @@ namespace KingOfWordMemory.Domain.Entity
             set { _CreateDate = value; }
         }
 
-        private decimal _RealMemoryLevelMemoryLevel;
+        private decimal _RealMemoryLevel;
 
         /// <summary>
         /// Kept apart from MemoryLevel; the setters copy values as given, with no rounding or range
@@ -32,8 +32,8 @@ namespace KingOfWordMemory.Domain.Entity
         /// </summary>
         public decimal RealMemoryLevel
         {
-            get { return _RealMemoryLevelMemoryLevel; }
-            set { _RealMemoryLevelMemoryLevel = value; }
+            get { return _RealMemoryLevel; }
+            set { _RealMemoryLevel = value; }
         }
 
         #region 曲线上的点（UserHistoryBiz）
