@@ -400,11 +400,10 @@ namespace KingOfWordMemory.Domain.Dictionary
                 new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(AntonyWord).GetField(@"_antonymWordName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "AntonymWordName"),
                 new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(AntonyWord).GetField(@"_version", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "Version"),
                 new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(AntonyWord).GetField(@"_wordName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "WordName")};
-            var classType = typeof(AntonyWord);
             // Identity is a single int key (IntIdentity) taken from _antonyWordId. The private
             // factory is passed in so the data layer can create instances without a public
             // constructor call.
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(classType, typeof(Telerik.OpenAccess.RT.OID.IntIdentity), fieldInfos, null, AntonyWord.OpenAccessEnhancedCreateInstance);
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(AntonyWord), typeof(Telerik.OpenAccess.RT.OID.IntIdentity), fieldInfos, null, AntonyWord.OpenAccessEnhancedCreateInstance);
             // Every dictionary record type is registered from this class's static constructor, so
             // it runs the first time AntonyWord is touched. A new persistent type in this assembly
             // has to be added to this list.
@@ -444,7 +443,7 @@ namespace KingOfWordMemory.Domain.Dictionary
         {
             // Any id that is not an IntIdentity throws InvalidCastException here.
             Telerik.OpenAccess.RT.OID.IntIdentity oid = (Telerik.OpenAccess.RT.OID.IntIdentity)id;
-            this._antonyWordId = (int)oid.getKey();
+            this._antonyWordId = oid.getKey();
         }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual IObjectId OpenAccessEnhancedNewObjectIdInstance()
