@@ -18,21 +18,21 @@ namespace KingOfWordMemory.Domain.Dictionary
 		/// The value is compared before writing, so assigning the current value neither marks the
 		/// field changed nor raises PropertyChanged.
 		/// </summary>
-		public virtual int @Version { get { return @OpenAccessEnhancedGet_version((BookCategoryXref)this); } set {  if(!(@OpenAccessEnhancedGet_version((BookCategoryXref)this) == value)) {  @OpenAccessEnhancedSet_version((BookCategoryXref)this, value); OnPropertyChanged("Version"); }  } }
+		public virtual int @Version { get { return @OpenAccessEnhancedGet_version(this); } set {  if(!(@OpenAccessEnhancedGet_version(this) == value)) {  @OpenAccessEnhancedSet_version(this, value); OnPropertyChanged("Version"); }  } }
 		private string _categoryIdentity;
 		/// <summary>
 		/// String != compares by value, so an equal but distinct string instance is not treated as
 		/// a change.
 		/// </summary>
-		public virtual string @CategoryIdentity { get { return @OpenAccessEnhancedGet_categoryIdentity((BookCategoryXref)this); } set {  if(@OpenAccessEnhancedGet_categoryIdentity((BookCategoryXref)this) != value) {  @OpenAccessEnhancedSet_categoryIdentity((BookCategoryXref)this, value); OnPropertyChanged("CategoryIdentity"); }  } }
+		public virtual string @CategoryIdentity { get { return @OpenAccessEnhancedGet_categoryIdentity(this); } set {  if(@OpenAccessEnhancedGet_categoryIdentity(this) != value) {  @OpenAccessEnhancedSet_categoryIdentity(this, value); OnPropertyChanged("CategoryIdentity"); }  } }
 		private string _bookIdentity;
-		public virtual string @BookIdentity { get { return @OpenAccessEnhancedGet_bookIdentity((BookCategoryXref)this); } set {  if(@OpenAccessEnhancedGet_bookIdentity((BookCategoryXref)this) != value) {  @OpenAccessEnhancedSet_bookIdentity((BookCategoryXref)this, value); OnPropertyChanged("BookIdentity"); }  } }
+		public virtual string @BookIdentity { get { return @OpenAccessEnhancedGet_bookIdentity(this); } set {  if(@OpenAccessEnhancedGet_bookIdentity(this) != value) {  @OpenAccessEnhancedSet_bookIdentity(this, value); OnPropertyChanged("BookIdentity"); }  } }
 		private int _bookCategoryXrefId;
 		/// <summary>
 		/// The key of the object identity; OpenAccessEnhancedNewObjectIdInstance builds an
 		/// IntIdentity from this value.
 		/// </summary>
-		public virtual int @BookCategoryXrefId { get { return @OpenAccessEnhancedGet_bookCategoryXrefId((BookCategoryXref)this); } set {  if(!(@OpenAccessEnhancedGet_bookCategoryXrefId((BookCategoryXref)this) == value)) {  @OpenAccessEnhancedSet_bookCategoryXrefId((BookCategoryXref)this, value); OnPropertyChanged("BookCategoryXrefId"); }  } }
+		public virtual int @BookCategoryXrefId { get { return @OpenAccessEnhancedGet_bookCategoryXrefId(this); } set {  if(!(@OpenAccessEnhancedGet_bookCategoryXrefId(this) == value)) {  @OpenAccessEnhancedSet_bookCategoryXrefId(this, value); OnPropertyChanged("BookCategoryXrefId"); }  } }
 		#endregion
 
 		#region NotifyPropertyChanged
@@ -41,10 +41,10 @@ namespace KingOfWordMemory.Domain.Dictionary
 		{
 			// Lock-free subscribe: if another thread swapped the delegate between the read and
 			// CompareExchange, the loop retries with the newer list, so no handler is lost.
-			add { System.ComponentModel.PropertyChangedEventHandler p = this._propertyChanged; System.ComponentModel.PropertyChangedEventHandler q; do { q = p; System.ComponentModel.PropertyChangedEventHandler r = (global::System.ComponentModel.PropertyChangedEventHandler)(object)global::System.Delegate.Combine((global::System.Delegate)q, (global::System.Delegate)value); p = global::System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, r, q);   } while (!((object)p == (object)q)); }
+			add { System.ComponentModel.PropertyChangedEventHandler p = this._propertyChanged; System.ComponentModel.PropertyChangedEventHandler q; do { q = p; System.ComponentModel.PropertyChangedEventHandler r = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(q, value); p = global::System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, r, q);   } while (!((object)p == (object)q)); }
 			// Same retry loop as add. Removing a handler that was never added leaves the list
 			// unchanged.
-			remove { System.ComponentModel.PropertyChangedEventHandler p = this._propertyChanged; System.ComponentModel.PropertyChangedEventHandler q; do { q = p; System.ComponentModel.PropertyChangedEventHandler r = (global::System.ComponentModel.PropertyChangedEventHandler)(object)global::System.Delegate.Remove((global::System.Delegate)q, (global::System.Delegate)value); p = global::System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, r, q); } while (!((object)p == (object)q)); }
+			remove { System.ComponentModel.PropertyChangedEventHandler p = this._propertyChanged; System.ComponentModel.PropertyChangedEventHandler q; do { q = p; System.ComponentModel.PropertyChangedEventHandler r = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(q, value); p = global::System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, r, q); } while (!((object)p == (object)q)); }
 		}
 
 		/// <summary>
@@ -96,14 +96,14 @@ namespace KingOfWordMemory.Domain.Dictionary
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public bool OpenAccessEnhancedIsNew() { if(global::System.Object.ReferenceEquals(this.OpenAccessEnhancedStateManager, null)) return false; else return this.OpenAccessEnhancedStateManager.IsNew(this); }
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public bool OpenAccessEnhancedIsDirty(string fieldName) { if(global::System.Object.ReferenceEquals(this.OpenAccessEnhancedStateManager, null)) return false; else return this.OpenAccessEnhancedStateManager.IsDirty((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, (fieldName)); }
+		public bool OpenAccessEnhancedIsDirty(string fieldName) { if(global::System.Object.ReferenceEquals(this.OpenAccessEnhancedStateManager, null)) return false; else return this.OpenAccessEnhancedStateManager.IsDirty(this, (fieldName)); }
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public bool OpenAccessEnhancedIsDeleted() { if(global::System.Object.ReferenceEquals(this.OpenAccessEnhancedStateManager, null)) return false; else return this.OpenAccessEnhancedStateManager.IsDeleted(this); }
 		/// <summary>
 		/// Does nothing while no state manager is attached.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public void OpenAccessEnhancedMakeDirty(string fieldName) { if(global::System.Object.ReferenceEquals(this.OpenAccessEnhancedStateManager, null)) return; this.OpenAccessEnhancedStateManager.MakeDirty((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, (fieldName)); }
+		public void OpenAccessEnhancedMakeDirty(string fieldName) { if(global::System.Object.ReferenceEquals(this.OpenAccessEnhancedStateManager, null)) return; this.OpenAccessEnhancedStateManager.MakeDirty(this, (fieldName)); }
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public global::Telerik.OpenAccess.SPI.IPersistenceManager OpenAccessEnhancedGetPersistenceManager() { if(global::System.Object.ReferenceEquals(this.OpenAccessEnhancedStateManager, null)) return null; else return this.OpenAccessEnhancedStateManager.GetPersistenceManager(this); }
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -121,7 +121,7 @@ namespace KingOfWordMemory.Domain.Dictionary
 			global::Telerik.OpenAccess.SPI.dataobjects.StateManager sm = owner.OpenAccessEnhancedStateManager;
 			if (!(global::System.Object.ReferenceEquals(sm, null)))
 			{
-				sm.SetField<int>((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)owner, 0 + OpenAccessEnhancedInheritedFieldCount, owner._bookCategoryXrefId, value);
+				sm.SetField<int>(owner, 0 + OpenAccessEnhancedInheritedFieldCount, owner._bookCategoryXrefId, value);
 			}
 			else
 			{
@@ -227,7 +227,7 @@ namespace KingOfWordMemory.Domain.Dictionary
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual void OpenAccessEnhancedReplaceStateManager(global::Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager)
 		{
-			if (!global::System.Object.ReferenceEquals(OpenAccessEnhancedStateManager, null)) this.OpenAccessEnhancedStateManager = this.OpenAccessEnhancedStateManager.ReplacingStateManager((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, stateManager);
+			if (!global::System.Object.ReferenceEquals(OpenAccessEnhancedStateManager, null)) this.OpenAccessEnhancedStateManager = this.OpenAccessEnhancedStateManager.ReplacingStateManager(this, stateManager);
 			else this.OpenAccessEnhancedStateManager = stateManager;
 		}
 
@@ -239,16 +239,16 @@ namespace KingOfWordMemory.Domain.Dictionary
 			switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
 			{
 				case 0:
-					this._bookCategoryXrefId = OpenAccessEnhancedStateManager.ReplacingField<int>((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+					this._bookCategoryXrefId = OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
 					break;
 				case 1:
-					this._bookIdentity = OpenAccessEnhancedStateManager.ReplacingStringField((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+					this._bookIdentity = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
 					break;
 				case 2:
-					this._categoryIdentity = OpenAccessEnhancedStateManager.ReplacingStringField((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+					this._categoryIdentity = OpenAccessEnhancedStateManager.ReplacingStringField(this, fieldNumber);
 					break;
 				case 3:
-					this._version = OpenAccessEnhancedStateManager.ReplacingField<int>((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber);
+					this._version = OpenAccessEnhancedStateManager.ReplacingField<int>(this, fieldNumber);
 					break;
 				// Any number outside the four local slots throws.
 				default:
@@ -263,16 +263,16 @@ namespace KingOfWordMemory.Domain.Dictionary
 			switch (fieldNumber - OpenAccessEnhancedInheritedFieldCount)
 			{
 				case 0:
-					OpenAccessEnhancedStateManager.ProvidedField<int>((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._bookCategoryXrefId);
+					OpenAccessEnhancedStateManager.ProvidedField<int>(this, fieldNumber, this._bookCategoryXrefId);
 					break;
 				case 1:
-					OpenAccessEnhancedStateManager.ProvidedStringField((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._bookIdentity);
+					OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._bookIdentity);
 					break;
 				case 2:
-					OpenAccessEnhancedStateManager.ProvidedStringField((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._categoryIdentity);
+					OpenAccessEnhancedStateManager.ProvidedStringField(this, fieldNumber, this._categoryIdentity);
 					break;
 				case 3:
-					OpenAccessEnhancedStateManager.ProvidedField<int>((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this, fieldNumber, this._version);
+					OpenAccessEnhancedStateManager.ProvidedField<int>(this, fieldNumber, this._version);
 					break;
 				default:
 					throw new global::System.MemberAccessException("Internal error: struct slot access (provideField_invalidSlotNumber, slot=-1)");
@@ -283,7 +283,7 @@ namespace KingOfWordMemory.Domain.Dictionary
 		{
 			// Does nothing when no state manager is attached.
 			if (global::System.Object.ReferenceEquals(OpenAccessEnhancedStateManager, null)) return;
-			OpenAccessEnhancedStateManager.PreSerialize((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+			OpenAccessEnhancedStateManager.PreSerialize(this);
 		}
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual void OpenAccessEnhancedReplaceFlags()
@@ -291,7 +291,7 @@ namespace KingOfWordMemory.Domain.Dictionary
 			// Without a state manager the flags keep their current value, which is 0 on a new
 			// instance.
 			if (global::System.Object.ReferenceEquals(OpenAccessEnhancedStateManager, null)) return;
-			OpenAccessEnhancedFlags = OpenAccessEnhancedStateManager.ReplacingFlags((global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable)this);
+			OpenAccessEnhancedFlags = OpenAccessEnhancedStateManager.ReplacingFlags(this);
 		}
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual void OpenAccessEnhancedReplaceFields(int[] fieldNumbers)
