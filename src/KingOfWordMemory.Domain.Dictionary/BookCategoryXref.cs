@@ -327,10 +327,10 @@ namespace KingOfWordMemory.Domain.Dictionary
 			fieldInfos[1] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::KingOfWordMemory.Domain.Dictionary.BookCategoryXref).GetField("_bookIdentity", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "BookIdentity");
 			fieldInfos[2] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::KingOfWordMemory.Domain.Dictionary.BookCategoryXref).GetField("_categoryIdentity", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "CategoryIdentity");
 			fieldInfos[3] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(global::KingOfWordMemory.Domain.Dictionary.BookCategoryXref).GetField("_version", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, true, false, "Version");
-			global::System.Type idtype = null;
+			global::System.Type baseType = null;
 			// Objects of this class are identified by a single int key (IntIdentity).
-			global::System.Type idimpltype = typeof(global::Telerik.OpenAccess.RT.OID.IntIdentity);
-			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(global::KingOfWordMemory.Domain.Dictionary.BookCategoryXref), idimpltype, fieldInfos, idtype, OpenAccessEnhancedCreateInstance);
+			global::System.Type idType = typeof(global::Telerik.OpenAccess.RT.OID.IntIdentity);
+			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(global::KingOfWordMemory.Domain.Dictionary.BookCategoryXref), idType, fieldInfos, baseType, OpenAccessEnhancedCreateInstance);
 		}
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
