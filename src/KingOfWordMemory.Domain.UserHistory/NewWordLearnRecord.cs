@@ -129,8 +129,8 @@ namespace KingOfWordMemory.Domain.UserHistory
                 do
                 {
                     propertyChangedEventHandler = eventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler systemComponentModelPropertyChangedEventHandler0 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChangedEventHandler, value)));
-                    eventHandler = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, systemComponentModelPropertyChangedEventHandler0, (System.ComponentModel.PropertyChangedEventHandler)propertyChangedEventHandler);
+                    System.ComponentModel.PropertyChangedEventHandler newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChangedEventHandler, value)));
+                    eventHandler = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, newHandler, propertyChangedEventHandler);
                 }
                 while ((eventHandler != propertyChangedEventHandler));
             }
@@ -141,8 +141,8 @@ namespace KingOfWordMemory.Domain.UserHistory
                 do
                 {
                     propertyChangedEventHandler = eventHandler;
-                    System.ComponentModel.PropertyChangedEventHandler systemComponentModelPropertyChangedEventHandler0 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChangedEventHandler, value)));
-                    eventHandler = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, systemComponentModelPropertyChangedEventHandler0, (System.ComponentModel.PropertyChangedEventHandler)propertyChangedEventHandler);
+                    System.ComponentModel.PropertyChangedEventHandler newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChangedEventHandler, value)));
+                    eventHandler = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, newHandler, propertyChangedEventHandler);
                 }
                 while ((eventHandler != propertyChangedEventHandler));
             }
