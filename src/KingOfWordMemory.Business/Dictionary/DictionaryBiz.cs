@@ -585,11 +585,9 @@ namespace KingOfWordMemory.Business.Dictionary
             // that maximum changes. Example: a hash part of 17 and a log maximum of 5 with sum 10
             // gives (17 + 5) % 10 = 2. The sum is taken in long so it cannot overflow. A dictionary
             // without words gives no options, so the index is never taken modulo zero.
-            var r = DictionarySqliteHelper.GenerateWordTranslationOptions((min, max, sum) => (int)(
+            return DictionarySqliteHelper.GenerateWordTranslationOptions((min, max, sum) => (int)(
                     ((wordName.GetHashCode() & 0x7fffffff) + UserFileManager.GetMemoryLogInMax()) % sum)
             );
-
-            return r;
         }
 
         /// <summary>
