@@ -50,10 +50,10 @@ namespace KingOfWordMemory.Business.Dictionary
             // Sorting by Index and then by CategoryIdentity comes before GroupBy so that each
             // group keeps its items in sort order. The group name comes from the first item, so
             // every row of a category is expected to carry the same CategoryName.
-            var query2 = from p in query orderby p.OrderNumber ascending, p.CategoryIdentity ascending select p;
+            var sorted = from p in query orderby p.OrderNumber ascending, p.CategoryIdentity ascending select p;
 
-            var query3 = query2.GroupBy(x => x.CategoryIdentity);
-            foreach (var item in query3)
+            var groups = sorted.GroupBy(x => x.CategoryIdentity);
+            foreach (var item in groups)
                 list.Add(new CategoryEx() { Items = item.ToObservableCollection(), Name = item.First().Name });
 
             Logger.WriteInfo("已获取所有的目录(按分类归集)", string.Format("共：{0} 条", list.Count));
