@@ -47,9 +47,9 @@ namespace KingOfWordMemory.Business.Dictionary
             if (bookIdentitys != null && bookIdentitys.Count > 0)
                 query.RemoveAll(p => bookIdentitys.Contains(p.BookIdentity) == false);
 
-            // Sorting by Index and then by CategoryIdentity comes before GroupBy so that each
+            // Sorting by OrderNumber and then by CategoryIdentity comes before GroupBy so that each
             // group keeps its items in sort order. The group name comes from the first item, so
-            // every row of a category is expected to carry the same CategoryName.
+            // every row of a category is expected to carry the same Name.
             var sorted = from p in query orderby p.OrderNumber ascending, p.CategoryIdentity ascending select p;
 
             var groups = sorted.GroupBy(x => x.CategoryIdentity);
