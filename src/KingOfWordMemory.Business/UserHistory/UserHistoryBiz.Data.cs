@@ -130,7 +130,7 @@ namespace KingOfWordMemory.Business.UserHistory
         /// </summary>
         protected List<WordBaseXref> WordBaseXrefs
         {
-            get { return NowDayLearnedItems.Select(o => new WordBaseXref { WordName = o.WordBase, Book = o.Book, AddTime = o.AddTime }).ToList(); }
+            get { return NowDayLearnedItems.Select(o => new WordBaseXref { WordBase = o.WordBase, Book = o.Book, AddTime = o.AddTime }).ToList(); }
         }
 
         /// <summary>

@@ -1324,7 +1324,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                                     from w in WordBases
                                     from w1 in PlanWordBaseXrefs
                                     where planEach.PlanIdentity == selectedPlan.PlanItem.Identity
-                                    where w.Identity == wlx.WordName.Identity
+                                    where w.Identity == wlx.WordBase.Identity
                                     where w.Identity == w1.WordBase.Identity
                                     select new {
                                         wlx,
@@ -1354,7 +1354,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
                       from w1 in PlanWordBaseXrefs
                       where
-                          (w.Identity == x.wlx.WordName.Identity &&
+                          (w.Identity == x.wlx.WordBase.Identity &&
                            w.Identity == w1.WordBase.Identity &&
 
                            w1.AddTime.ToFullStringWithoutTime() == x.key)
@@ -1376,7 +1376,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
                       from w1 in PlanWordBaseXrefs
                       where
-                          (w.Identity == x.wlx.WordName.Identity &&
+                          (w.Identity == x.wlx.WordBase.Identity &&
                            w.Identity == w1.WordBase.Identity &&
                            w1.AddTime.ToFullStringWithoutTime() == x.key)
                       group w by w.Identity
@@ -1390,7 +1390,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
                       from w1 in PlanWordBaseXrefs
                       where
-                          (w.Identity == x.wlx.WordName.Identity &&
+                          (w.Identity == x.wlx.WordBase.Identity &&
                            w.Identity == w1.WordBase.Identity &&
                            w1.AddTime.ToFullStringWithoutTime() == x.key)
                       group w by w.Identity
@@ -1427,7 +1427,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
                       from w1 in PlanWordBaseXrefs
                       where
-                          (w.Identity == x.wlx.WordName.Identity &&
+                          (w.Identity == x.wlx.WordBase.Identity &&
                            w.Identity == w1.WordBase.Identity &&
                            w1.AddTime.ToFullStringWithoutTime() == x.key)
                       group w by w.Identity
@@ -1442,7 +1442,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
                       from w1 in PlanWordBaseXrefs
                       where
-                          (w.Identity == x.wlx.WordName.Identity &&
+                          (w.Identity == x.wlx.WordBase.Identity &&
                            w.Identity == w1.WordBase.Identity &&
                            w1.AddTime.ToFullStringWithoutTime() == x.key)
 
@@ -1462,7 +1462,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
                       from w1 in PlanWordBaseXrefs
                       where
-                          (w.Identity == x.wlx.WordName.Identity &&
+                          (w.Identity == x.wlx.WordBase.Identity &&
                            w.Identity == w1.WordBase.Identity &&
                            w1.AddTime.ToFullStringWithoutTime() == x.key)
                       group w by w.Identity

@@ -11,7 +11,7 @@ namespace KingOfWordMemory.Business.UserHistory
         /// <summary>
         /// 关联的单词
         /// </summary>
-        public WordBase WordName { get; set; }
+        public WordBase WordBase { get; set; }
 
         public BookItem Book { get; set; }
         public DateTime AddTime { get; set; }
