@@ -24,7 +24,7 @@ namespace KingOfWordMemory.Business.UserHistory
             for (int i = 0; i < 42; i++)
             {
                 var dateTime = badate.AddDays(i);
-                var cd = GetCalenderDayInfo(dateTime);
+                GetCalenderDayInfo(dateTime);
             }
         }
          
