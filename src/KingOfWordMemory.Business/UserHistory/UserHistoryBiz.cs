@@ -37,7 +37,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                 return result;
             }
 
-            var currentBookItem = GetCurrentBook(bookIdentitiy) as BookItem;
+            var currentBookItem = GetCurrentBook(bookIdentitiy);
             if (currentBookItem == null) {
                 result.IsSucceed = false;
                 result.ErrorMessage = "当前书籍为空！";
@@ -207,13 +207,11 @@ namespace KingOfWordMemory.Business.UserHistory {
                 select new {WordName = g.Key.WordName, g.Key.AddTime, g.Key.Book}).ToList();
 
             var bookList = GetBookItemList();
-            result.PlanFuns = planTds.Where(o => o.ShowStatus == EPlanShowStatus.Finished).Select(x =>
+            result.PlanFuns = planTds.Where(o => o.ShowStatus == EPlanShowStatus.Finished).Select(planTd =>
             {
-                var planTd = x;
-
                 // The earliest record for the word decides the book name. A word with no record
                 // today is labelled "尚未学习".
-                var linkBook = booksXref.Where(y => y.WordName == x.WordName)
+                var linkBook = booksXref.Where(y => y.WordName == planTd.WordName)
                     .OrderBy(z => z.AddTime)
                     .FirstOrDefault();
 
@@ -250,9 +248,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
             result.NowDayLearnedCount = NowDayLearnedItems.Where(x => x.LearnDate.Date == DateTime.Now.Date).Count();
 
-            var results = new List<Plan>();
-
-            results = ParePlans.ToList();
+            var results = ParePlans.ToList();
 
             // Only plans that are neither cancelled nor finished are returned. The default plan is
             // the first of these marked IsCurrent, or null.
@@ -307,7 +303,7 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 2. 否者为下一个计划
         /// </summary>
         public void ChangePlanStatus(string planIdentity) {
-            using (var dao = Helper.CreateDao()) { ChangePlanStatus(planIdentity, EPlanStatus.InProgress); }
+            using (Helper.CreateDao()) { ChangePlanStatus(planIdentity, EPlanStatus.InProgress); }
         }
 
         /// <summary>
@@ -316,7 +312,7 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 2. 否者为下一个计划
         /// </summary>
         public void ChangePlanStatus(string planIdentity, EPlanStatus planStatus) {
-            using (var dao = Helper.CreateDao()) {
+            using (Helper.CreateDao()) {
                 //检测是否执行
                 var currentPlan = CheckHasCurrentPlan();
                 // With no current plan, the requested plan simply becomes current with the given
