@@ -823,8 +823,8 @@ namespace KingOfWordMemory.Business.UserHistory {
                     var from = DateTime.Now.AddDays(1);
                     // Takes the 100 newest plans and then doubles the list twice, so 100 entries
                     // become 400.
-                    var words = ParePlans.OrderByDescending(x => x.UniqueId).Take(100).ToList();
-                    var lines = words.ToList();
+                    var plans = ParePlans.OrderByDescending(x => x.UniqueId).Take(100).ToList();
+                    var lines = plans.ToList();
 
                     lines.AddRange(lines);
                     lines.AddRange(lines);
