@@ -1122,7 +1122,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
             // Now.Date.AddDays(n) minus DateTime.Now.Date is n days, so the bucket is (int)((1 -
             // n/100) * 5). For n = 20 that is (int)(0.8 * 5) = 4. For n = 0 it is 5.
-            var fd = from ll in itemTemp
+            var chunkItems = from ll in itemTemp
                      group ll by
                          (int)((1 - ((float)(DateTime.Now.Date.AddDays(long.Parse(ll.x.ToString())) - DateTime.Now.Date).TotalDays / 100)) * 5) into g
                      select new PlanMemoryLevelHistory {
@@ -1131,7 +1131,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                      };
 
 
-            result.PlanChunkLevelItems = new ObservableCollection<PlanMemoryLevelHistory>(FixLearnTimeLine(new ObservableCollection<PlanMemoryLevelHistory>(fd)));
+            result.PlanChunkLevelItems = new ObservableCollection<PlanMemoryLevelHistory>(FixLearnTimeLine(new ObservableCollection<PlanMemoryLevelHistory>(chunkItems)));
 
             var items3 = wordBaseExInRage.ToList().AsQueryable().Select(x => new {
                 x.key,
@@ -1143,7 +1143,7 @@ namespace KingOfWordMemory.Business.UserHistory {
             }).ToList();
 
 
-            var fd2 = from gg in items3
+            var punchItems = from gg in items3
                       let params3 =
                           from ka in gg.LearnedCounts
                           group ka by (int)((1 - ((float)(DateTime.Now.Date.AddDays(long.Parse(ka.LearnedCount.ToString())) - DateTime.Now.Date).TotalDays / 100)) * 5) into g
@@ -1161,7 +1161,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                           }).OrderByDescending(o => o.LearnedDays)
                       select selectItems;
 
-            result.PlanPunchLevelItems = new ObservableCollection<PlanMemoryLevelHistory>(this.FixLearnTimeLine(new ObservableCollection<PlanMemoryLevelHistory>(fd2.ToList().SelectMany(o => o))));
+            result.PlanPunchLevelItems = new ObservableCollection<PlanMemoryLevelHistory>(this.FixLearnTimeLine(new ObservableCollection<PlanMemoryLevelHistory>(punchItems.ToList().SelectMany(o => o))));
 
             return result;
         }
@@ -1250,7 +1250,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
             // As in the plan chart, the bucket is (int)((1 - n/100) * 5). For n = 20 that is 4, and
             // n = 100 gives 0.
-            var fd = from ll in itemTemp
+            var chunkItems = from ll in itemTemp
                      group ll by
                          (int)((1 - ((float)(DateTime.Now.Date.AddDays(long.Parse(ll.x)).Date - DateTime.Now.Date).TotalDays / 100)) * 5) into g
                      select new PlanMemoryLevelHistory {
@@ -1259,7 +1259,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                      };
 
 
-            result.PlanChunkLevelItems = new ObservableCollection<PlanMemoryLevelHistory>(FixLearnTimeLine(new ObservableCollection<PlanMemoryLevelHistory>(fd)));
+            result.PlanChunkLevelItems = new ObservableCollection<PlanMemoryLevelHistory>(FixLearnTimeLine(new ObservableCollection<PlanMemoryLevelHistory>(chunkItems)));
 
             var items3 = wordBaseExInRage.ToList().AsQueryable().Select(x => new {
                 x.key,
@@ -1271,7 +1271,7 @@ namespace KingOfWordMemory.Business.UserHistory {
             }).ToList();
 
 
-            var fd2 = from gg in items3
+            var punchItems = from gg in items3
                       let params3 =
                           from ka in gg.LearnedCounts
                           group ka by (int)((1 - ((float)(DateTime.Now.Date.AddDays(long.Parse(ka.LearnedCount.ToString())) - DateTime.Now.Date).TotalDays / 100)) * 5) into g
@@ -1289,7 +1289,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                           }).OrderByDescending(o => o.LearnedDays)
                       select selectItems;
 
-            result.PlanPunchLevelItems = new ObservableCollection<PlanMemoryLevelHistory>(this.FixLearnTimeLine(new ObservableCollection<PlanMemoryLevelHistory>(fd2.ToList().SelectMany(o => o))));
+            result.PlanPunchLevelItems = new ObservableCollection<PlanMemoryLevelHistory>(this.FixLearnTimeLine(new ObservableCollection<PlanMemoryLevelHistory>(punchItems.ToList().SelectMany(o => o))));
 
             return result;
         }
@@ -1474,7 +1474,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                      })
             }).ToList();
 
-            var chunkItems2 = from g in items3
+            var punchItems = from g in items3
                               let y = from zx in g.LearnedCounts
                                       group zx by
                                           (int)((1 - ((float)(DateTime.Now.Date.AddDays(long.Parse(zx.LearnedCount.ToString())) - DateTime.Now.Date).TotalDays / 100)) * 5) into g1
@@ -1491,7 +1491,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
 
 
-            result.PlanPunchLevelItems = new ObservableCollection<PlanMemoryLevelHistory>(FixLearnTimeLine(new ObservableCollection<PlanMemoryLevelHistory>(chunkItems2.ToList().SelectMany(o => o))));
+            result.PlanPunchLevelItems = new ObservableCollection<PlanMemoryLevelHistory>(FixLearnTimeLine(new ObservableCollection<PlanMemoryLevelHistory>(punchItems.ToList().SelectMany(o => o))));
 
             return result;
         }
