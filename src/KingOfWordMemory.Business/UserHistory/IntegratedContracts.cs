@@ -1,5 +1,5 @@
-// 整合用户历史的契约与实体命名空间：UserHistoryBiz.Integrated.cs 引用它们，其中的类型尚未用到。
-// The namespaces that UserHistoryBiz.Integrated.cs imports; none of their types is used yet.
+// 整合用户历史的契约与实体命名空间：IntegratedUserHistoryBizContext.cs 引用它们，其中的类型尚未用到。
+// The namespaces that IntegratedUserHistoryBizContext.cs imports; none of their types is used yet.
 namespace KingOfWordMemory.Domain.Foundation.Contracts
 {
 }
