@@ -47,13 +47,13 @@ namespace KingOfWordMemory.Business.Dictionary
             if (bookIdentitys != null && bookIdentitys.Count > 0)
                 query.RemoveAll(p => bookIdentitys.Contains(p.BookIdentity) == false);
 
-            // Sorting by Index and then by CategoryIdentity comes before GroupBy so that each
+            // Sorting by OrderNumber and then by CategoryIdentity comes before GroupBy so that each
             // group keeps its items in sort order. The group name comes from the first item, so
-            // every row of a category is expected to carry the same CategoryName.
-            var query2 = from p in query orderby p.OrderNumber ascending, p.CategoryIdentity ascending select p;
+            // every row of a category is expected to carry the same Name.
+            var sorted = from p in query orderby p.OrderNumber ascending, p.CategoryIdentity ascending select p;
 
-            var query3 = query2.GroupBy(x => x.CategoryIdentity);
-            foreach (var item in query3)
+            var groups = sorted.GroupBy(x => x.CategoryIdentity);
+            foreach (var item in groups)
                 list.Add(new CategoryEx() { Items = item.ToObservableCollection(), Name = item.First().Name });
 
             Logger.WriteInfo("已获取所有的目录(按分类归集)", string.Format("共：{0} 条", list.Count));
@@ -585,11 +585,9 @@ namespace KingOfWordMemory.Business.Dictionary
             // that maximum changes. Example: a hash part of 17 and a log maximum of 5 with sum 10
             // gives (17 + 5) % 10 = 2. The sum is taken in long so it cannot overflow. A dictionary
             // without words gives no options, so the index is never taken modulo zero.
-            var r = DictionarySqliteHelper.GenerateWordTranslationOptions((min, max, sum) => (int)(
+            return DictionarySqliteHelper.GenerateWordTranslationOptions((min, max, sum) => (int)(
                     ((wordName.GetHashCode() & 0x7fffffff) + UserFileManager.GetMemoryLogInMax()) % sum)
             );
-
-            return r;
         }
 
         /// <summary>

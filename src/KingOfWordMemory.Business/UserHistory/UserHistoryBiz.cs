@@ -37,7 +37,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                 return result;
             }
 
-            var currentBookItem = GetCurrentBook(bookIdentitiy) as BookItem;
+            var currentBookItem = GetCurrentBook(bookIdentitiy);
             if (currentBookItem == null) {
                 result.IsSucceed = false;
                 result.ErrorMessage = "当前书籍为空！";
@@ -207,13 +207,11 @@ namespace KingOfWordMemory.Business.UserHistory {
                 select new {WordName = g.Key.WordName, g.Key.AddTime, g.Key.Book}).ToList();
 
             var bookList = GetBookItemList();
-            result.PlanFuns = planTds.Where(o => o.ShowStatus == EPlanShowStatus.Finished).Select(x =>
+            result.PlanFuns = planTds.Where(o => o.ShowStatus == EPlanShowStatus.Finished).Select(planTd =>
             {
-                var planTd = x;
-
                 // The earliest record for the word decides the book name. A word with no record
                 // today is labelled "尚未学习".
-                var linkBook = booksXref.Where(y => y.WordName == x.WordName)
+                var linkBook = booksXref.Where(y => y.WordName == planTd.WordName)
                     .OrderBy(z => z.AddTime)
                     .FirstOrDefault();
 
@@ -250,9 +248,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
             result.NowDayLearnedCount = NowDayLearnedItems.Where(x => x.LearnDate.Date == DateTime.Now.Date).Count();
 
-            var results = new List<Plan>();
-
-            results = ParePlans.ToList();
+            var results = ParePlans.ToList();
 
             // Only plans that are neither cancelled nor finished are returned. The default plan is
             // the first of these marked IsCurrent, or null.
@@ -307,7 +303,7 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 2. 否者为下一个计划
         /// </summary>
         public void ChangePlanStatus(string planIdentity) {
-            using (var dao = Helper.CreateDao()) { ChangePlanStatus(planIdentity, EPlanStatus.InProgress); }
+            using (Helper.CreateDao()) { ChangePlanStatus(planIdentity, EPlanStatus.InProgress); }
         }
 
         /// <summary>
@@ -316,7 +312,7 @@ namespace KingOfWordMemory.Business.UserHistory {
         /// 2. 否者为下一个计划
         /// </summary>
         public void ChangePlanStatus(string planIdentity, EPlanStatus planStatus) {
-            using (var dao = Helper.CreateDao()) {
+            using (Helper.CreateDao()) {
                 //检测是否执行
                 var currentPlan = CheckHasCurrentPlan();
                 // With no current plan, the requested plan simply becomes current with the given
@@ -827,8 +823,8 @@ namespace KingOfWordMemory.Business.UserHistory {
                     var from = DateTime.Now.AddDays(1);
                     // Takes the 100 newest plans and then doubles the list twice, so 100 entries
                     // become 400.
-                    var words = ParePlans.OrderByDescending(x => x.UniqueId).Take(100).ToList();
-                    var lines = words.ToList();
+                    var plans = ParePlans.OrderByDescending(x => x.UniqueId).Take(100).ToList();
+                    var lines = plans.ToList();
 
                     lines.AddRange(lines);
                     lines.AddRange(lines);
@@ -1126,7 +1122,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
             // Now.Date.AddDays(n) minus DateTime.Now.Date is n days, so the bucket is (int)((1 -
             // n/100) * 5). For n = 20 that is (int)(0.8 * 5) = 4. For n = 0 it is 5.
-            var fd = from ll in itemTemp
+            var chunkItems = from ll in itemTemp
                      group ll by
                          (int)((1 - ((float)(DateTime.Now.Date.AddDays(long.Parse(ll.x.ToString())) - DateTime.Now.Date).TotalDays / 100)) * 5) into g
                      select new PlanMemoryLevelHistory {
@@ -1135,7 +1131,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                      };
 
 
-            result.PlanChunkLevelItems = new ObservableCollection<PlanMemoryLevelHistory>(FixLearnTimeLine(new ObservableCollection<PlanMemoryLevelHistory>(fd)));
+            result.PlanChunkLevelItems = new ObservableCollection<PlanMemoryLevelHistory>(FixLearnTimeLine(new ObservableCollection<PlanMemoryLevelHistory>(chunkItems)));
 
             var items3 = wordBaseExInRage.ToList().AsQueryable().Select(x => new {
                 x.key,
@@ -1147,7 +1143,7 @@ namespace KingOfWordMemory.Business.UserHistory {
             }).ToList();
 
 
-            var fd2 = from gg in items3
+            var punchItems = from gg in items3
                       let params3 =
                           from ka in gg.LearnedCounts
                           group ka by (int)((1 - ((float)(DateTime.Now.Date.AddDays(long.Parse(ka.LearnedCount.ToString())) - DateTime.Now.Date).TotalDays / 100)) * 5) into g
@@ -1165,7 +1161,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                           }).OrderByDescending(o => o.LearnedDays)
                       select selectItems;
 
-            result.PlanPunchLevelItems = new ObservableCollection<PlanMemoryLevelHistory>(this.FixLearnTimeLine(new ObservableCollection<PlanMemoryLevelHistory>(fd2.ToList().SelectMany(o => o))));
+            result.PlanPunchLevelItems = new ObservableCollection<PlanMemoryLevelHistory>(this.FixLearnTimeLine(new ObservableCollection<PlanMemoryLevelHistory>(punchItems.ToList().SelectMany(o => o))));
 
             return result;
         }
@@ -1254,7 +1250,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
             // As in the plan chart, the bucket is (int)((1 - n/100) * 5). For n = 20 that is 4, and
             // n = 100 gives 0.
-            var fd = from ll in itemTemp
+            var chunkItems = from ll in itemTemp
                      group ll by
                          (int)((1 - ((float)(DateTime.Now.Date.AddDays(long.Parse(ll.x)).Date - DateTime.Now.Date).TotalDays / 100)) * 5) into g
                      select new PlanMemoryLevelHistory {
@@ -1263,7 +1259,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                      };
 
 
-            result.PlanChunkLevelItems = new ObservableCollection<PlanMemoryLevelHistory>(FixLearnTimeLine(new ObservableCollection<PlanMemoryLevelHistory>(fd)));
+            result.PlanChunkLevelItems = new ObservableCollection<PlanMemoryLevelHistory>(FixLearnTimeLine(new ObservableCollection<PlanMemoryLevelHistory>(chunkItems)));
 
             var items3 = wordBaseExInRage.ToList().AsQueryable().Select(x => new {
                 x.key,
@@ -1275,7 +1271,7 @@ namespace KingOfWordMemory.Business.UserHistory {
             }).ToList();
 
 
-            var fd2 = from gg in items3
+            var punchItems = from gg in items3
                       let params3 =
                           from ka in gg.LearnedCounts
                           group ka by (int)((1 - ((float)(DateTime.Now.Date.AddDays(long.Parse(ka.LearnedCount.ToString())) - DateTime.Now.Date).TotalDays / 100)) * 5) into g
@@ -1293,7 +1289,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                           }).OrderByDescending(o => o.LearnedDays)
                       select selectItems;
 
-            result.PlanPunchLevelItems = new ObservableCollection<PlanMemoryLevelHistory>(this.FixLearnTimeLine(new ObservableCollection<PlanMemoryLevelHistory>(fd2.ToList().SelectMany(o => o))));
+            result.PlanPunchLevelItems = new ObservableCollection<PlanMemoryLevelHistory>(this.FixLearnTimeLine(new ObservableCollection<PlanMemoryLevelHistory>(punchItems.ToList().SelectMany(o => o))));
 
             return result;
         }
@@ -1324,7 +1320,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                                     from w in WordBases
                                     from w1 in PlanWordBaseXrefs
                                     where planEach.PlanIdentity == selectedPlan.PlanItem.Identity
-                                    where w.Identity == wlx.WordName.Identity
+                                    where w.Identity == wlx.WordBase.Identity
                                     where w.Identity == w1.WordBase.Identity
                                     select new {
                                         wlx,
@@ -1354,7 +1350,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
                       from w1 in PlanWordBaseXrefs
                       where
-                          (w.Identity == x.wlx.WordName.Identity &&
+                          (w.Identity == x.wlx.WordBase.Identity &&
                            w.Identity == w1.WordBase.Identity &&
 
                            w1.AddTime.ToFullStringWithoutTime() == x.key)
@@ -1376,7 +1372,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
                       from w1 in PlanWordBaseXrefs
                       where
-                          (w.Identity == x.wlx.WordName.Identity &&
+                          (w.Identity == x.wlx.WordBase.Identity &&
                            w.Identity == w1.WordBase.Identity &&
                            w1.AddTime.ToFullStringWithoutTime() == x.key)
                       group w by w.Identity
@@ -1390,7 +1386,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
                       from w1 in PlanWordBaseXrefs
                       where
-                          (w.Identity == x.wlx.WordName.Identity &&
+                          (w.Identity == x.wlx.WordBase.Identity &&
                            w.Identity == w1.WordBase.Identity &&
                            w1.AddTime.ToFullStringWithoutTime() == x.key)
                       group w by w.Identity
@@ -1427,7 +1423,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
                       from w1 in PlanWordBaseXrefs
                       where
-                          (w.Identity == x.wlx.WordName.Identity &&
+                          (w.Identity == x.wlx.WordBase.Identity &&
                            w.Identity == w1.WordBase.Identity &&
                            w1.AddTime.ToFullStringWithoutTime() == x.key)
                       group w by w.Identity
@@ -1442,7 +1438,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
                       from w1 in PlanWordBaseXrefs
                       where
-                          (w.Identity == x.wlx.WordName.Identity &&
+                          (w.Identity == x.wlx.WordBase.Identity &&
                            w.Identity == w1.WordBase.Identity &&
                            w1.AddTime.ToFullStringWithoutTime() == x.key)
 
@@ -1462,7 +1458,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
                       from w1 in PlanWordBaseXrefs
                       where
-                          (w.Identity == x.wlx.WordName.Identity &&
+                          (w.Identity == x.wlx.WordBase.Identity &&
                            w.Identity == w1.WordBase.Identity &&
                            w1.AddTime.ToFullStringWithoutTime() == x.key)
                       group w by w.Identity
@@ -1478,7 +1474,7 @@ namespace KingOfWordMemory.Business.UserHistory {
                      })
             }).ToList();
 
-            var chunkItems2 = from g in items3
+            var punchItems = from g in items3
                               let y = from zx in g.LearnedCounts
                                       group zx by
                                           (int)((1 - ((float)(DateTime.Now.Date.AddDays(long.Parse(zx.LearnedCount.ToString())) - DateTime.Now.Date).TotalDays / 100)) * 5) into g1
@@ -1495,7 +1491,7 @@ namespace KingOfWordMemory.Business.UserHistory {
 
 
 
-            result.PlanPunchLevelItems = new ObservableCollection<PlanMemoryLevelHistory>(FixLearnTimeLine(new ObservableCollection<PlanMemoryLevelHistory>(chunkItems2.ToList().SelectMany(o => o))));
+            result.PlanPunchLevelItems = new ObservableCollection<PlanMemoryLevelHistory>(FixLearnTimeLine(new ObservableCollection<PlanMemoryLevelHistory>(punchItems.ToList().SelectMany(o => o))));
 
             return result;
         }
